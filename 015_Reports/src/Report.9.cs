@@ -1,0 +1,36 @@
+using System;
+
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.InteractivityServices;
+using EBP.Framework.Windows.Report.BandReportServices.CrossBandReportServices;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report.BandReportServices.Bands;
+using EBP.Framework.Windows.Report.BandReportServices.ResourceUtil;
+using EBP.Framework.Windows.Report.BandReportServices.GeometricPrimitives;
+using EBP.Framework.Windows.Report.BandReportServices.CrossBandReportServices.SubreportUtil;
+using EBP.Framework.Windows.Report.BandReportServices.PrintLayoutUtil;
+using EBP.Framework.Windows.Report.BandReportServices.ColumnLayoutUtil;
+using EBP.Framework.Windows.Report.ReportParameterControl;
+using EBP.Framework.Windows.Report.ReportPreview;
+using ReportEngine;
+using ReportParameter;
+using Stimulsoft.Report.Components;
+
+namespace Reports
+{
+    public partial class Report : BandReport
+    {
+        /// <summary>
+        /// Runs when the JournauxWordsToEnd section finishes rendering, so the two fields are
+        /// filled only after that section's layout is complete.
+        /// </summary>
+        public void JournauxWordsToEnd__EndRender(object sender, EventArgs e)
+        {
+            // Passes a delegate rather than a string, so Text20's value is computed when the
+            // engine asks for it, not now.
+            Text20.SetText(new StiGetValue(Text20_GetValue_End));
+            // Same deferred binding for Text24, through its own End provider.
+            Text24.SetText(new StiGetValue(Text24_GetValue_End));
+        }
+    }
+}
