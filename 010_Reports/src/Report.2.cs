@@ -4,8 +4,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 
-using EBP.Framework.Windows.SDK;
-using EBP.Framework.Windows.Service.BusinessServiceContracts;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;

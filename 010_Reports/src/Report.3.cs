@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using EBP.Framework;
-using EBP.Framework.Service;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportDictionary;
-using EBP.Framework.Query;
 using Stimulsoft.Report;
 using Stimulsoft.Base;
 

@@ -6,19 +6,13 @@ namespace Reports
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Resources;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Data;
-    using EBP.Framework.Windows.Report.BandReportServices.Utils;
-    using EBP.Framework.Windows.Report.BandReportServices.Utils.Enums;
     using EBP.Framework.Windows.Report.BandReportServices;
 
     public partial class Report : BandReport

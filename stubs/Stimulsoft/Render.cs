@@ -1,0 +1,329 @@
+// Stand-in for the reporting engine's renderer: a plain pass over each page's bands that raises
+// the events the reports handle and keeps the printed copy of every component with its text.
+// One rendered page a report page; no layout, pagination or drawing.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Dictionary;
+
+namespace Stimulsoft.Report
+{
+    public partial class StiReport
+    {
+        /// <summary>The rendered pages: each holds the printed copies of its components, in print order.</summary>
+        public List<StiPage> RenderedPages { get; } = new List<StiPage>();
+
+        readonly Dictionary<StiSimpleText, List<StiSimpleText>> printedTexts = new Dictionary<StiSimpleText, List<StiSimpleText>>();
+        StiPage renderedPage;
+
+        /// <summary>A data band with what prints around it: headers, group headers (outer first), group footers (inner first), footers, details.</summary>
+        class BandSet
+        {
+            public StiDataBand Band;
+            public List<StiHeaderBand> Headers = new List<StiHeaderBand>();
+            public List<StiGroupHeaderBand> Groups = new List<StiGroupHeaderBand>();
+            public List<StiGroupFooterBand> GroupFooters = new List<StiGroupFooterBand>();
+            public List<StiFooterBand> Footers = new List<StiFooterBand>();
+            public List<BandSet> Details = new List<BandSet>();
+        }
+
+        public void Render()
+        {
+            RenderedPages.Clear();
+            printedTexts.Clear();
+            children.Clear();
+            foreach (var page in Pages)
+                Attach(page, page);
+            PageNumber = 1;
+            BeginRender?.Invoke(this, EventArgs.Empty);
+            foreach (var page in Pages)
+            {
+                PageNumber = RenderedPages.Count + 1;
+                page.InvokeBeforePrint();
+                if (!page.Enabled) continue;
+                renderedPage = (StiPage)page.Clone();
+                renderedPage.PageNumber = PageNumber;
+                RenderBands(page.Components);
+                RenderedPages.Add(renderedPage);
+            }
+            TotalPageCount = RenderedPages.Count;
+            EndRender?.Invoke(this, EventArgs.Empty);
+        }
+
+        void Attach(StiContainer container, StiPage page)
+        {
+            container.Report = this;
+            container.Page = container.Page ?? page;
+            foreach (var component in container.Components)
+            {
+                component.Report = this;
+                component.Page = component.Page ?? page;
+                if (component is StiContainer inner) Attach(inner, page);
+            }
+        }
+
+        /// <summary>Prints a list of bands: page headers and title first, then the data bands with their headers,
+        /// groups and footers, any other band once, then the summary and the page footers.</summary>
+        void RenderBands(IList<StiComponent> components)
+        {
+            var sets = new List<BandSet>();
+            var order = new List<object>();
+            var pendingHeaders = new List<StiBand>();
+            BandSet last = null;
+            object lastPrinted = null;
+            foreach (var component in components)
+            {
+                switch (component)
+                {
+                    case StiPageHeaderBand _: case StiReportTitleBand _: case StiPageFooterBand _: case StiReportSummaryBand _:
+                        lastPrinted = component;
+                        break;
+                    case StiHeaderBand _: case StiGroupHeaderBand _:
+                        pendingHeaders.Add((StiBand)component);
+                        last = null;
+                        lastPrinted = component;
+                        break;
+                    case StiDataBand data:
+                        last = new BandSet { Band = data };
+                        last.Headers.AddRange(pendingHeaders.OfType<StiHeaderBand>());
+                        last.Groups.AddRange(pendingHeaders.OfType<StiGroupHeaderBand>());
+                        pendingHeaders.Clear();
+                        sets.Add(last);
+                        if (data.MasterComponent == null) order.Add(last);
+                        lastPrinted = data;
+                        break;
+                    case StiGroupFooterBand groupFooter when last != null:
+                        last.GroupFooters.Add(groupFooter);
+                        lastPrinted = component;
+                        break;
+                    case StiFooterBand footer when last != null:
+                        last.Footers.Add(footer);
+                        lastPrinted = component;
+                        break;
+                    case StiChildBand child when lastPrinted != null:
+                        if (!children.ContainsKey(lastPrinted)) children[lastPrinted] = new List<StiChildBand>();
+                        children[lastPrinted].Add(child);
+                        break;
+                    default:
+                        order.AddRange(pendingHeaders);
+                        pendingHeaders.Clear();
+                        last = null;
+                        order.Add(component);
+                        lastPrinted = component;
+                        break;
+                }
+            }
+            order.AddRange(pendingHeaders);
+            foreach (var set in sets.Where(s => s.Band.MasterComponent != null))
+                sets.FirstOrDefault(s => s.Band == set.Band.MasterComponent)?.Details.Add(set);
+
+            foreach (var band in components.Where(c => c is StiPageHeaderBand || c is StiReportTitleBand))
+                PrintBand(band);
+            foreach (var item in order)
+            {
+                if (item is BandSet set) RenderDataBand(set);
+                else PrintBand((StiComponent)item);
+            }
+            foreach (var band in components.Where(c => c is StiReportSummaryBand || c is StiPageFooterBand))
+                PrintBand(band);
+        }
+
+        readonly Dictionary<object, List<StiChildBand>> children = new Dictionary<object, List<StiChildBand>>();
+
+        List<DataRow> RowsOf(StiDataBand band, StiDataSource source)
+        {
+            if (source == null) return Enumerable.Repeat<DataRow>(null, band.CountData).ToList();
+            if (band.MasterComponent != null && !string.IsNullOrEmpty(band.DataRelationName))
+            {
+                var relation = Dictionary.FindRelation(band.DataRelationName, source);
+                if (relation != null) return relation.ChildrenOf(relation.ParentSource.Row);
+            }
+            return source.Rows.ToList();
+        }
+
+        object SortKey(string key)
+        {
+            if (key.StartsWith("{") && key.EndsWith("}"))
+                return GetType().GetMethod(key.Substring(1, key.Length - 2))?.Invoke(this, null);
+            return null;
+        }
+
+        class KeyComparer : IComparer<object>
+        {
+            public int Compare(object a, object b)
+            {
+                if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+                if (a.GetType() == b.GetType() && a is IComparable comparable) return comparable.CompareTo(b);
+                if (IsNumber(a) && IsNumber(b)) return Convert.ToDecimal(a).CompareTo(Convert.ToDecimal(b));
+                return string.Compare(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture), StringComparison.CurrentCulture);
+            }
+
+            static bool IsNumber(object value) => value is int || value is long || value is short || value is byte || value is decimal || value is double || value is float;
+        }
+
+        void RenderDataBand(BandSet set)
+        {
+            var band = set.Band;
+            if (!band.Enabled) return;
+            var source = Dictionary.DataSources[band.DataSourceName ?? ""];
+            var rows = RowsOf(band, source);
+            var keyed = new List<(DataRow row, object[] groups, object[] sorts)>();
+            var sortPairs = new List<(bool descending, string key)>();
+            for (int i = 0; i + 1 < band.Sort.Length; i += 2)
+                sortPairs.Add((band.Sort[i] == "DESC", band.Sort[i + 1]));
+            foreach (var row in rows)
+            {
+                source?.SetRow(row);
+                if (!band.InvokeGetFilter()) continue;
+                var groups = set.Groups.Select(g => g.InvokeGetValue()).ToArray();
+                var sorts = sortPairs.Select(p => p.key.StartsWith("{") ? SortKey(p.key) : StiDataRow.Read(row, p.key)).ToArray();
+                keyed.Add((row, groups, sorts));
+            }
+            var comparer = new KeyComparer();
+            IOrderedEnumerable<(DataRow row, object[] groups, object[] sorts)> ordered = keyed.OrderBy(k => 0);
+            for (int g = 0; g < set.Groups.Count; g++)
+            {
+                int index = g;
+                if (set.Groups[g].SortDirection == StiGroupSortDirection.Ascending) ordered = ordered.ThenBy(k => k.groups[index], comparer);
+                else if (set.Groups[g].SortDirection == StiGroupSortDirection.Descending) ordered = ordered.ThenByDescending(k => k.groups[index], comparer);
+            }
+            for (int s = 0; s < sortPairs.Count; s++)
+            {
+                int index = s;
+                ordered = sortPairs[s].descending ? ordered.ThenByDescending(k => k.sorts[index], comparer) : ordered.ThenBy(k => k.sorts[index], comparer);
+            }
+            var list = ordered.ToList();
+
+            band.InvokeBeginRender();
+            if (list.Count == 0 && !band.PrintIfEmpty)
+            {
+                foreach (var header in set.Headers.Where(h => h.PrintIfEmpty)) PrintBand(header);
+                foreach (var footer in set.Footers.Where(f => f.PrintIfEmpty)) PrintBand(footer);
+                band.InvokeEndRender();
+                return;
+            }
+            foreach (var header in set.Headers) PrintBand(header);
+            object[] previous = null;
+            for (int i = 0; i < list.Count; i++)
+            {
+                var current = list[i];
+                int level = set.Groups.Count;
+                if (previous == null) level = 0;
+                else
+                    for (int g = 0; g < set.Groups.Count; g++)
+                        if (!Equals(StiDataRow.Key(previous[g]), StiDataRow.Key(current.groups[g]))) { level = g; break; }
+                if (previous != null && level < set.Groups.Count)
+                {
+                    source?.SetRow(list[i - 1].row);
+                    CloseGroups(set, level);
+                }
+                source?.SetRow(current.row);
+                for (int g = level; g < set.Groups.Count; g++)
+                {
+                    set.Groups[g].InvokeBeginRender();
+                    PrintBand(set.Groups[g]);
+                }
+                foreach (var group in set.Groups) group.InvokeRendering();
+                band.InvokeRendering();
+                PrintBand(band);
+                foreach (var detail in set.Details)
+                {
+                    RenderDataBand(detail);
+                    source?.SetRow(current.row);
+                }
+                previous = current.groups;
+            }
+            if (previous != null) CloseGroups(set, 0);
+            if (list.Count == 0) PrintBand(band);
+            foreach (var footer in set.Footers) PrintBand(footer);
+            band.InvokeEndRender();
+        }
+
+        /// <summary>Prints the group footers from the innermost group out to the given level, and ends those groups.</summary>
+        void CloseGroups(BandSet set, int level)
+        {
+            for (int g = set.Groups.Count - 1; g >= level; g--)
+            {
+                int footer = set.Groups.Count - 1 - g;
+                if (footer < set.GroupFooters.Count) PrintBand(set.GroupFooters[footer]);
+                set.Groups[g].InvokeEndRender();
+            }
+        }
+
+        /// <summary>Prints a band once on the current page (its conditions on a copy), then its child bands.</summary>
+        void PrintBand(StiComponent component)
+        {
+            if (!component.Enabled) return;
+            var copy = component.Clone();
+            copy.InvokeBeforePrint();
+            if (copy.Enabled)
+            {
+                if (component is StiBand other && !(component is StiDataBand) && !(component is StiGroupHeaderBand)) other.InvokeRendering();
+                if (component is StiContainer container && !(component is StiBand) && container.Components.Any(c => c is StiBand))
+                    RenderBands(container.Components);
+                else if (component is StiContainer band)
+                    PrintComponents(band, copy);
+                else
+                    PrintComponent(component, copy, null);
+                copy.InvokeAfterPrint();
+            }
+            if (children.TryGetValue(component, out var childBands))
+                foreach (var child in childBands) PrintBand(child);
+        }
+
+        void PrintComponents(StiContainer container, StiComponent band)
+        {
+            foreach (var component in container.Components)
+            {
+                if (component is StiBand || !component.Enabled) continue;
+                var copy = component.Clone();
+                copy.InvokeBeforePrint();
+                if (!copy.Enabled) continue;
+                PrintComponent(component, copy, band);
+                if (component is StiContainer inner) PrintComponents(inner, band);
+                copy.InvokeAfterPrint();
+            }
+        }
+
+        /// <summary>Gives the copy its value and keeps it on the page.</summary>
+        void PrintComponent(StiComponent original, StiComponent copy, StiComponent band)
+        {
+            copy.Parent = band as StiContainer ?? copy.Parent;
+            copy.Page = renderedPage;
+            if (copy is StiSimpleText text)
+            {
+                var e = text.InvokeGetValue();
+                text.TextValue = text.HideZeros && IsZero(e.Value) ? "" : e.Value;
+                text.InvokeTextProcess();
+                if (e.StoreToPrinted)
+                {
+                    var key = (StiSimpleText)original;
+                    if (!printedTexts.ContainsKey(key)) printedTexts[key] = new List<StiSimpleText>();
+                    printedTexts[key].Add(text);
+                }
+            }
+            else if (copy is StiCheckBox check)
+                check.InvokeGetChecked();
+            renderedPage.Components.Add(copy);
+        }
+
+        static bool IsZero(string text) =>
+            decimal.TryParse((text ?? "").Replace("\u00A0", "").Replace(" ", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out var number) && number == 0;
+
+        /// <summary>Gives each printed copy of a text kept with StoreToPrinted the value of getValue, on its own page number.</summary>
+        internal void SetPrintedTexts(StiSimpleText text, StiGetValue getValue)
+        {
+            if (!printedTexts.TryGetValue(text, out var copies)) return;
+            var pageNumber = PageNumber;
+            foreach (var copy in copies)
+            {
+                PageNumber = copy.Page?.PageNumber ?? pageNumber;
+                copy.TextValue = getValue(copy);
+            }
+            PageNumber = pageNumber;
+        }
+    }
+}
