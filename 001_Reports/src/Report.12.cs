@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Print;
 using EBP.Framework.Windows.Report;
 

@@ -3,7 +3,6 @@ namespace Reports {
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Export;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

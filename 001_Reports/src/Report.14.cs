@@ -3,17 +3,11 @@ using System;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using DbEntity;
-using DbEntityEx;
-using PRIVIVAN.Framework.Windows.Address;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Helper;
-using PRIVIVAN.Framework.Helper.Enum;
-using Text = PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using Text = EBP.Framework.Windows.Report.BandReportServices.Components.Text;
 #endregion
 namespace Reports
 {

@@ -3,10 +3,9 @@
 using System;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 #endregion
 
@@ -15,7 +14,7 @@ namespace Reports
     /// <summary>
     /// Defines the Report class.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         #region Event Handlers
 
@@ -43,7 +42,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text195_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             // Export is skipped when the text is null or blank. This happens when the line's
             // amount is zero, because the Conditions handler has hidden the component.
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
@@ -107,7 +106,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text196_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -160,7 +159,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text197_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -213,7 +212,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text198_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -265,7 +264,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text199_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -317,7 +316,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text200_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -499,7 +498,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte58_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -551,7 +550,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte59_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -603,7 +602,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte60_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -655,7 +654,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte61_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -707,7 +706,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte62_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
@@ -759,7 +758,7 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte63_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text Text = (PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove

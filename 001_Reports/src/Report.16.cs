@@ -5,18 +5,11 @@ namespace Reports
     using Stimulsoft;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using System.Windows.Forms;
     using EBP.Framework;
     using EBP.Framework.Windows.Report.BandReportServices;
-    using EBP.Framework.Windows.Report.BandReportServices.Bands;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Libraries;
-    using EBP.Framework.Windows.Report.BandReportServices.Libraries.Camelot;
-    using EBP.Framework.Windows.Report.BandReportServices.Libraries.Camelot.Common;
-    using EBP.Framework.Windows.Report.Util;
-    using EBP.Framework.Windows.Report.Util.BarCode;
 
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {

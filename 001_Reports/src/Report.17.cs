@@ -2,11 +2,9 @@ using System;
 using System.Drawing.Printing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Engine;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.TableReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 namespace Reports { 
  public partial class Report : EBP.Framework.Windows.Report.BandReport {

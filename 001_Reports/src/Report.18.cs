@@ -1,33 +1,19 @@
 namespace Reports
 {
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.BandReportServices.DataSources;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Variables;
-    using EBP.Framework.Windows.Report.BandReportServices.Query;
-    using EBP.Framework.Windows.Report.Map.Vector.Source;
     using System;
     
     using System.Data;
     using System.Drawing;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Engine;
     using System.ComponentModel;
 	using Stimulsoft.Report.Components;
 	using Stimulsoft.Report.Components.TextFormats;
-	using Stimulsoft.Report.CrossTab;
-	using Stimulsoft.Report.Dashboard;
 	using Stimulsoft.Report.Dictionary;
-	using Stimulsoft.Database;
-	using Stimulsoft.Base.Map;
-	using Stimulsoft.Report.Engine.MVC;
 	using Stimulsoft.Report.Events;
-	using Stimulsoft.Report.Gauge;
-	using Stimulsoft.Report.Map;
 
     
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
-using PRIVIVAN.Framework;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
@@ -11,15 +10,15 @@ using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
-using PRIVIVAN.Framework.Windows;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports
 {
     /// <summary>
     /// Summary description for Report.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// Hides the group header when detail is turned off, or when the Level3 value is zero. The

@@ -7,7 +7,6 @@ namespace Reports
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
 
     public partial class Report : BandReport
     {

@@ -3,13 +3,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.BandReportEnums;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 

@@ -6,7 +6,6 @@ namespace Reports {
     using System.Drawing.Printing;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using System.Drawing.Design;
     using System.ComponentModel;

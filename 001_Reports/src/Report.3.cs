@@ -7,10 +7,7 @@ namespace Reports
     using System.Drawing.Imaging;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Applets;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Print;
     using EBP.Framework.Windows.Report;
     

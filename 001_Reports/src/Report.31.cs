@@ -9,7 +9,6 @@ namespace Reports
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;

@@ -6,7 +6,6 @@ using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;

@@ -5,10 +5,8 @@ using EBP.Framework;
 using EBP.Framework.Windows.Report;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Base.Drawing;
 
 namespace Reports

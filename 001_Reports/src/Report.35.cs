@@ -4,14 +4,14 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System;
 using Stimulsoft.Report.Engine;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports {
     /// <summary>
     /// Holds typed row wrappers that read the report's data sources by column name and convert each
     /// value to its property type.
     /// </summary>
-    public class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+    public class Report : EBP.Framework.Windows.Report.BandReport {
         #region DataRow
         /// <summary>
         /// Typed view over one row of the linked-applications data. Every property re-reads and

@@ -7,7 +7,6 @@ using System.Drawing.Imaging;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 

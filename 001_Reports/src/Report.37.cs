@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using EBP.Framework.Windows.Forms.Printing;
-using EBP.Framework.Windows.CommonReports;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Iconography;
-using EBP.Framework.Windows.Forms;
-using EBP.Framework.Windows.Forms.ParametricForms;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Chart;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 

@@ -2,17 +2,11 @@ using System;
 using System.Drawing.Printing;
 using EBP.Framework;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Forms;
-using EBP.Framework.Windows.Forms.SyncUI;
 using Stimulsoft;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Export;
-using Reports.Components;
 
 namespace Reports
 {

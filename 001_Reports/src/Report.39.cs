@@ -1,18 +1,11 @@
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
-using EBP.Framework.Collections;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Viewer;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using EBP.Framework.Data.Services;
-using EBP.Framework.Data.UnitToCalculate;
 using EBP.Framework.Windows;
-using EBP.Framework.Data.Interface;
 
 namespace Reports {
 	public partial class Report : BandReport {

@@ -5,13 +5,9 @@ namespace Reports
     using System.Drawing.Printing;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report.BandReportServices;
-    using EBP.Framework.Windows.Report.BandReportServices.Calculation;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.DataSources;
-    using EBP.Framework.Windows.Report.BandReportServices.DataSources.Entity;
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {

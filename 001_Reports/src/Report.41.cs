@@ -3,9 +3,7 @@ namespace Reports
     using System.Collections.Generic;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
     using EBP.Framework.Windows.Report;
     
     

@@ -5,21 +5,11 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.BandReportServices.Border;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.DataSourceService;
-using EBP.Framework.Windows.Report.ImageService;
-using EBP.Framework.Windows.Report.ReportObject;
-using EBP.Framework.Windows.Report.ReportObject.Border;
-using EBP.Framework.Windows.Report.ReportObject.ObjectEditor.Collections;
-using EBP.Framework.Windows.Report.ReportObject.ObjectEditor.DiverseConverter;
-using EBP.Framework.Windows.Report.ReportObject.ObjectEditor.Hyperlinks;
-using EBP.Framework.Windows.Report.ReportObject.ObjectEditor.Shape;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 
 

@@ -6,15 +6,11 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;
 
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.DataManagement;
-using EBP.Framework.Windows.DataManagement.Entities;
 
 namespace Reports
 {

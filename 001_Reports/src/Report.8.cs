@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Stimulsoft.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using EBP.Framework.Windows.Report.BandReportServices;
-using Stimulsoft.Report.Dialogs;
 
 namespace Reports
 {

@@ -1,8 +1,6 @@
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using EBP.Framework.Windows.Report.BandReportServices.Functions;
 using EBP.Framework.Windows.Report;
 namespace Reports {
 public partial class Report : EBP.Framework.Windows.Report.BandReport { 

@@ -15,7 +15,6 @@ using System.Resources;
 using System.Security.Cryptography;
 
 
-using EBP.Framework.Windows.Report.ReportViewer;
 
 using Stimulsoft.Base;
 
@@ -27,9 +26,7 @@ using Stimulsoft.Report.Dictionary;
 
 using Stimulsoft.Report.Components;
 
-using Stimulsoft.Report.Painters;
 
-using Stimulsoft.Report.Maps;
 
 
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
@@ -12,10 +11,7 @@ using Stimulsoft.Report;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using Stimulsoft.Report.Export;
 
-using EBP.Framework.Business.Printing.PrintingTask_PartnerService;
-using EBP.Framework.Business.Printing;
 
 namespace Reports
 {

@@ -1,14 +1,8 @@
 using System;
 using Stimulsoft.Report;
 using EBP.Framework.Windows.Report;
-using DModel;
-using Model;
-using System.Data.Objects;
 using System.Linq;
-using ServiceBase.Translation;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Controls.StringUtil;
-using EBP.Framework.Windows.Controls.Date;
 
 
 

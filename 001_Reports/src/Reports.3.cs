@@ -2,12 +2,9 @@ namespace Reports
 {
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
-    using Stimulsoft.Report.Export;
     using EBP.Framework.Windows.Report;
     using System.Drawing;
     using System.Windows.Forms;

@@ -4,7 +4,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Reports;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Events;

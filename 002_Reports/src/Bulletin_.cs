@@ -1,6 +1,4 @@
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Contracts.Report;
-using EBP.Framework.Windows.Contracts;
 using EBP.Framework.Windows.Report.BandReportDictionary;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;

@@ -3,8 +3,6 @@ namespace Reports
     using System;
     using System.ComponentModel;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Chart;
     using System.Drawing;
     using System.Windows.Forms;
     using Stimulsoft.Report.Components;

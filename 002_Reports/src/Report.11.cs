@@ -2,8 +2,6 @@ using System.Drawing.Printing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Prints;
-using Stimulsoft.Report.Dialogs;
 using EBP.Framework.Windows.Report;
 
 namespace Reports

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Controls;
-using Stimulsoft.Report.Export;
 
 namespace Reports
 {

@@ -1,15 +1,9 @@
 #region Packages 
-using EBP.Framework.Windows.Report.Pos;
-using EBP.Framework.Windows.Report.Stimulsoft;
-using EBP.Framework.Windows.Resources;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework;
 using System.ComponentModel.Design;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Unmanaged.ParameterSelect.Annuaire;
-using EBP.Framework.Windows.Report.Parameters;
-using EBP.Framework.Windows.Tools;
 #endregion
 
 namespace Reports

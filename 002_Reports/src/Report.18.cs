@@ -2,12 +2,10 @@ namespace Reports
 {
     using System;
     using Stimulsoft.Report;
-    using PRIVIVAN.Framework.Windows.Controls;
-    using PRIVIVAN.Framework.Windows.Helpers;
-    using PRIVIVAN.Framework.Windows.Report;
+    using EBP.Framework.Windows.Report;
     
     
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public partial class ParentCumuls_Complément_de_ligne__Depuis_Identifiant_de_la_ligne_Relation : Stimulsoft.Report.Dictionary.StiDataRow
         {

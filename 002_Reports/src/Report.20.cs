@@ -4,27 +4,12 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Preview;
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using PRIVIVAN.Framework;
-    using PRIVIVAN.Framework.Export;
-    using PRIVIVAN.Framework.Serialization;
-    using PRIVIVAN.Framework.Tools;
-    using PRIVIVAN.Framework.Common;
-    using PRIVIVAN.Framework.Constants;
-    using PRIVIVAN.Framework.Business;
-    using PRIVIVAN.Framework.Resources;
-    using PRIVIVAN.Framework.Process;
-    using PRIVIVAN.Framework.Windows;
-    using PRIVIVAN.Framework.Windows.Report;
-    using PRIVIVAN.Framework.Windows.Controls;
-    using PRIVIVAN.Framework.Activity;
-    using PRIVIVAN.Drawing;
-    using Model;
+    using EBP.Framework.Windows;
+    using EBP.Framework.Windows.Report;
 
     /// <summary>
     /// Description résumée de Rapport.

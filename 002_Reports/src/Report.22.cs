@@ -7,7 +7,6 @@ namespace Reports
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
     using System.Drawing.Printing;
-    using EBP.Framework.Common;
     
     ///<summary>
     /// Rapport Stimulsoft.

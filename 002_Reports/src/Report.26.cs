@@ -5,7 +5,6 @@ namespace Reports
     using System.Data;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Panel;
     using System.Drawing.Printing;
     using System.ComponentModel;
 

@@ -4,9 +4,6 @@ namespace Reports
     using System.Drawing;
     using Stimulsoft.Base;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Rtf;
-    using Stimulsoft.Report.Units;
 
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {

@@ -1,11 +1,7 @@
 namespace Reports
 {
-    using Stimulsoft.Base.Localization;
-    using EBP.Framework.Windows.Butils;
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using System.Collections.Generic;

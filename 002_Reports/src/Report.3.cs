@@ -7,22 +7,14 @@ namespace Reports
     using System.Windows.Forms;
 
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.Components;
-    using EBP.Framework.Windows.Report.Core;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Context;
-    using Stimulsoft.Base.Data;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Barcodes;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Chart;
 
     
 

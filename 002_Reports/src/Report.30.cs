@@ -4,7 +4,6 @@ namespace Reports
     using EBP.Framework.Windows;
     using System;
     using System.Drawing;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report;
     

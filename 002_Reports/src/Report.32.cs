@@ -8,19 +8,12 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Meters;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Data.Engine;
     #endregion StiGlobalNamespaceImport
 
     #region StiImportsCheckSum

@@ -3,17 +3,11 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Blocks;
-    using Stimulsoft.Report.Shapes;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using NordeVan.HR.AccesAuxDonnees;
-    using PRIVIVAN.Framework.Windows.Report;
-    using Stimulsoft.Controls;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Report.Dictionary;
     
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public partial class Variables__valeurs_cumulées_DataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {

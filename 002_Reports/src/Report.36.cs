@@ -8,8 +8,6 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win.DotNetBar;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     

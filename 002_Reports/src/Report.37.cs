@@ -1,21 +1,10 @@
 namespace Reports {
     using EBP.Framework;
-    using EBP.Framework.ImportExport;
-    using EBP.Framework.Interfaces;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win;
-    using Stimulsoft.Controls.Win.DotNetBar;
-    using Stimulsoft.Controls.Win.DotNetBar.Design;
-    using Stimulsoft.Controls.Win.WinUi;
-    using Stimulsoft.Database;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Mvc;
-    using Stimulsoft.Report.Web;
     using System.Drawing.Printing;
     
     

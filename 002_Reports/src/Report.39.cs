@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using ReportFilters;
 
 namespace Reports
 {

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Designer;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Element;
 
 namespace Reports
 {

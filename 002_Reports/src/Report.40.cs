@@ -1,17 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using PRIVIVAN.Framework.Windows.Application;
-using PRIVIVAN.SeeNet.Helper;
-using PRIVIVAN.SeeNet.Reports;
-using PRIVIVAN.Stimulsoft.Helper;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public partial class PayrollOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {

@@ -1,6 +1,5 @@
 namespace Reports
 {
-    using EBP.Framework.Windows.Common.Data;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices;

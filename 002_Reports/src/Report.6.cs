@@ -4,7 +4,6 @@ using System.Drawing.Text;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using Stimulsoft.Report.Components.Charts;
 
 namespace Reports
 {

@@ -4,9 +4,6 @@ namespace Reports
     using System.Resources;
     using System.Drawing;
     using System.Drawing.Imaging;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Components.ShapeTypes;

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.Linq;
 using EBP.Framework;
-using EBP.Framework.Wcf;
-using EBP.Framework.OD;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Tools.Design;
 
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
@@ -15,24 +12,9 @@ using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Imaging;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Barcodes;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Map;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Mobile;
-using Stimulsoft.Report.Shapes;
 // Ajouter using pour les fonctions LIB
-using EBP.Framework.Common;
-using EBP.Framework.Shortcuts;
 using Localizer=EBP.Framework.Properties.Localizer;
-using EBP.LightBusinessProcess;
-using EBP.Common.PayrollCommon;
 
 namespace Reports
 {

@@ -6,12 +6,10 @@ using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Components.ShapeTypes;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 #endregion
@@ -14,7 +13,7 @@ namespace Reports
     /// <summary>
     /// Bulletin de paye standard (affichage à deux colonnes)
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// ParentVariables_Complément_de_ligne__Depuis_Identifiant_de_la_ligne_

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Units;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows.Report;
 

@@ -6,25 +6,11 @@ using System.Windows;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Check;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Database;
-using Stimulsoft.Report.CrossTab;
 
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Locations;
-using EBP.Framework.Windows.Locations.Icons;
-using EBP.Framework.Windows.Culture;
-using EBP.Framework.Windows.SqlClient;
-using EBP.Framework.Windows.Configuration;
-using EBP.Framework.Windows.Services;
-using EBP.Framework.Windows.Interfaces;
 
-using Simulation;
 
 namespace Reports
 {

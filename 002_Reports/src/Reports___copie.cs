@@ -3,9 +3,6 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win.DotNetBar.Design;
-    using Stimulsoft.Controls.Win.DotNetBar;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

@@ -1,6 +1,6 @@
 namespace Reports
 {
-    using PRIVIVAN.Framework.Windows.Report;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report;
     using System.Drawing;

@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using EBP.Framework.Windows.Service.Environnement;
-using EBP.Framework.Windows.Report.MergeFields;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows.Report;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
-using EBP.Framework.Shared;
-using Reports.Properties;
 using Stimulsoft.Report.Dictionary;
 
 namespace Reports

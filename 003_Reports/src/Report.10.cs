@@ -1,12 +1,11 @@
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports
 {
-    using PRIVIVAN.Framework.Windows.Report;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Criteria;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Print;

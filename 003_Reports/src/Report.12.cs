@@ -11,8 +11,6 @@ namespace Reports
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using EBP.Framework.BusinessObject;
-    using EBP.Framework.Serializer;
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Dictionary;

@@ -14,21 +14,16 @@ namespace Reports
     
     using Stimulsoft.Report.Components;
     
-    using Stimulsoft.Report.Chart;
     
     using Stimulsoft.Report.Dictionary;
     
-    using Stimulsoft.Report.Export;
     
-    using Stimulsoft.Report.Dialogs;
     
     using EBP.Framework;
     
     using EBP.Framework.Windows.Report;
     
-    using EBP.Framework.Windows.Forms;
     
-    using EBP.Framework.Windows.Forms.Controls;
     
     using EBP.Framework.Windows.Report.BandReportServices;
     

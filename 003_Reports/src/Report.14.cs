@@ -4,18 +4,16 @@ using System;
 using System.Resources;
 using System.Drawing;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.ShapeTypes;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 #endregion
 
@@ -107,7 +105,7 @@ namespace Reports
             this.Text172.GetValue += new StiGetValueEventHandler(this.Text172__GetValue);
             this.Text172.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text172.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text172.PRIVIVANDefaultWidth = null;
+            this.Text172.EBPDefaultWidth = null;
             this.Text172.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text172.Guid = null;
             this.Text172.Indicator = null;
@@ -123,7 +121,7 @@ namespace Reports
             this.Text173.GetValue += new StiGetValueEventHandler(this.Text173__GetValue);
             this.Text173.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text173.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text173.PRIVIVANDefaultWidth = null;
+            this.Text173.EBPDefaultWidth = null;
             this.Text173.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text173.Guid = null;
             this.Text173.Indicator = null;
@@ -155,7 +153,7 @@ namespace Reports
             this.Text1.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text1.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text1.PRIVIVANDefaultWidth = null;
+            this.Text1.EBPDefaultWidth = null;
             this.Text1.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
             this.Text1.Guid = null;
             this.Text1.Indicator = null;
@@ -175,7 +173,7 @@ namespace Reports
             this.Texte73.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Texte73.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte73.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte73.PRIVIVANDefaultWidth = null;
+            this.Texte73.EBPDefaultWidth = null;
             this.Texte73.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.Texte73.Indicator = null;
             this.Texte73.Interaction = null;
@@ -197,7 +195,7 @@ namespace Reports
             this.Texte1.GetValue += new StiGetValueEventHandler(this.Texte1__GetValue);
             this.Texte1.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte1.PRIVIVANDefaultWidth = null;
+            this.Texte1.EBPDefaultWidth = null;
             this.Texte1.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Texte1.Guid = null;
             this.Texte1.Indicator = null;
@@ -224,7 +222,7 @@ namespace Reports
             this.Text113.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text113.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text113.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text113.PRIVIVANDefaultWidth = null;
+            this.Text113.EBPDefaultWidth = null;
             this.Text113.Font = new System.Drawing.Font("Arial", 8F);
             this.Text113.Guid = null;
             this.Text113.Indicator = null;
@@ -246,7 +244,7 @@ namespace Reports
             this.Text121.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text121.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text121.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text121.PRIVIVANDefaultWidth = null;
+            this.Text121.EBPDefaultWidth = null;
             this.Text121.Font = new System.Drawing.Font("Arial", 8F);
             this.Text121.Guid = null;
             this.Text121.Indicator = null;
@@ -268,7 +266,7 @@ namespace Reports
             this.Text122.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text122.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text122.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text122.PRIVIVANDefaultWidth = null;
+            this.Text122.EBPDefaultWidth = null;
             this.Text122.Font = new System.Drawing.Font("Arial", 8F);
             this.Text122.Guid = null;
             this.Text122.Indicator = null;
@@ -290,7 +288,7 @@ namespace Reports
             this.Text123.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text123.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text123.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text123.PRIVIVANDefaultWidth = null;
+            this.Text123.EBPDefaultWidth = null;
             this.Text123.Font = new System.Drawing.Font("Arial", 8F);
             this.Text123.Guid = null;
             this.Text123.Indicator = null;
@@ -312,7 +310,7 @@ namespace Reports
             this.Text120.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text120.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text120.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text120.PRIVIVANDefaultWidth = null;
+            this.Text120.EBPDefaultWidth = null;
             this.Text120.Font = new System.Drawing.Font("Arial", 8F);
             this.Text120.Guid = null;
             this.Text120.Indicator = null;
@@ -334,7 +332,7 @@ namespace Reports
             this.Text124.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text124.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text124.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text124.PRIVIVANDefaultWidth = null;
+            this.Text124.EBPDefaultWidth = null;
             this.Text124.Font = new System.Drawing.Font("Arial", 8F);
             this.Text124.Guid = null;
             this.Text124.Indicator = null;
@@ -356,7 +354,7 @@ namespace Reports
             this.Text125.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text125.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text125.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text125.PRIVIVANDefaultWidth = null;
+            this.Text125.EBPDefaultWidth = null;
             this.Text125.Font = new System.Drawing.Font("Arial", 8F);
             this.Text125.Guid = null;
             this.Text125.Indicator = null;
@@ -378,7 +376,7 @@ namespace Reports
             this.Text126.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text126.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text126.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text126.PRIVIVANDefaultWidth = null;
+            this.Text126.EBPDefaultWidth = null;
             this.Text126.Font = new System.Drawing.Font("Arial", 8F);
             this.Text126.Guid = null;
             this.Text126.Indicator = null;
@@ -400,7 +398,7 @@ namespace Reports
             this.Text127.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text127.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text127.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text127.PRIVIVANDefaultWidth = null;
+            this.Text127.EBPDefaultWidth = null;
             this.Text127.Font = new System.Drawing.Font("Arial", 8F);
             this.Text127.Guid = null;
             this.Text127.Indicator = null;
@@ -419,7 +417,7 @@ namespace Reports
             this.Text184.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text184.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text184.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text184.PRIVIVANDefaultWidth = null;
+            this.Text184.EBPDefaultWidth = null;
             this.Text184.Font = new System.Drawing.Font("Arial", 8F);
             this.Text184.Guid = null;
             this.Text184.Indicator = null;
@@ -436,7 +434,7 @@ namespace Reports
             this.Text185.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text185.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text185.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text185.PRIVIVANDefaultWidth = null;
+            this.Text185.EBPDefaultWidth = null;
             this.Text185.Font = new System.Drawing.Font("Arial", 8F);
             this.Text185.Guid = null;
             this.Text185.Indicator = null;
@@ -453,7 +451,7 @@ namespace Reports
             this.Text186.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text186.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text186.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text186.PRIVIVANDefaultWidth = null;
+            this.Text186.EBPDefaultWidth = null;
             this.Text186.Font = new System.Drawing.Font("Arial", 8F);
             this.Text186.Guid = null;
             this.Text186.Indicator = null;
@@ -470,7 +468,7 @@ namespace Reports
             this.Text187.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text187.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text187.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text187.PRIVIVANDefaultWidth = null;
+            this.Text187.EBPDefaultWidth = null;
             this.Text187.Font = new System.Drawing.Font("Arial", 8F);
             this.Text187.Guid = null;
             this.Text187.Indicator = null;
@@ -487,7 +485,7 @@ namespace Reports
             this.Text188.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text188.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text188.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text188.PRIVIVANDefaultWidth = null;
+            this.Text188.EBPDefaultWidth = null;
             this.Text188.Font = new System.Drawing.Font("Arial", 8F);
             this.Text188.Guid = null;
             this.Text188.Indicator = null;
@@ -504,7 +502,7 @@ namespace Reports
             this.Text189.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text189.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text189.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text189.PRIVIVANDefaultWidth = null;
+            this.Text189.EBPDefaultWidth = null;
             this.Text189.Font = new System.Drawing.Font("Arial", 8F);
             this.Text189.Guid = null;
             this.Text189.Indicator = null;
@@ -521,7 +519,7 @@ namespace Reports
             this.Text190.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text190.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text190.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text190.PRIVIVANDefaultWidth = null;
+            this.Text190.EBPDefaultWidth = null;
             this.Text190.Font = new System.Drawing.Font("Arial", 8F);
             this.Text190.Guid = null;
             this.Text190.Indicator = null;
@@ -538,7 +536,7 @@ namespace Reports
             this.Text191.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text191.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text191.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text191.PRIVIVANDefaultWidth = null;
+            this.Text191.EBPDefaultWidth = null;
             this.Text191.Font = new System.Drawing.Font("Arial", 8F);
             this.Text191.Guid = null;
             this.Text191.Indicator = null;
@@ -555,7 +553,7 @@ namespace Reports
             this.Text192.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Text192.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text192.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text192.PRIVIVANDefaultWidth = null;
+            this.Text192.EBPDefaultWidth = null;
             this.Text192.Font = new System.Drawing.Font("Arial", 8F);
             this.Text192.Guid = null;
             this.Text192.Indicator = null;
@@ -574,7 +572,7 @@ namespace Reports
             this.Text128.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text128.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text128.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text128.PRIVIVANDefaultWidth = null;
+            this.Text128.EBPDefaultWidth = null;
             this.Text128.Font = new System.Drawing.Font("Arial", 8F);
             this.Text128.Guid = null;
             this.Text128.Indicator = null;
@@ -593,7 +591,7 @@ namespace Reports
             this.Text193.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text193.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text193.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text193.PRIVIVANDefaultWidth = null;
+            this.Text193.EBPDefaultWidth = null;
             this.Text193.Font = new System.Drawing.Font("Arial", 8F);
             this.Text193.Guid = null;
             this.Text193.Indicator = null;
@@ -627,7 +625,7 @@ namespace Reports
             this.Texte3.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte3.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte3.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte3.PRIVIVANDefaultWidth = null;
+            this.Texte3.EBPDefaultWidth = null;
             this.Texte3.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte3.Indicator = null;
             this.Texte3.Interaction = null;
@@ -649,7 +647,7 @@ namespace Reports
             this.Texte4.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte4.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte4.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte4.PRIVIVANDefaultWidth = null;
+            this.Texte4.EBPDefaultWidth = null;
             this.Texte4.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte4.Indicator = null;
             this.Texte4.Interaction = null;
@@ -671,7 +669,7 @@ namespace Reports
             this.Texte5.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte5.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte5.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte5.PRIVIVANDefaultWidth = null;
+            this.Texte5.EBPDefaultWidth = null;
             this.Texte5.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte5.Indicator = null;
             this.Texte5.Interaction = null;
@@ -693,7 +691,7 @@ namespace Reports
             this.Texte6.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte6.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte6.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte6.PRIVIVANDefaultWidth = null;
+            this.Texte6.EBPDefaultWidth = null;
             this.Texte6.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte6.Indicator = null;
             this.Texte6.Interaction = null;
@@ -715,7 +713,7 @@ namespace Reports
             this.Texte7.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte7.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte7.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte7.PRIVIVANDefaultWidth = null;
+            this.Texte7.EBPDefaultWidth = null;
             this.Texte7.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte7.Indicator = null;
             this.Texte7.Interaction = null;
@@ -737,7 +735,7 @@ namespace Reports
             this.Texte8.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte8.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte8.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte8.PRIVIVANDefaultWidth = null;
+            this.Texte8.EBPDefaultWidth = null;
             this.Texte8.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte8.Indicator = null;
             this.Texte8.Interaction = null;
@@ -759,7 +757,7 @@ namespace Reports
             this.Texte9.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte9.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte9.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte9.PRIVIVANDefaultWidth = null;
+            this.Texte9.EBPDefaultWidth = null;
             this.Texte9.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte9.Indicator = null;
             this.Texte9.Interaction = null;
@@ -781,7 +779,7 @@ namespace Reports
             this.Texte10.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte10.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte10.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte10.PRIVIVANDefaultWidth = null;
+            this.Texte10.EBPDefaultWidth = null;
             this.Texte10.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte10.Indicator = null;
             this.Texte10.Interaction = null;
@@ -803,7 +801,7 @@ namespace Reports
             this.Texte11.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             this.Texte11.Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte11.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte11.PRIVIVANDefaultWidth = null;
+            this.Texte11.EBPDefaultWidth = null;
             this.Texte11.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte11.Indicator = null;
             this.Texte11.Interaction = null;
@@ -824,7 +822,7 @@ namespace Reports
             this.Texte12.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Texte12.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Texte12.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Texte12.PRIVIVANDefaultWidth = null;
+            this.Texte12.EBPDefaultWidth = null;
             this.Texte12.Font = new System.Drawing.Font("Arial", 8F);
             this.Texte12.Indicator = null;
             this.Texte12.Interaction = null;
@@ -844,7 +842,7 @@ namespace Reports
             this.Text57.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text57.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text57.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text57.PRIVIVANDefaultWidth = null;
+            this.Text57.EBPDefaultWidth = null;
             this.Text57.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.Text57.Guid = null;
             this.Text57.Indicator = null;
@@ -860,7 +858,7 @@ namespace Reports
             this.Text58.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text58.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text58.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text58.PRIVIVANDefaultWidth = null;
+            this.Text58.EBPDefaultWidth = null;
             this.Text58.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.Text58.Guid = null;
             this.Text58.Indicator = null;
@@ -876,7 +874,7 @@ namespace Reports
             this.Text59.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text59.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text59.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text59.PRIVIVANDefaultWidth = null;
+            this.Text59.EBPDefaultWidth = null;
             this.Text59.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.Text59.Guid = null;
             this.Text59.Indicator = null;
@@ -893,7 +891,7 @@ namespace Reports
             this.Text61.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text61.Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text61.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text61.PRIVIVANDefaultWidth = null;
+            this.Text61.EBPDefaultWidth = null;
             this.Text61.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.Text61.Guid = null;
             this.Text61.Indicator = null;

@@ -2,9 +2,6 @@ namespace Reports
 {
   using EBP.Framework.Windows.Report.BandReportServices;
   using EBP.Framework.Windows.Report.BandReportServices.Components;
-  using EBP.Framework.Windows.Report.BandReportServices.Conditions;
-  using EBP.Framework.Windows.Report.BandReportServices.Shortcuts;
-  using EBP.Framework.Windows.Report.Data.Topological;
   using Stimulsoft.Base.Drawing;
   using Stimulsoft.Report;
   using Stimulsoft.Report.Components;

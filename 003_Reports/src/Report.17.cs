@@ -9,31 +9,16 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Services;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Mvc;
-using Stimulsoft.Report.Viewer;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Styles;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Check;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Airs;
-using Stimulsoft.Report.Json;
 using Reports;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-using PRIVIVAN.Framework.Libraries.Services;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 using System;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Common;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {
@@ -61,7 +46,7 @@ namespace Reports
             ((StiText)(Text42)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text42)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text42)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text42.PRIVIVANDefaultWidth = null;
+            Text42.EBPDefaultWidth = null;
             ((StiText)(Text42)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text42)).Guid = null;
             ((StiText)(Text42)).Indicator = null;
@@ -80,7 +65,7 @@ namespace Reports
             ((StiText)(Text43)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text43)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text43)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text43.PRIVIVANDefaultWidth = null;
+            Text43.EBPDefaultWidth = null;
             ((StiText)(Text43)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text43)).Guid = null;
             ((StiText)(Text43)).Indicator = null;
@@ -108,7 +93,7 @@ namespace Reports
             ((StiText)(Text64)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text64)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text64)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text64.PRIVIVANDefaultWidth = null;
+            Text64.EBPDefaultWidth = null;
             ((StiText)(Text64)).Font = new System.Drawing.Font("Arial", 10F);
             ((StiComponent)(Text64)).Guid = null;
             ((StiText)(Text64)).Indicator = null;
@@ -135,7 +120,7 @@ namespace Reports
             ((StiText)(Text152)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text152)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text152)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text152.PRIVIVANDefaultWidth = null;
+            Text152.EBPDefaultWidth = null;
             ((StiText)(Text152)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text152)).Guid = null;
             ((StiText)(Text152)).Indicator = null;
@@ -158,7 +143,7 @@ namespace Reports
             ((StiText)(Text153)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text153)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text153)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text153.PRIVIVANDefaultWidth = null;
+            Text153.EBPDefaultWidth = null;
             ((StiText)(Text153)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text153)).Guid = null;
             ((StiText)(Text153)).Indicator = null;
@@ -181,7 +166,7 @@ namespace Reports
             ((StiText)(Text154)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text154)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text154)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text154.PRIVIVANDefaultWidth = null;
+            Text154.EBPDefaultWidth = null;
             ((StiText)(Text154)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text154)).Guid = null;
             ((StiText)(Text154)).Indicator = null;
@@ -205,7 +190,7 @@ namespace Reports
             ((StiText)(Text162)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text162)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text162)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text162.PRIVIVANDefaultWidth = null;
+            Text162.EBPDefaultWidth = null;
             ((StiText)(Text162)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text162)).Guid = null;
             ((StiText)(Text162)).Indicator = null;
@@ -226,7 +211,7 @@ namespace Reports
             ((StiText)(Text227)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text227)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text227)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text227.PRIVIVANDefaultWidth = null;
+            Text227.EBPDefaultWidth = null;
             ((StiText)(Text227)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text227)).Guid = null;
             ((StiText)(Text227)).Indicator = null;
@@ -243,7 +228,7 @@ namespace Reports
             ((StiText)(Text228)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text228)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text228)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text228.PRIVIVANDefaultWidth = null;
+            Text228.EBPDefaultWidth = null;
             ((StiText)(Text228)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text228)).Guid = null;
             ((StiText)(Text228)).Indicator = null;
@@ -260,7 +245,7 @@ namespace Reports
             ((StiText)(Text229)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text229)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text229)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text229.PRIVIVANDefaultWidth = null;
+            Text229.EBPDefaultWidth = null;
             ((StiText)(Text229)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text229)).Guid = null;
             ((StiText)(Text229)).Indicator = null;
@@ -279,7 +264,7 @@ namespace Reports
             ((StiText)(Text230)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text230)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text230)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text230.PRIVIVANDefaultWidth = null;
+            Text230.EBPDefaultWidth = null;
             ((StiText)(Text230)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text230)).Guid = null;
             ((StiText)(Text230)).Indicator = null;
@@ -307,7 +292,7 @@ namespace Reports
             ((StiText)(Text65)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text65)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text65)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text65.PRIVIVANDefaultWidth = null;
+            Text65.EBPDefaultWidth = null;
             ((StiText)(Text65)).Font = new System.Drawing.Font("Arial", 10F);
             ((StiComponent)(Text65)).Guid = null;
             ((StiText)(Text65)).Indicator = null;
@@ -331,7 +316,7 @@ namespace Reports
             ((StiText)(Texte45)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte45)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte45)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte45.PRIVIVANDefaultWidth = null;
+            Texte45.EBPDefaultWidth = null;
             ((StiText)(Texte45)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte45)).Indicator = null;
             ((StiComponent)(Texte45)).Interaction = null;
@@ -353,7 +338,7 @@ namespace Reports
             ((StiText)(Texte46)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte46)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte46)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte46.PRIVIVANDefaultWidth = null;
+            Texte46.EBPDefaultWidth = null;
             ((StiText)(Texte46)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte46)).Indicator = null;
             ((StiComponent)(Texte46)).Interaction = null;
@@ -375,7 +360,7 @@ namespace Reports
             ((StiText)(Texte47)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte47)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte47)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte47.PRIVIVANDefaultWidth = null;
+            Texte47.EBPDefaultWidth = null;
             ((StiText)(Texte47)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte47)).Indicator = null;
             ((StiComponent)(Texte47)).Interaction = null;
@@ -397,7 +382,7 @@ namespace Reports
             ((StiText)(Texte48)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Texte48)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte48)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte48.PRIVIVANDefaultWidth = null;
+            Texte48.EBPDefaultWidth = null;
             ((StiText)(Texte48)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte48)).Indicator = null;
             ((StiComponent)(Texte48)).Interaction = null;
@@ -426,7 +411,7 @@ namespace Reports
             ((StiText)(Text88)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text88)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text88)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text88.PRIVIVANDefaultWidth = null;
+            Text88.EBPDefaultWidth = null;
             ((StiText)(Text88)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text88)).Guid = null;
             ((StiText)(Text88)).Indicator = null;
@@ -444,7 +429,7 @@ namespace Reports
             ((StiText)(Text89)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text89)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text89)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text89.PRIVIVANDefaultWidth = null;
+            Text89.EBPDefaultWidth = null;
             ((StiText)(Text89)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text89)).Guid = null;
             ((StiText)(Text89)).Indicator = null;
@@ -460,7 +445,7 @@ namespace Reports
             ((StiText)(Text90)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text90)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text90)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text90.PRIVIVANDefaultWidth = null;
+            Text90.EBPDefaultWidth = null;
             ((StiText)(Text90)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text90)).Guid = null;
             ((StiText)(Text90)).Indicator = null;
@@ -476,7 +461,7 @@ namespace Reports
             ((StiText)(Text91)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text91)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text91)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text91.PRIVIVANDefaultWidth = null;
+            Text91.EBPDefaultWidth = null;
             ((StiText)(Text91)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text91)).Guid = null;
             ((StiText)(Text91)).Indicator = null;
@@ -495,7 +480,7 @@ namespace Reports
             ((StiText)(Text94)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text94)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text94)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text94.PRIVIVANDefaultWidth = null;
+            Text94.EBPDefaultWidth = null;
             ((StiText)(Text94)).Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text94)).Guid = null;
             ((StiText)(Text94)).Indicator = null;
@@ -521,7 +506,7 @@ namespace Reports
             ((StiText)(Text21)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text21)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text21)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text21.PRIVIVANDefaultWidth = null;
+            Text21.EBPDefaultWidth = null;
             ((StiText)(Text21)).Font = new System.Drawing.Font("Arial", 10F);
             ((StiComponent)(Text21)).Guid = null;
             ((StiText)(Text21)).Indicator = null;
@@ -543,7 +528,7 @@ namespace Reports
             ((StiText)(Text155)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text155)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text155)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text155.PRIVIVANDefaultWidth = null;
+            Text155.EBPDefaultWidth = null;
             ((StiText)(Text155)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text155)).Guid = null;
             ((StiText)(Text155)).Indicator = null;
@@ -565,7 +550,7 @@ namespace Reports
             ((StiText)(Text156)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text156)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text156)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text156.PRIVIVANDefaultWidth = null;
+            Text156.EBPDefaultWidth = null;
             ((StiText)(Text156)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text156)).Guid = null;
             ((StiText)(Text156)).Indicator = null;
@@ -587,7 +572,7 @@ namespace Reports
             ((StiText)(Text157)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text157)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text157)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text157.PRIVIVANDefaultWidth = null;
+            Text157.EBPDefaultWidth = null;
             ((StiText)(Text157)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text157)).Guid = null;
             ((StiText)(Text157)).Indicator = null;
@@ -609,7 +594,7 @@ namespace Reports
             ((StiText)(Text163)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text163)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text163)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text163.PRIVIVANDefaultWidth = null;
+            Text163.EBPDefaultWidth = null;
             ((StiText)(Text163)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text163)).Guid = null;
             ((StiText)(Text163)).Indicator = null;
@@ -629,7 +614,7 @@ namespace Reports
             ((StiText)(Text231)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text231)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text231)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text231.PRIVIVANDefaultWidth = null;
+            Text231.EBPDefaultWidth = null;
             ((StiText)(Text231)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text231)).Guid = null;
             ((StiText)(Text231)).Indicator = null;
@@ -646,7 +631,7 @@ namespace Reports
             ((StiText)(Text232)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text232)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text232)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text232.PRIVIVANDefaultWidth = null;
+            Text232.EBPDefaultWidth = null;
             ((StiText)(Text232)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text232)).Guid = null;
             ((StiText)(Text232)).Indicator = null;
@@ -663,7 +648,7 @@ namespace Reports
             ((StiText)(Text233)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text233)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text233)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text233.PRIVIVANDefaultWidth = null;
+            Text233.EBPDefaultWidth = null;
             ((StiText)(Text233)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text233)).Guid = null;
             ((StiText)(Text233)).Indicator = null;
@@ -680,7 +665,7 @@ namespace Reports
             ((StiText)(Text234)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text234)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text234)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text234.PRIVIVANDefaultWidth = null;
+            Text234.EBPDefaultWidth = null;
             ((StiText)(Text234)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiComponent)(Text234)).Guid = null;
             ((StiText)(Text234)).Indicator = null;
@@ -705,7 +690,7 @@ namespace Reports
             ((StiText)(Text22)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text22)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text22)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text22.PRIVIVANDefaultWidth = null;
+            Text22.EBPDefaultWidth = null;
             ((StiText)(Text22)).Font = new System.Drawing.Font("Arial", 10F);
             ((StiComponent)(Text22)).Guid = null;
             ((StiText)(Text22)).Indicator = null;
@@ -727,7 +712,7 @@ namespace Reports
             ((StiText)(Texte49)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte49)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte49)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte49.PRIVIVANDefaultWidth = null;
+            Texte49.EBPDefaultWidth = null;
             ((StiText)(Texte49)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte49)).Indicator = null;
             ((StiComponent)(Texte49)).Interaction = null;
@@ -749,7 +734,7 @@ namespace Reports
             ((StiText)(Texte50)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte50)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte50)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte50.PRIVIVANDefaultWidth = null;
+            Texte50.EBPDefaultWidth = null;
             ((StiText)(Texte50)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte50)).Indicator = null;
             ((StiComponent)(Texte50)).Interaction = null;
@@ -771,7 +756,7 @@ namespace Reports
             ((StiText)(Texte51)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Texte51)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte51)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte51.PRIVIVANDefaultWidth = null;
+            Texte51.EBPDefaultWidth = null;
             ((StiText)(Texte51)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte51)).Indicator = null;
             ((StiComponent)(Texte51)).Interaction = null;
@@ -793,7 +778,7 @@ namespace Reports
             ((StiText)(Texte52)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Texte52)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Texte52)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Texte52.PRIVIVANDefaultWidth = null;
+            Texte52.EBPDefaultWidth = null;
             ((StiText)(Texte52)).Font = new System.Drawing.Font("Arial", 8F);
             ((StiText)(Texte52)).Indicator = null;
             ((StiComponent)(Texte52)).Interaction = null;
@@ -821,7 +806,7 @@ namespace Reports
             ((StiText)(Text27)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text27)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text27)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text27.PRIVIVANDefaultWidth = null;
+            Text27.EBPDefaultWidth = null;
             ((StiText)(Text27)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text27)).Guid = null;
             ((StiText)(Text27)).Indicator = null;
@@ -839,7 +824,7 @@ namespace Reports
             ((StiText)(Text28)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text28)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text28)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text28.PRIVIVANDefaultWidth = null;
+            Text28.EBPDefaultWidth = null;
             ((StiText)(Text28)).Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text28)).Guid = null;
             ((StiText)(Text28)).Indicator = null;
@@ -856,7 +841,7 @@ namespace Reports
             ((StiText)(Text24)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text24)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text24)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text24.PRIVIVANDefaultWidth = null;
+            Text24.EBPDefaultWidth = null;
             ((StiText)(Text24)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text24)).Guid = null;
             ((StiText)(Text24)).Indicator = null;
@@ -872,7 +857,7 @@ namespace Reports
             ((StiText)(Text25)).VertAlignment = StiVertAlignment.Bottom;
             ((StiText)(Text25)).Border = new StiBorder(StiBorderSides.None, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text25)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text25.PRIVIVANDefaultWidth = null;
+            Text25.EBPDefaultWidth = null;
             ((StiText)(Text25)).Font = new System.Drawing.Font("Arial", 9F);
             ((StiComponent)(Text25)).Guid = null;
             ((StiText)(Text25)).Indicator = null;
@@ -890,7 +875,7 @@ namespace Reports
             ((StiText)(Text23)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text23)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text23)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text23.PRIVIVANDefaultWidth = null;
+            Text23.EBPDefaultWidth = null;
             ((StiText)(Text23)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text23)).Guid = null;
             ((StiText)(Text23)).Indicator = null;
@@ -912,7 +897,7 @@ namespace Reports
             ((StiText)(Text29)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text29)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text29)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text29.PRIVIVANDefaultWidth = null;
+            Text29.EBPDefaultWidth = null;
             ((StiText)(Text29)).Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text29)).Guid = null;
             ((StiText)(Text29)).Indicator = null;
@@ -929,7 +914,7 @@ namespace Reports
             ((StiText)(Text30)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text30)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text30)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text30.PRIVIVANDefaultWidth = null;
+            Text30.EBPDefaultWidth = null;
             ((StiText)(Text30)).Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text30)).Guid = null;
             ((StiText)(Text30)).Indicator = null;
@@ -945,7 +930,7 @@ namespace Reports
             ((StiText)(Text31)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text31)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text31)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text31.PRIVIVANDefaultWidth = null;
+            Text31.EBPDefaultWidth = null;
             ((StiText)(Text31)).Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text31)).Guid = null;
             ((StiText)(Text31)).Indicator = null;
@@ -964,7 +949,7 @@ namespace Reports
             ((StiText)(Text41)).VertAlignment = StiVertAlignment.Center;
             ((StiText)(Text41)).Border = new StiBorder(StiBorderSides.All, System.Drawing.Color.Black, 1D, StiPenStyle.Solid, false, 4D, new StiSolidBrush(System.Drawing.Color.Black), false);
             ((StiText)(Text41)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
-            Text41.PRIVIVANDefaultWidth = null;
+            Text41.EBPDefaultWidth = null;
             ((StiText)(Text41)).Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             ((StiComponent)(Text41)).Guid = null;
             ((StiText)(Text41)).Indicator = null;

@@ -1,22 +1,16 @@
 using System;
 using System.Drawing;
 using Stimulsoft.Base;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Dictionary;
-using PRIVIVAN.Stimulsoft.Framework.Presentation;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices;
-using PRIVIVAN.Framework.Windows.StimulsoftWrapper;
-using Stimulsoft.Data;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report.BandReportServices;
 
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 
 	{
 		#region Text287
@@ -58,9 +52,9 @@ namespace Reports
 			// size of 4 and the black shadow brush have no visible effect.
 			this.Text288.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text288.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			// PRIVIVANDefaultWidth, Indicator and Interaction are left null on every cell in this
+			// EBPDefaultWidth, Indicator and Interaction are left null on every cell in this
 			// method. Keep new cells the same so they behave like their neighbours.
-			this.Text288.PRIVIVANDefaultWidth = null;
+			this.Text288.EBPDefaultWidth = null;
 			this.Text288.Font = new System.Drawing.Font("Arial", 8);
 			this.Text288.Indicator = null;
 			this.Text288.Interaction = null;
@@ -81,7 +75,7 @@ namespace Reports
 			this.Text289.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text289.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text289.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text289.PRIVIVANDefaultWidth = null;
+			this.Text289.EBPDefaultWidth = null;
 			this.Text289.Font = new System.Drawing.Font("Arial", 8);
 			this.Text289.Indicator = null;
 			this.Text289.Interaction = null;
@@ -102,7 +96,7 @@ namespace Reports
 			this.Text290.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text290.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text290.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text290.PRIVIVANDefaultWidth = null;
+			this.Text290.EBPDefaultWidth = null;
 			this.Text290.Font = new System.Drawing.Font("Arial", 8);
 			this.Text290.Indicator = null;
 			this.Text290.Interaction = null;
@@ -124,7 +118,7 @@ namespace Reports
 			this.Text291.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text291.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text291.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text291.PRIVIVANDefaultWidth = null;
+			this.Text291.EBPDefaultWidth = null;
 			// This is 7 pt, not the 8 pt the other labels use. The smaller size keeps "(6bis)"
 			// inside its 0.6 box without wrapping; word wrap is off in TextOptions.
 			this.Text291.Font = new System.Drawing.Font("Arial", 7);
@@ -150,7 +144,7 @@ namespace Reports
 			this.Text292.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text292.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text292.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text292.PRIVIVANDefaultWidth = null;
+			this.Text292.EBPDefaultWidth = null;
 			this.Text292.Font = new System.Drawing.Font("Arial", 8);
 			this.Text292.Indicator = null;
 			this.Text292.Interaction = null;
@@ -171,7 +165,7 @@ namespace Reports
 			this.Text293.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text293.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text293.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text293.PRIVIVANDefaultWidth = null;
+			this.Text293.EBPDefaultWidth = null;
 			this.Text293.Font = new System.Drawing.Font("Arial", 8);
 			this.Text293.Indicator = null;
 			this.Text293.Interaction = null;
@@ -192,7 +186,7 @@ namespace Reports
 			this.Text294.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text294.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text294.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text294.PRIVIVANDefaultWidth = null;
+			this.Text294.EBPDefaultWidth = null;
 			this.Text294.Font = new System.Drawing.Font("Arial", 8);
 			this.Text294.Indicator = null;
 			this.Text294.Interaction = null;
@@ -213,7 +207,7 @@ namespace Reports
 			this.Text295.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text295.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text295.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text295.PRIVIVANDefaultWidth = null;
+			this.Text295.EBPDefaultWidth = null;
 			this.Text295.Font = new System.Drawing.Font("Arial", 8);
 			this.Text295.Indicator = null;
 			this.Text295.Interaction = null;
@@ -234,7 +228,7 @@ namespace Reports
 			this.Text296.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text296.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text296.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text296.PRIVIVANDefaultWidth = null;
+			this.Text296.EBPDefaultWidth = null;
 			this.Text296.Font = new System.Drawing.Font("Arial", 8);
 			this.Text296.Indicator = null;
 			this.Text296.Interaction = null;
@@ -256,7 +250,7 @@ namespace Reports
 			this.Text297.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text297.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text297.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text297.PRIVIVANDefaultWidth = null;
+			this.Text297.EBPDefaultWidth = null;
 			this.Text297.Font = new System.Drawing.Font("Arial", 8);
 			this.Text297.Indicator = null;
 			this.Text297.Interaction = null;
@@ -281,7 +275,7 @@ namespace Reports
 			this.Text298.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text298.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text298.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text298.PRIVIVANDefaultWidth = null;
+			this.Text298.EBPDefaultWidth = null;
 			this.Text298.Font = new System.Drawing.Font("Arial", 8);
 			this.Text298.Indicator = null;
 			this.Text298.Interaction = null;
@@ -313,7 +307,7 @@ namespace Reports
 			this.Text299.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text299.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text299.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text299.PRIVIVANDefaultWidth = null;
+			this.Text299.EBPDefaultWidth = null;
 			this.Text299.Font = new System.Drawing.Font("Arial", 8);
 			this.Text299.Indicator = null;
 			this.Text299.Interaction = null;
@@ -338,7 +332,7 @@ namespace Reports
 			this.Text300.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text300.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text300.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text300.PRIVIVANDefaultWidth = null;
+			this.Text300.EBPDefaultWidth = null;
 			this.Text300.Font = new System.Drawing.Font("Arial", 8);
 			this.Text300.Indicator = null;
 			this.Text300.Interaction = null;
@@ -360,7 +354,7 @@ namespace Reports
 			this.Text301.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text301.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text301.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text301.PRIVIVANDefaultWidth = null;
+			this.Text301.EBPDefaultWidth = null;
 			this.Text301.Font = new System.Drawing.Font("Arial", 8);
 			this.Text301.Indicator = null;
 			this.Text301.Interaction = null;
@@ -382,7 +376,7 @@ namespace Reports
 			this.Text302.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text302.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text302.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text302.PRIVIVANDefaultWidth = null;
+			this.Text302.EBPDefaultWidth = null;
 			this.Text302.Font = new System.Drawing.Font("Arial", 8);
 			this.Text302.Indicator = null;
 			this.Text302.Interaction = null;
@@ -402,7 +396,7 @@ namespace Reports
 			this.Text303.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text303.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text303.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text303.PRIVIVANDefaultWidth = null;
+			this.Text303.EBPDefaultWidth = null;
 			this.Text303.Font = new System.Drawing.Font("Arial", 8);
 			this.Text303.Indicator = null;
 			this.Text303.Interaction = null;
@@ -422,7 +416,7 @@ namespace Reports
 			this.Text304.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text304.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text304.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text304.PRIVIVANDefaultWidth = null;
+			this.Text304.EBPDefaultWidth = null;
 			this.Text304.Font = new System.Drawing.Font("Arial", 8);
 			this.Text304.Indicator = null;
 			this.Text304.Interaction = null;
@@ -442,7 +436,7 @@ namespace Reports
 			this.Text305.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text305.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text305.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text305.PRIVIVANDefaultWidth = null;
+			this.Text305.EBPDefaultWidth = null;
 			this.Text305.Font = new System.Drawing.Font("Arial", 8);
 			this.Text305.Indicator = null;
 			this.Text305.Interaction = null;
@@ -462,7 +456,7 @@ namespace Reports
 			this.Text306.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text306.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text306.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text306.PRIVIVANDefaultWidth = null;
+			this.Text306.EBPDefaultWidth = null;
 			this.Text306.Font = new System.Drawing.Font("Arial", 8);
 			this.Text306.Indicator = null;
 			this.Text306.Interaction = null;
@@ -482,7 +476,7 @@ namespace Reports
 			this.Text307.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text307.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text307.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text307.PRIVIVANDefaultWidth = null;
+			this.Text307.EBPDefaultWidth = null;
 			this.Text307.Font = new System.Drawing.Font("Arial", 8);
 			this.Text307.Indicator = null;
 			this.Text307.Interaction = null;
@@ -502,7 +496,7 @@ namespace Reports
 			this.Text308.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text308.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text308.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text308.PRIVIVANDefaultWidth = null;
+			this.Text308.EBPDefaultWidth = null;
 			this.Text308.Font = new System.Drawing.Font("Arial", 8);
 			this.Text308.Indicator = null;
 			this.Text308.Interaction = null;
@@ -522,7 +516,7 @@ namespace Reports
 			this.Text309.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text309.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text309.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text309.PRIVIVANDefaultWidth = null;
+			this.Text309.EBPDefaultWidth = null;
 			this.Text309.Font = new System.Drawing.Font("Arial", 8);
 			this.Text309.Indicator = null;
 			this.Text309.Interaction = null;
@@ -542,7 +536,7 @@ namespace Reports
 			this.Text310.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text310.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text310.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text310.PRIVIVANDefaultWidth = null;
+			this.Text310.EBPDefaultWidth = null;
 			this.Text310.Font = new System.Drawing.Font("Arial", 8);
 			this.Text310.Indicator = null;
 			this.Text310.Interaction = null;
@@ -562,7 +556,7 @@ namespace Reports
 			this.Text311.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text311.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text311.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text311.PRIVIVANDefaultWidth = null;
+			this.Text311.EBPDefaultWidth = null;
 			this.Text311.Font = new System.Drawing.Font("Arial", 8);
 			this.Text311.Indicator = null;
 			this.Text311.Interaction = null;
@@ -582,7 +576,7 @@ namespace Reports
 			this.Text312.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text312.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text312.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text312.PRIVIVANDefaultWidth = null;
+			this.Text312.EBPDefaultWidth = null;
 			this.Text312.Font = new System.Drawing.Font("Arial", 8);
 			this.Text312.Indicator = null;
 			this.Text312.Interaction = null;
@@ -602,7 +596,7 @@ namespace Reports
 			this.Text313.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text313.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text313.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text313.PRIVIVANDefaultWidth = null;
+			this.Text313.EBPDefaultWidth = null;
 			this.Text313.Font = new System.Drawing.Font("Arial", 8);
 			this.Text313.Indicator = null;
 			this.Text313.Interaction = null;
@@ -628,7 +622,7 @@ namespace Reports
 			// line. It is the one label in this method set up this way.
 			this.Text314.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text314.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text314.PRIVIVANDefaultWidth = null;
+			this.Text314.EBPDefaultWidth = null;
 			this.Text314.Font = new System.Drawing.Font("Arial", 8);
 			this.Text314.Indicator = null;
 			this.Text314.Interaction = null;
@@ -648,7 +642,7 @@ namespace Reports
 			this.Text315.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text315.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text315.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text315.PRIVIVANDefaultWidth = null;
+			this.Text315.EBPDefaultWidth = null;
 			this.Text315.Font = new System.Drawing.Font("Arial", 8);
 			this.Text315.Indicator = null;
 			this.Text315.Interaction = null;
@@ -668,7 +662,7 @@ namespace Reports
 			this.Text316.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text316.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text316.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text316.PRIVIVANDefaultWidth = null;
+			this.Text316.EBPDefaultWidth = null;
 			this.Text316.Font = new System.Drawing.Font("Arial", 8);
 			this.Text316.Indicator = null;
 			this.Text316.Interaction = null;
@@ -688,7 +682,7 @@ namespace Reports
 			this.Text317.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text317.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text317.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text317.PRIVIVANDefaultWidth = null;
+			this.Text317.EBPDefaultWidth = null;
 			this.Text317.Font = new System.Drawing.Font("Arial", 8);
 			this.Text317.Indicator = null;
 			this.Text317.Interaction = null;
@@ -708,7 +702,7 @@ namespace Reports
 			this.Text318.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text318.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text318.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text318.PRIVIVANDefaultWidth = null;
+			this.Text318.EBPDefaultWidth = null;
 			this.Text318.Font = new System.Drawing.Font("Arial", 8);
 			this.Text318.Indicator = null;
 			this.Text318.Interaction = null;
@@ -728,7 +722,7 @@ namespace Reports
 			this.Text319.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text319.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text319.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text319.PRIVIVANDefaultWidth = null;
+			this.Text319.EBPDefaultWidth = null;
 			this.Text319.Font = new System.Drawing.Font("Arial", 8);
 			this.Text319.Indicator = null;
 			this.Text319.Interaction = null;
@@ -748,7 +742,7 @@ namespace Reports
 			this.Text320.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text320.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text320.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text320.PRIVIVANDefaultWidth = null;
+			this.Text320.EBPDefaultWidth = null;
 			this.Text320.Font = new System.Drawing.Font("Arial", 8);
 			this.Text320.Indicator = null;
 			this.Text320.Interaction = null;
@@ -768,7 +762,7 @@ namespace Reports
 			this.Text321.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text321.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text321.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text321.PRIVIVANDefaultWidth = null;
+			this.Text321.EBPDefaultWidth = null;
 			this.Text321.Font = new System.Drawing.Font("Arial", 8);
 			this.Text321.Indicator = null;
 			this.Text321.Interaction = null;
@@ -788,7 +782,7 @@ namespace Reports
 			this.Text322.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text322.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text322.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text322.PRIVIVANDefaultWidth = null;
+			this.Text322.EBPDefaultWidth = null;
 			this.Text322.Font = new System.Drawing.Font("Arial", 8);
 			this.Text322.Indicator = null;
 			this.Text322.Interaction = null;
@@ -808,7 +802,7 @@ namespace Reports
 			this.Text323.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text323.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text323.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text323.PRIVIVANDefaultWidth = null;
+			this.Text323.EBPDefaultWidth = null;
 			this.Text323.Font = new System.Drawing.Font("Arial", 8);
 			this.Text323.Indicator = null;
 			this.Text323.Interaction = null;
@@ -828,7 +822,7 @@ namespace Reports
 			this.Text324.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text324.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text324.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text324.PRIVIVANDefaultWidth = null;
+			this.Text324.EBPDefaultWidth = null;
 			this.Text324.Font = new System.Drawing.Font("Arial", 8);
 			this.Text324.Indicator = null;
 			this.Text324.Interaction = null;
@@ -848,7 +842,7 @@ namespace Reports
 			this.Text325.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text325.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text325.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text325.PRIVIVANDefaultWidth = null;
+			this.Text325.EBPDefaultWidth = null;
 			this.Text325.Font = new System.Drawing.Font("Arial", 8);
 			this.Text325.Indicator = null;
 			this.Text325.Interaction = null;
@@ -868,7 +862,7 @@ namespace Reports
 			this.Text326.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text326.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text326.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text326.PRIVIVANDefaultWidth = null;
+			this.Text326.EBPDefaultWidth = null;
 			this.Text326.Font = new System.Drawing.Font("Arial", 8);
 			this.Text326.Indicator = null;
 			this.Text326.Interaction = null;
@@ -888,7 +882,7 @@ namespace Reports
 			this.Text327.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text327.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text327.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text327.PRIVIVANDefaultWidth = null;
+			this.Text327.EBPDefaultWidth = null;
 			this.Text327.Font = new System.Drawing.Font("Arial", 8);
 			this.Text327.Indicator = null;
 			this.Text327.Interaction = null;
@@ -908,7 +902,7 @@ namespace Reports
 			this.Text328.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text328.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text328.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text328.PRIVIVANDefaultWidth = null;
+			this.Text328.EBPDefaultWidth = null;
 			this.Text328.Font = new System.Drawing.Font("Arial", 8);
 			this.Text328.Indicator = null;
 			this.Text328.Interaction = null;
@@ -928,7 +922,7 @@ namespace Reports
 			this.Text329.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text329.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text329.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text329.PRIVIVANDefaultWidth = null;
+			this.Text329.EBPDefaultWidth = null;
 			this.Text329.Font = new System.Drawing.Font("Arial", 8);
 			this.Text329.Indicator = null;
 			this.Text329.Interaction = null;
@@ -957,7 +951,7 @@ namespace Reports
 			// No border, so the heading stands apart from the grid below.
 			this.Text241.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text241.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text241.PRIVIVANDefaultWidth = null;
+			this.Text241.EBPDefaultWidth = null;
 			this.Text241.Font = new System.Drawing.Font("Arial", 9, System.Drawing.FontStyle.Bold);
 			this.Text241.Indicator = null;
 			this.Text241.Interaction = null;
@@ -992,7 +986,7 @@ namespace Reports
 			// The title text has no border, so only the shape's black outline frames it.
 			this.Text2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text2.PRIVIVANDefaultWidth = null;
+			this.Text2.EBPDefaultWidth = null;
 			this.Text2.Font = new System.Drawing.Font("Arial", 14, System.Drawing.FontStyle.Bold);
 			this.Text2.Indicator = null;
 			this.Text2.Interaction = null;
@@ -1017,7 +1011,7 @@ namespace Reports
 			// Without that, a line would split the word from its detail text.
 			this.Text330.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text330.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text330.PRIVIVANDefaultWidth = null;
+			this.Text330.EBPDefaultWidth = null;
 			this.Text330.Font = new System.Drawing.Font("Arial", 8);
 			this.Text330.Indicator = null;
 			this.Text330.Interaction = null;
@@ -1042,7 +1036,7 @@ namespace Reports
 			// The open left side is closed by the line drawn at x 1.2 by the row above.
 			this.Text331.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text331.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text331.PRIVIVANDefaultWidth = null;
+			this.Text331.EBPDefaultWidth = null;
 			this.Text331.Font = new System.Drawing.Font("Arial", 8);
 			this.Text331.Indicator = null;
 			this.Text331.Interaction = null;
@@ -1066,7 +1060,7 @@ namespace Reports
 			this.Text332.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text332.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text332.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text332.PRIVIVANDefaultWidth = null;
+			this.Text332.EBPDefaultWidth = null;
 			this.Text332.Font = new System.Drawing.Font("Arial", 8);
 			this.Text332.Indicator = null;
 			this.Text332.Interaction = null;
@@ -1087,7 +1081,7 @@ namespace Reports
 			this.Text333.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text333.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right | Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text333.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text333.PRIVIVANDefaultWidth = null;
+			this.Text333.EBPDefaultWidth = null;
 			this.Text333.Font = new System.Drawing.Font("Arial", 8);
 			this.Text333.Indicator = null;
 			this.Text333.Interaction = null;

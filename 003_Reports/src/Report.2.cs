@@ -5,20 +5,12 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.LocalizedProvider;
-using EBP.Framework.Windows.Report.Vars;
-using EBP.Framework.Windows.VariablesInterface;
 using Reports;
 
 namespace Reports

@@ -10,8 +10,6 @@ namespace Reports
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Styles;
     
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

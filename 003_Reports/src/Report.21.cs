@@ -5,32 +5,22 @@ namespace Reports
     using System;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Painters;
     using System.Drawing;
     using System.Drawing.Design;
     using System.Data;
     using System.Drawing.Printing;
-    using Stimulsoft.Base.Serializing;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Base.Design;
     using System.Media;
-    using Stimulsoft.Report.Gauge;
-    using Stimulsoft.Report.Helpers;
-    using Stimulsoft.Report.Maps;
     using System.Drawing.Imaging;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Table;
-    using Stimulsoft.Report.Chart;
-    using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+    using EBP.Framework.Windows.Report.BandReportServices.Components;
     
     /// <summary>
     /// Summary description for Report.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public void InitializeComponent12()
         {
@@ -58,7 +48,7 @@ namespace Reports
             this.Text394.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
             // Null leaves the framework's default-width behaviour unset for this field. The
             // ClientRectangle size is what governs instead.
-            this.Text394.PRIVIVANDefaultWidth = null;
+            this.Text394.EBPDefaultWidth = null;
             this.Text394.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Text394.Indicator = null;
             this.Text394.Interaction = null;
@@ -77,7 +67,7 @@ namespace Reports
             #region Text395
             // Text395 is constructed here, immediately before its properties are set. Any property
             // assignment placed above this line would hit a null reference.
-            this.Text395 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text395 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             // The rectangle is given as (left, top, width, height) in report units. Its right edge
             // is 16.2 + 2.8 = 19.0. Moving or widening the field must keep it inside the container
             // and aligned with the neighbouring column.
@@ -94,7 +84,7 @@ namespace Reports
             this.Text395.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text395.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text395.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
-            this.Text395.PRIVIVANDefaultWidth = null;
+            this.Text395.EBPDefaultWidth = null;
             this.Text395.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Text395.Indicator = null;
             this.Text395.Interaction = null;

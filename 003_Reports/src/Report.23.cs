@@ -5,7 +5,6 @@ namespace Reports
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Navigator;
 
 
     /// <summary>

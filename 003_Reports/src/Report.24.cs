@@ -1,28 +1,17 @@
 namespace Reports
 {
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Context;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
-    using Stimulsoft.Report.Json.Converters;
-    using Stimulsoft.Report.Dialogs;
-    using PRIVIVAN.Framework.Windows;
-    using PRIVIVAN.Apps.Common.Reflection;
-    using PRIVIVAN.Apps.Common;
-    using PRIVIVAN.Apps.PRIVIVANOfficeGrowth.Entities.Subscriptions;
-    using PRIVIVAN.Apps.PRIVIVANOfficeGrowth.Entities;
-    using PRIVIVAN.HistogramCalculationService.Entities;
-    using PRIVIVAN.Apps.PRIVIVANOfficeGrowth.Entities.Profiling;
+    using EBP.Framework.Windows;
     
     
-    public partial class @Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class @Report : EBP.Framework.Windows.Report.BandReport
     {
         
         public partial class AccountingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource

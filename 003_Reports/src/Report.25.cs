@@ -5,7 +5,6 @@ namespace Reports {
     using System.Windows.Forms;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Repository;
     using Stimulsoft.Report.Components;
 
     public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -3,7 +3,6 @@ using EBP.Framework;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 

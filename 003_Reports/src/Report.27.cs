@@ -3,10 +3,8 @@ namespace Reports
     using System;
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using System.Windows.Forms;

@@ -3,25 +3,14 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base.Drawing;
 
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.Menus;
-using EBP.Framework.Windows.Report.BandReportServices.Options;
-using EBP.Framework.Windows.Report.BandReportServices.PaperSizeReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.Signatures;
-using EBP.Framework.Windows.Report.BandReportServices.StiReportEvents;
-using EBP.Framework.Windows.Report.BandReportServices.SubReportPages;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Components.StandardComponentPosition;
 using Stimulsoft.Report.Events;
-using EBP.Framework.Windows.Report.BandReportServices.ReportProperties.StiReportOptions;
 
 namespace Reports
 {

@@ -1,5 +1,5 @@
 namespace Reports {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+    public partial class Report : EBP.Framework.Windows.Report.BandReport {
         
         /// <summary>
         /// Exports the amount as a plain number. The shown text has its non-breaking spaces
@@ -7,7 +7,7 @@ namespace Reports {
         /// format. Example: "1 234,56" gives the value "1234,56" and dec = 2.
         /// </summary>
         public void Text107_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 // Non-breaking spaces are taken out because they are the thousand separators in
@@ -67,7 +67,7 @@ namespace Reports {
         /// digits after the comma.
         /// </summary>
         public void Text110_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -128,7 +128,7 @@ namespace Reports {
         /// text.
         /// </summary>
         public void Text40_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -167,7 +167,7 @@ namespace Reports {
         /// the comma.
         /// </summary>
         public void Text106_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -205,7 +205,7 @@ namespace Reports {
         /// Excel export of FH. A null or blank text leaves e.Value and the format unchanged.
         /// </summary>
         public void Text108_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -242,7 +242,7 @@ namespace Reports {
         /// Excel export of FK, following the same rule as the other amounts.
         /// </summary>
         public void Text111_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -381,7 +381,7 @@ namespace Reports {
         /// currency options.
         /// </summary>
         public void Texte13_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -419,7 +419,7 @@ namespace Reports {
         /// Excel export of c2052_FT_PV.
         /// </summary>
         public void Texte14_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -456,7 +456,7 @@ namespace Reports {
         /// Excel export of c2052_FU_PV.
         /// </summary>
         public void Texte15_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -493,7 +493,7 @@ namespace Reports {
         /// Excel export of c2052_FV_PV.
         /// </summary>
         public void Texte16_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");
@@ -530,7 +530,7 @@ namespace Reports {
         /// Excel export of c2052_FW_PV.
         /// </summary>
         public void Texte17_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e) {
-            PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text text = ((PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = ((EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender));
             if (((text.Text != null) 
                         && (string.IsNullOrWhiteSpace(text.Text.Value) == false))) {
                 e.Value = text.Text.Value.Replace("\xA0", "");

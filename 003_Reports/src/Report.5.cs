@@ -9,7 +9,6 @@ namespace Reports
 	using System.Linq;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;
 	using Stimulsoft.Report.Components.TextFormats;
 	using EBP.Framework;

@@ -1,19 +1,12 @@
  using System;
  using System.Drawing;
  using EBP.Framework.Windows.Report;
- using Stimulsoft.Report.Dialogs;
  using Stimulsoft.Base.Drawing;
  using Stimulsoft.Report.Events;
- using Stimulsoft.Report.Chart;
  using System.Windows.Forms;
  using Stimulsoft.Report.Components;
  using Stimulsoft.Report.Components.TextFormats;
- using Stimulsoft.Report.Components.TableElements;
- using EBP.Framework.Windows.Report.BandReportServices.Attributes;
  using EBP.Framework.Windows.Report.BandReportServices.Components;
- using EBP.Framework.Windows.Report.BandReportServices.Constants;
- using EBP.Framework.Windows.Report.BandReportServices.Components.ChartElements;
- using EBP.Framework.Windows.Report.BandReportServices.Components.TableElements;
  namespace Reports
  {
      public partial class Report : BandReport

@@ -6,8 +6,6 @@ using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.ReportSection;
-using EBP.Framework.Windows.Report.BandReportServices.Data;
 
 namespace Reports
 {

@@ -3,11 +3,6 @@ using System.Linq;
 using System.Drawing;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Components.BarCodes;
-using EBP.Framework.Windows.Report.BandReportServices.Components.Map;
-using EBP.Framework.Windows.Report.BandReportServices.Components.Chart;
-using EBP.Framework.Windows.Report.ReportsCommon;
-using EBP.Framework.Windows.Report.ReportsCommon.Settings;
 
 namespace Reports
 {

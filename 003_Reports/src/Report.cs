@@ -1,11 +1,8 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Design;
 
 
 namespace Reports

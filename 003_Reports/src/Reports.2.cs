@@ -6,41 +6,18 @@ namespace Reports
     using System.Data.OleDb;
     using System.ComponentModel;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.StiService;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Report.Import;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Viewer;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Rss;
-    using Stimulsoft.Report.CrossTab;
     using Stimulsoft.Base;
     using EBP;
     using EBP.Framework;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Cbo;
-    using EBP.Framework.Commun;
-    using EBP.Framework.DataManager;
-    using EBP.Framework.Metier;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report.BandReport;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Components.Conditions;
-    using EBP.Framework.Windows.Report.BandReportServices.Components.Constants;
-    using EBP.Framework.Windows.Report.BandReportServices.Components.Groupings;
-    using EBP.Framework.Windows.Report.BandReportServices.Conditions;
-    using EBP.Framework.Windows.Report.BandReportServices.HeaderFooter;
-    using EBP.Framework.Windows.Report.BandReportServices.HeaderFooter.ReportContent;
-    using EBP.Framework.Windows.Report.BandReportServices.HeaderFooter.ReportContent.List;
-    using EBP.Framework.Windows.Report.BandReportServices.IndicateurBilanetResultat.V7;
-    using EBP.Framework.Windows.Report.BandReportServices.IndicateurBilanetResultat.V7.EditeurDossier;
-    using EBP.Framework.Windows.Report.BandReportServices.RCommun;
-    using Exemples;
     
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

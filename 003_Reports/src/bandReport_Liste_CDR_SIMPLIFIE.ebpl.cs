@@ -9,23 +9,15 @@ namespace Reports {
 	using System.Drawing.Drawing2D;
 	using System.Drawing;
 	using System.Drawing.Printing;
-	using EBP.Framework.Windows.Report.CoreReportServices;
 	using EBP.Framework.Windows.Report.BandReportServices;
 	using EBP.Framework.Windows.Report.BandReportServices.Components;
 	using Stimulsoft.Report;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Chart;
-	using Stimulsoft.Report.Dialogs;
-	using Stimulsoft.Report.Export;
 	using Stimulsoft.Report.Components.TextFormats;
 	using Stimulsoft.Report.Events;
-	using Stimulsoft.Report.Design;
 	using Stimulsoft.Report.Engine;
 	using Stimulsoft.Report.Dictionary;
-	using Stimulsoft.Report.Components.CrossTable;
-	using Zen.Barcode.BarcodeServices;
-	using EBP.Core.Tools.Strings.DocMId;
 
 	
 	#region Class Report.

@@ -8,7 +8,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
@@ -17,7 +16,7 @@ using Stimulsoft.Report.Print;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
 
         /// <summary>
@@ -57,7 +56,7 @@ namespace Reports
             // 
             // Page1
             // 
-            this.Page1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Page();
+            this.Page1 = new EBP.Framework.Windows.Report.BandReportServices.Components.Page();
             ((Stimulsoft.Report.Components.StiComponent)(this.Page1)).Guid = "e0a8ff7c3d0743528d0bdce88b999fb2";
             ((Stimulsoft.Report.StiBase)(this.Page1)).Name = "Page1";
             ((Stimulsoft.Report.Components.StiPage)(this.Page1)).PageHeight = 29.7D;
@@ -67,7 +66,7 @@ namespace Reports
             // 
             // PageHeaderBand1
             // 
-            this.PageHeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+            this.PageHeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.PageHeaderBand1)).CanShrink = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.PageHeaderBand1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.4D, 19, 5.4D);
             ((Stimulsoft.Report.StiBase)(this.PageHeaderBand1)).Name = "PageHeaderBand1";
@@ -76,7 +75,7 @@ namespace Reports
             // 
             // Text22
             // 
-            this.Text22 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text22 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text22)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.4D, 0D, 1.6D, 0.4D);
             this.Text22.Expression = "{Today}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text22)).Guid = "3874f67e3af5421b90a82b7838957393";
@@ -86,7 +85,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text22)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.Text22)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text22)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text22.PRIVIVANDefaultWidth = null;
+            this.Text22.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text22)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text22)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text22)).Interaction = null;
@@ -96,7 +95,7 @@ namespace Reports
             // 
             // Text23
             // 
-            this.Text23 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text23 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text23)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(9D, 0D, 8.4D, 0.4D);
             this.Text23.Expression = "{Declaration.Message_displayValue} : {Declaration.Description}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text23)).Guid = "20a82b9e869c4fd49366bc9500c318be";
@@ -107,7 +106,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text23)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             ((Stimulsoft.Report.Components.StiText)(this.Text23)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text23)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text23.PRIVIVANDefaultWidth = null;
+            this.Text23.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text23)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text23)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text23)).Interaction = null;
@@ -117,7 +116,7 @@ namespace Reports
             // 
             // Text20
             // 
-            this.Text20 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text20 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text20)).CanShrink = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text20)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.8D, 1.1D, 16.4D, 1.1D);
             this.Text20.Expression = "{Declaration.Message_displayValue} : {Declaration.Description}";
@@ -130,7 +129,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text20)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.Text20)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text20)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Silver);
-            this.Text20.PRIVIVANDefaultWidth = null;
+            this.Text20.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text20)).Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text20)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text20)).Indicator = null;
@@ -141,7 +140,7 @@ namespace Reports
             // 
             // Text3
             // 
-            this.Text3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text3 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text3)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 2.99D, 2.8D, 0.4D);
             this.Text3.Expression = "Imprimer les erreurs : ";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text3)).Guid = "14d8c24c752141f8b976103904473dd2";
@@ -151,7 +150,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text3)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text3)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text3)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text3.PRIVIVANDefaultWidth = null;
+            this.Text3.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text3)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text3)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text3)).Interaction = null;
@@ -161,7 +160,7 @@ namespace Reports
             // 
             // Text4
             // 
-            this.Text4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text4 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text4)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 4D, 3.6D, 0.4D);
             this.Text4.Expression = "Imprimer les sous groupes : ";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text4)).Guid = "3eb4b1614ee24216840aeaeccad21844";
@@ -171,7 +170,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text4)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text4)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text4)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text4.PRIVIVANDefaultWidth = null;
+            this.Text4.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text4)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text4)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text4)).Interaction = null;
@@ -181,7 +180,7 @@ namespace Reports
             // 
             // Text5
             // 
-            this.Text5 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text5 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text5)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 4.4D, 3.6D, 0.4D);
             this.Text5.Expression = "Imprimer les éléments vides : ";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text5)).Guid = "83b08b1ee28f410593f26229e2e09e10";
@@ -191,7 +190,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text5)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text5)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text5)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text5.PRIVIVANDefaultWidth = null;
+            this.Text5.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text5)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text5)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text5)).Interaction = null;
@@ -201,7 +200,7 @@ namespace Reports
             // 
             // CheckBox1
             // 
-            this.CheckBox1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox1 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox1)).GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox1__GetChecked);
             ((Stimulsoft.Report.Components.StiComponent)(this.CheckBox1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.4D, 2.99D, 0.8D, 0.4D);
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox1)).ContourColor = System.Drawing.Color.Black;
@@ -215,7 +214,7 @@ namespace Reports
             // 
             // CheckBox2
             // 
-            this.CheckBox2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox2 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox2)).GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox2__GetChecked);
             ((Stimulsoft.Report.Components.StiComponent)(this.CheckBox2)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.4D, 4D, 0.8D, 0.4D);
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox2)).ContourColor = System.Drawing.Color.Black;
@@ -229,7 +228,7 @@ namespace Reports
             // 
             // CheckBox3
             // 
-            this.CheckBox3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox3 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox3)).GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox3__GetChecked);
             ((Stimulsoft.Report.Components.StiComponent)(this.CheckBox3)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.4D, 4.4D, 0.8D, 0.4D);
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox3)).ContourColor = System.Drawing.Color.Black;
@@ -243,7 +242,7 @@ namespace Reports
             // 
             // Text15
             // 
-            this.Text15 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text15 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text15)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 3.4D, 4D, 0.4D);
             this.Text15.Expression = "Imprimer seulement les erreurs : ";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text15)).Guid = "8241dfb8463946d5bd3fbd730614925f";
@@ -253,7 +252,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text15)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text15)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text15)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text15.PRIVIVANDefaultWidth = null;
+            this.Text15.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text15)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text15)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text15)).Interaction = null;
@@ -263,7 +262,7 @@ namespace Reports
             // 
             // CheckBox4
             // 
-            this.CheckBox4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox4 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox4)).GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox4__GetChecked);
             ((Stimulsoft.Report.Components.StiComponent)(this.CheckBox4)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.4D, 3.4D, 0.8D, 0.4D);
             ((Stimulsoft.Report.Components.StiCheckBox)(this.CheckBox4)).ContourColor = System.Drawing.Color.Black;
@@ -277,7 +276,7 @@ namespace Reports
             // 
             // Text6
             // 
-            this.Text6 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text6 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text6)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0D, 9D, 0.4D);
             this.Text6.Expression = "{TimelessSociety.CompanyName}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text6)).Guid = "f3af093e800b4dc6b43648287c46592c";
@@ -286,7 +285,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text6)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.Text6)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text6)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text6.PRIVIVANDefaultWidth = null;
+            this.Text6.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text6)).Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text6)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text6)).Interaction = null;
@@ -296,7 +295,7 @@ namespace Reports
             // 
             // HorizontalLinePrimitive1
             // 
-            this.HorizontalLinePrimitive1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
+            this.HorizontalLinePrimitive1 = new EBP.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
             ((Stimulsoft.Report.Components.StiComponent)(this.HorizontalLinePrimitive1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.2D, 5.2D, 18.6D, 0.0254D);
             ((Stimulsoft.Report.Components.StiLinePrimitive)(this.HorizontalLinePrimitive1)).Color = System.Drawing.Color.Black;
             ((Stimulsoft.Report.StiBase)(this.HorizontalLinePrimitive1)).Name = "HorizontalLinePrimitive1";
@@ -310,7 +309,7 @@ namespace Reports
             // 
             // PageFooterBand1
             // 
-            this.PageFooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
+            this.PageFooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.PageFooterBand1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 27.1D, 19D, 0.6D);
             ((Stimulsoft.Report.StiBase)(this.PageFooterBand1)).Name = "PageFooterBand1";
             ((Stimulsoft.Report.Components.StiContainer)(this.PageFooterBand1)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
@@ -318,7 +317,7 @@ namespace Reports
             // 
             // Text19
             // 
-            this.Text19 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text19 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text19)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.4D, 0D, 1.6D, 0.6D);
             this.Text19.Expression = "{PageNumber}/{TotalPageCount}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text19)).Guid = "79a94185c11b494baa25a39f8d7485b6";
@@ -326,7 +325,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text19)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
             ((Stimulsoft.Report.Components.StiText)(this.Text19)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text19)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text19.PRIVIVANDefaultWidth = null;
+            this.Text19.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text19)).Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiText)(this.Text19)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text19)).Interaction = null;
@@ -338,7 +337,7 @@ namespace Reports
             // 
             // FooterBand1
             // 
-            this.FooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.FooterBand();
+            this.FooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.FooterBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.FooterBand1)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 6.6D, 19D, 0D);
             ((Stimulsoft.Report.StiBase)(this.FooterBand1)).Name = "FooterBand1";
             ((Stimulsoft.Report.Components.StiContainer)(this.FooterBand1)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
@@ -348,7 +347,7 @@ namespace Reports
             // 
             // DataDeclarationErrors
             // 
-            this.DataDeclarationErrors = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+            this.DataDeclarationErrors = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataDeclarationErrors)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 7.4D, 19D, 0.2D);
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataDeclarationErrors)).DataSourceName = "DeclarationErrors";
             ((Stimulsoft.Report.StiBase)(this.DataDeclarationErrors)).Name = "DataDeclarationErrors";
@@ -359,7 +358,7 @@ namespace Reports
             // 
             // DataDeclarationErrors_Text
             // 
-            this.DataDeclarationErrors_Text = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.DataDeclarationErrors_Text = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataDeclarationErrors_Text)).CanGrow = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.DataDeclarationErrors_Text)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4D, 0D, 15.8D, 0.2D);
             this.DataDeclarationErrors_Text.Expression = "{DeclarationErrors.Text}";
@@ -368,7 +367,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.DataDeclarationErrors_Text)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.DataDeclarationErrors_Text)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.DataDeclarationErrors_Text)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.DataDeclarationErrors_Text.PRIVIVANDefaultWidth = null;
+            this.DataDeclarationErrors_Text.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataDeclarationErrors_Text)).Font = new System.Drawing.Font("Arial", 7F);
             ((Stimulsoft.Report.Components.StiComponent)(this.DataDeclarationErrors_Text)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataDeclarationErrors_Text)).Indicator = null;
@@ -379,7 +378,7 @@ namespace Reports
             // 
             // Text18
             // 
-            this.Text18 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text18 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text18)).CanGrow = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text18)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 0D, 2.8D, 0.2D);
             this.Text18.Expression = "Déclaration Erreur";
@@ -390,7 +389,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text18)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.Text18)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text18)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text18.PRIVIVANDefaultWidth = null;
+            this.Text18.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text18)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Italic);
             ((Stimulsoft.Report.Components.StiText)(this.Text18)).Indicator = null;
             ((Stimulsoft.Report.Components.StiComponent)(this.Text18)).Interaction = null;
@@ -403,7 +402,7 @@ namespace Reports
             // 
             // DataDéclaration
             // 
-            this.DataDéclaration = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+            this.DataDéclaration = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataDéclaration)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 8.4D, 19D, 1.2D);
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataDéclaration)).DataSourceName = "Déclaration";
             ((Stimulsoft.Report.StiBase)(this.DataDéclaration)).Name = "DataDéclaration";
@@ -414,7 +413,7 @@ namespace Reports
             // 
             // Text9
             // 
-            this.Text9 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text9 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text9)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.2D, 0.8D, 18.8D, 0.4D);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text9)).BeforePrint += new System.EventHandler(this.Text9_Conditions);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text9)).TextProcess += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text9_ConditionsTextValue);
@@ -425,7 +424,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text9)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Bottom;
             ((Stimulsoft.Report.Components.StiText)(this.Text9)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text9)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text9.PRIVIVANDefaultWidth = null;
+            this.Text9.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text9)).Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text9)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text9)).Indicator = null;
@@ -436,7 +435,7 @@ namespace Reports
             // 
             // Text17
             // 
-            this.Text17 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text17 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text17)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0.4D, 13D, 0.4D);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text17)).BeforePrint += new System.EventHandler(this.Text17_Conditions);
             this.Text17.Expression = "{Déclaration.T3}";
@@ -445,7 +444,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text17)).Type = Stimulsoft.Report.Components.StiSystemTextType.SystemVariables;
             ((Stimulsoft.Report.Components.StiText)(this.Text17)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text17)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text17.PRIVIVANDefaultWidth = null;
+            this.Text17.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text17)).Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text17)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text17)).Indicator = null;
@@ -460,7 +459,7 @@ namespace Reports
             // 
             // DataGroupErrors
             // 
-            this.DataGroupErrors = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+            this.DataGroupErrors = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 10.4D, 19D, 0.2D);
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataGroupErrors)).DataRelationName = "Relation2";
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataGroupErrors)).DataSourceName = "GroupErrors";
@@ -472,7 +471,7 @@ namespace Reports
             // 
             // DataGroupErrors_Type
             // 
-            this.DataGroupErrors_Type = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.DataGroupErrors_Type = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Type)).CanGrow = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Type)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 0D, 3D, 0.2D);
             this.DataGroupErrors_Type.Expression = "\"Groupe Erreur\"";
@@ -482,7 +481,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Type)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Type)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Type)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.DataGroupErrors_Type.PRIVIVANDefaultWidth = null;
+            this.DataGroupErrors_Type.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Type)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Italic);
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Type)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Type)).Indicator = null;
@@ -493,7 +492,7 @@ namespace Reports
             // 
             // DataGroupErrors_Text
             // 
-            this.DataGroupErrors_Text = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.DataGroupErrors_Text = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Text)).CanGrow = true;
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Text)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4D, 0D, 15.6D, 0.2D);
             this.DataGroupErrors_Text.Expression = "{GroupErrors.Text}";
@@ -502,7 +501,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Text)).VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Text)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Text)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.DataGroupErrors_Text.PRIVIVANDefaultWidth = null;
+            this.DataGroupErrors_Text.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Text)).Font = new System.Drawing.Font("Arial", 7F);
             ((Stimulsoft.Report.Components.StiComponent)(this.DataGroupErrors_Text)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.DataGroupErrors_Text)).Indicator = null;
@@ -515,7 +514,7 @@ namespace Reports
             // 
             // DataItems
             // 
-            this.DataItems = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+            this.DataItems = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataItems)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 11.4D, 19D, 0.4D);
             ((Stimulsoft.Report.Components.StiComponent)(this.DataItems)).BeforePrint += new System.EventHandler(this.DataItems_Conditions);
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataItems)).DataRelationName = "Relation1";
@@ -529,7 +528,7 @@ namespace Reports
             // 
             // Text10
             // 
-            this.Text10 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text10 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text10)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.4D, 0D, 3D, 0.4D);
             this.Text10.Expression = "{Items.KeyCode}";
             ((Stimulsoft.Report.StiBase)(this.Text10)).Name = "Text10";
@@ -537,7 +536,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text10)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text10)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text10)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text10.PRIVIVANDefaultWidth = null;
+            this.Text10.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text10)).Font = new System.Drawing.Font("Arial", 8F);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text10)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text10)).Indicator = null;
@@ -548,7 +547,7 @@ namespace Reports
             // 
             // Text11
             // 
-            this.Text11 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text11 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text11)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12.8D, 0D, 6.2D, 0.4D);
             this.Text11.Expression = "{Items.Value}";
             ((Stimulsoft.Report.Components.StiText)(this.Text11)).HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;
@@ -556,7 +555,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text11)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
             ((Stimulsoft.Report.Components.StiText)(this.Text11)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text11)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text11.PRIVIVANDefaultWidth = null;
+            this.Text11.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text11)).Font = new System.Drawing.Font("Arial", 8F);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text11)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text11)).Indicator = null;
@@ -567,7 +566,7 @@ namespace Reports
             // 
             // Text12
             // 
-            this.Text12 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text12 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text12)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4D, 0D, 13D, 0.4D);
             this.Text12.Expression = "{Items.KeyName}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Text12)).GrowToHeight = true;
@@ -576,7 +575,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiText)(this.Text12)).Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
             ((Stimulsoft.Report.Components.StiText)(this.Text12)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text12)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text12.PRIVIVANDefaultWidth = null;
+            this.Text12.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text12)).Font = new System.Drawing.Font("Arial", 8F);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text12)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text12)).Indicator = null;
@@ -589,7 +588,7 @@ namespace Reports
             // 
             // DataItemErrors
             // 
-            this.DataItemErrors = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+            this.DataItemErrors = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
             ((Stimulsoft.Report.Components.StiComponent)(this.DataItemErrors)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 12.6D, 19D, 0.3D);
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataItemErrors)).DataRelationName = "Relation3";
             ((Stimulsoft.Report.Components.StiDataBand)(this.DataItemErrors)).DataSourceName = "ItemErrors";
@@ -601,7 +600,7 @@ namespace Reports
             // 
             // Text13
             // 
-            this.Text13 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text13 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text13)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.5D, 0D, 2.8D, 0.3D);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text13)).BeforePrint += new System.EventHandler(this.Text13_Conditions);
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text13)).TextProcess += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text13_ConditionsTextValue);
@@ -610,7 +609,7 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text13)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
             ((Stimulsoft.Report.Components.StiText)(this.Text13)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text13)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text13.PRIVIVANDefaultWidth = null;
+            this.Text13.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text13)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Italic);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text13)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text13)).Indicator = null;
@@ -621,14 +620,14 @@ namespace Reports
             // 
             // Text14
             // 
-            this.Text14 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text14 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Text14)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4D, 0D, 15.6D, 0.3D);
             this.Text14.Expression = "{ItemErrors.Text}";
             ((Stimulsoft.Report.StiBase)(this.Text14)).Name = "Text14";
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Text14)).GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
             ((Stimulsoft.Report.Components.StiText)(this.Text14)).Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             ((Stimulsoft.Report.Components.StiText)(this.Text14)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text14.PRIVIVANDefaultWidth = null;
+            this.Text14.EBPDefaultWidth = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text14)).Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Italic);
             ((Stimulsoft.Report.Components.StiComponent)(this.Text14)).Guid = null;
             ((Stimulsoft.Report.Components.StiText)(this.Text14)).Indicator = null;
@@ -1238,7 +1237,7 @@ namespace Reports
             this.TimelessSociety.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
             this.TimelessSociety.CompanyName});
             this.DataSources.Add(this.TimelessSociety);
-            this.Dictionary.Databases.Add(new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("f9e92713-702a-4762-ba2d-83ad4b7f2769",@"<?xml version=""1.0""?>
+            this.Dictionary.Databases.Add(new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("f9e92713-702a-4762-ba2d-83ad4b7f2769",@"<?xml version=""1.0""?>
 <SelectQuerySetBase xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" xsi:type=""BandReportQuerySet"">
   <Options>
     <IsSystem>false</IsSystem>

@@ -5,17 +5,13 @@ namespace Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Blockly;
-    using Stimulsoft.Report.Gauge;
 
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public class ParentDéclarationRelation : Stimulsoft.Report.Dictionary.StiDataRow
         {

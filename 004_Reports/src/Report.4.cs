@@ -5,7 +5,6 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Styles;
     public partial class Report : BandReport
     {
         public partial class PayrollOptionsEntityDataSource : StiDataTableSource

@@ -6,16 +6,11 @@ namespace Reports
     using System.ComponentModel;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Serializing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Painters;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Units;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
 

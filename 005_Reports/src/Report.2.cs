@@ -4,8 +4,6 @@ namespace Reports
 	using Stimulsoft.Report;
 	using Stimulsoft.Report.Dictionary;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Chart;
-	using Stimulsoft.Report.Map;
 	using Stimulsoft.Report.Events;
 	using Stimulsoft.Report.Engine;
 	using System;

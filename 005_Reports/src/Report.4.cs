@@ -3,7 +3,7 @@ using Stimulsoft.Report.Dictionary;
 
 namespace Reports
 {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         public partial class ParentPayrollOptionsEntityRelation : StiDataRow
         {

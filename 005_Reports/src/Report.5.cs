@@ -2,10 +2,8 @@ using System;
 using System.Drawing.Printing;
 
 using EBP.Framework;
-using EBP.Framework.Common;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Edi;
 using Stimulsoft.Report.Dictionary;
 
 using Stimulsoft.Report.Components;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EBP.MainClasses.Data;
 using System.Data.SqlTypes;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;

@@ -1,19 +1,11 @@
 using System;
 using System.Resources;
 using System.Xml.Serialization;
-using Stimulsoft.Controls;
-using Stimulsoft.Controls.Win.DotNetBar;
-using Stimulsoft.Controls.Win.DotNetBar.Metro;
-using Stimulsoft.Controls.Win.DotNetBar.Rendering;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Painters;
 using System.Collections.Generic;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Characters;
 using Stimulsoft.Report;
 
 namespace Reports

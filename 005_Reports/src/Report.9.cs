@@ -5,10 +5,8 @@ namespace Reports
     using System.ComponentModel;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using EBP.Tools;
     
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -1,8 +1,6 @@
 namespace Reports {
     using System;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;

@@ -4,15 +4,11 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Design;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
-using PRIVIVAN.Framework;
-using PRIVIVAN.Framework.Windows;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows;
+using EBP.Framework.Windows.Report;
 using Reports;
 #endregion
 
@@ -21,7 +17,7 @@ namespace Reports
     /// <summary>
     /// Report template class.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         #region Stimulsoft Data Source Classes
 

@@ -7,8 +7,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Styles;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {

@@ -1,16 +1,10 @@
 using System;
 using System.Drawing.Printing;
 using System.ComponentModel;
-using EBP.Framework.Windows.Report.BandReportServices.Base;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Polar;
-using Stimulsoft.Controls;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Gauge;
 namespace Reports
 {
     public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -8,23 +8,10 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Entities.CoreEntities;
-    using EBP.Framework.Entities.MasterEntities;
-    using EBP.Framework.General.Generic.EntityModel;
-    using EBP.Framework.General.Globals.Types;
-    using EBP.Framework.General.Extended.Extensions;
-    using EBP.Framework.Windows.Controls.Generic;
-    using EBP.Framework.Windows.Desktop.Business.Classes;
-    using EBP.Framework.Windows.Desktop.Business.Libraries;
-    using EBP.Framework.Windows.Desktop.Business.Service;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Rss;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Styles;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
 

@@ -6,7 +6,6 @@ namespace Reports {
     using System.Collections.Generic;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     public partial class Report : EBP.Framework.Windows.Report.BandReport {
         

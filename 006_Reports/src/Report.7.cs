@@ -6,7 +6,6 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {

@@ -6,13 +6,9 @@ namespace Reports {
     using EBP.Framework;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     
     

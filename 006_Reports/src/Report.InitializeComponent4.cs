@@ -3,9 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Units;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 
 namespace Reports

@@ -6,23 +6,11 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Blockly;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Dashboard;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Design.Customization;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Map;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Helpers;
 
 namespace Reports
 {

@@ -2,11 +2,8 @@ namespace Reports
 {
     using System;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Context;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Export;
     using EBP.Framework;
-    using EBP.Framework.Common;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportDictionary;

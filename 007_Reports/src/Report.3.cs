@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace Reports
 {
-    using PRIVIVAN.Framework.Windows.Report;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

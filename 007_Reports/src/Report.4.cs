@@ -3,16 +3,7 @@ namespace Reports
     using System;
     using System.Collections.Generic;
     using System.Drawing.Imaging;
-    using EBP.Framework.Common.Parameters;
     using EBP.Framework.Windows.Report;
-    using EBP.Payroll.Common.BusinessCustomization.Admin;
-    using EBP.Payroll.Common.BusinessCustomization.Invoicing;
-    using EBP.Payroll.Common.BusinessCustomization.Invoicing.EEDI;
-    using EBP.Payroll.Common.BusinessCustomization.Organism;
-    using EBP.Payroll.Common.BusinessCustomization.Organism.Administration;
-    using EBP.Payroll.Common.BusinessCustomization.Organism.AdministrationPreference;
-    using EBP.Payroll.Common.BusinessCustomization.Organism.Payroll;
-    using EBP.Payroll.Common.BusinessCustomization.Organism.PayrollPreference;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

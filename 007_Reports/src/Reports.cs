@@ -1,19 +1,10 @@
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.Services;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.Services;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using System;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Units;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Functions;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Helpers;
 using Stimulsoft.Report.Engine;
 
 namespace Reports

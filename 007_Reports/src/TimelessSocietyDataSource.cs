@@ -3,11 +3,6 @@ using System.Data;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Table;
-using Stimulsoft.Report.PivotTable;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report;
 
 namespace Reports {

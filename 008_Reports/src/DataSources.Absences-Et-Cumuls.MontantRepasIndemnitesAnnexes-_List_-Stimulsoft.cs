@@ -2,14 +2,11 @@ namespace Reports
 {
     using System;
     using System.Drawing.Printing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using ass5f53c692a0= EBP.Framework.Windows.Report;
-    using Stimulsoft.Report.Export;
     
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

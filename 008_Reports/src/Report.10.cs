@@ -6,9 +6,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     
     

@@ -5,7 +5,6 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

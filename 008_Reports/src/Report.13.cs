@@ -8,17 +8,8 @@ using System.Drawing;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.BarCodes;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.FormHelper;
-using EBP.Framework.Windows.BindingHelpers;
-using EBP.Framework.Windows.Management;
-using EBP.Framework.Windows.Preferences;
-using EBP.Framework.Windows.Controls;
 using EBP.Framework.Windows.Report;
 
 #endregion

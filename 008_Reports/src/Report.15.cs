@@ -7,23 +7,12 @@ using System.Drawing.Drawing2D;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Components.Images;
-using Stimulsoft.Report.Navigator;
-using Stimulsoft.Report.Components.Gauge;
-using Stimulsoft.Report.Components.Table;
 using Stimulsoft.Report.Components.ShapeTypes;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json.Linq;
-using EBP.Framework.Windows.StiRender;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Print;
 
 namespace Reports
 {

@@ -1,8 +1,4 @@
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Business;
-using EBP.Framework.Windows.DataModel;
-using EBP.Framework.Windows.Utility;
-using EBP.AccountingDesktop.Common.Reporting;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -13,11 +9,7 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Viewer;
 
 namespace Reports
 {

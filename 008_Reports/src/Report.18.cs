@@ -8,10 +8,8 @@ namespace Reports
 	using System.Windows.Forms;
 	using System.Linq;
 	using System.Data;
-	using Stimulsoft.Controls;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;
 	
 	public partial class Report : EBP.Framework.Windows.Report.BandReport

@@ -6,18 +6,9 @@ using System.Drawing.Imaging;
 using System;
 using System.Data;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Localization;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Units;
-using Stimulsoft.Report.Strings;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Dashboard;
 
 namespace Reports
 {

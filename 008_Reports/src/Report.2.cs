@@ -6,7 +6,6 @@ using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.CodeDom;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;

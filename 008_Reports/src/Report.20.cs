@@ -6,23 +6,12 @@ using System.ComponentModel;
 
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Helpers;
 using Stimulsoft.Report.Print;
 using EBP.Framework;
 using System.Linq;
-using EBP.Framework.Data;
-using EBP.Framework.Application;
-using EBP.Framework.Services.Registry;
-using EBP.Framework.Business;
-using EBP.Framework.Windows.Report.DAO;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Components.Barcodes;
-using EBP.Framework.Communication.UIMessage;
 
 
 namespace Reports

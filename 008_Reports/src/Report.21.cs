@@ -4,11 +4,11 @@ using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		#region StiReport Designer generated code - do not modify
 		/// <summary>
@@ -231,7 +231,7 @@ namespace Reports
 			this.Text273.GetValue += new StiGetValueEventHandler(this.Text273__GetValue);
 			this.Text273.Border = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text273.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text273.PRIVIVANDefaultWidth = null;
+			this.Text273.EBPDefaultWidth = null;
 			this.Text273.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
 			this.Text273.Indicator = null;
 			this.Text273.Interaction = null;
@@ -248,7 +248,7 @@ namespace Reports
 			this.Text272.VertAlignment = StiVertAlignment.Center;
 			this.Text272.Border = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text272.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text272.PRIVIVANDefaultWidth = null;
+			this.Text272.EBPDefaultWidth = null;
 			this.Text272.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
 			this.Text272.Indicator = null;
 			this.Text272.Interaction = null;
@@ -273,7 +273,7 @@ namespace Reports
 			this.Text618.Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
 			this.Text618.Border = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text618.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text618.PRIVIVANDefaultWidth = null;
+			this.Text618.EBPDefaultWidth = null;
 			this.Text618.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
 			this.Text618.Indicator = null;
 			this.Text618.Interaction = null;
@@ -310,7 +310,7 @@ namespace Reports
 			this.Text19.Type = Stimulsoft.Report.Components.StiSystemTextType.DataColumn;
 			this.Text19.Border = new StiBorder(StiBorderSides.None, Color.White, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text19.Brush = new StiSolidBrush(System.Drawing.Color.FromArgb(255, 165, 165, 165));
-			this.Text19.PRIVIVANDefaultWidth = null;
+			this.Text19.EBPDefaultWidth = null;
 			this.Text19.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
 			this.Text19.Indicator = null;
 			this.Text19.Interaction = null;
@@ -328,7 +328,7 @@ namespace Reports
 			this.Text1.VertAlignment = StiVertAlignment.Center;
 			this.Text1.Border = new StiBorder(StiBorderSides.None, Color.White, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text1.Brush = new StiSolidBrush(System.Drawing.Color.FromArgb(255, 165, 165, 165));
-			this.Text1.PRIVIVANDefaultWidth = null;
+			this.Text1.EBPDefaultWidth = null;
 			this.Text1.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
 			this.Text1.Indicator = null;
 			this.Text1.Interaction = null;
@@ -361,7 +361,7 @@ namespace Reports
 			this.Text3.VertAlignment = StiVertAlignment.Center;
 			this.Text3.Border = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text3.Brush = new StiSolidBrush(System.Drawing.Color.FromArgb(255, 216, 216, 216));
-			this.Text3.PRIVIVANDefaultWidth = null;
+			this.Text3.EBPDefaultWidth = null;
 			this.Text3.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text3.Indicator = null;
 			this.Text3.Interaction = null;
@@ -389,7 +389,7 @@ namespace Reports
 			this.DataVersementOPS_Label_Colonne0.VertAlignment = StiVertAlignment.Center;
 			this.DataVersementOPS_Label_Colonne0.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.DataVersementOPS_Label_Colonne0.Brush = new StiSolidBrush(Color.Transparent);
-			this.DataVersementOPS_Label_Colonne0.PRIVIVANDefaultWidth = null;
+			this.DataVersementOPS_Label_Colonne0.EBPDefaultWidth = null;
 			this.DataVersementOPS_Label_Colonne0.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.DataVersementOPS_Label_Colonne0.Indicator = null;
 			this.DataVersementOPS_Label_Colonne0.Interaction = null;
@@ -409,7 +409,7 @@ namespace Reports
 			this.Text70.VertAlignment = StiVertAlignment.Center;
 			this.Text70.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text70.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text70.PRIVIVANDefaultWidth = null;
+			this.Text70.EBPDefaultWidth = null;
 			this.Text70.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text70.Indicator = null;
 			this.Text70.Interaction = null;
@@ -429,7 +429,7 @@ namespace Reports
 			this.Text73.VertAlignment = StiVertAlignment.Center;
 			this.Text73.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text73.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text73.PRIVIVANDefaultWidth = null;
+			this.Text73.EBPDefaultWidth = null;
 			this.Text73.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text73.Indicator = null;
 			this.Text73.Interaction = null;
@@ -449,7 +449,7 @@ namespace Reports
 			this.Text74.VertAlignment = StiVertAlignment.Center;
 			this.Text74.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text74.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text74.PRIVIVANDefaultWidth = null;
+			this.Text74.EBPDefaultWidth = null;
 			this.Text74.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text74.Indicator = null;
 			this.Text74.Interaction = null;
@@ -469,7 +469,7 @@ namespace Reports
 			this.Text75.VertAlignment = StiVertAlignment.Center;
 			this.Text75.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text75.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text75.PRIVIVANDefaultWidth = null;
+			this.Text75.EBPDefaultWidth = null;
 			this.Text75.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text75.Indicator = null;
 			this.Text75.Interaction = null;
@@ -489,7 +489,7 @@ namespace Reports
 			this.Text266.VertAlignment = StiVertAlignment.Center;
 			this.Text266.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text266.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text266.PRIVIVANDefaultWidth = null;
+			this.Text266.EBPDefaultWidth = null;
 			this.Text266.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text266.Indicator = null;
 			this.Text266.Interaction = null;
@@ -509,7 +509,7 @@ namespace Reports
 			this.Text267.VertAlignment = StiVertAlignment.Center;
 			this.Text267.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text267.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text267.PRIVIVANDefaultWidth = null;
+			this.Text267.EBPDefaultWidth = null;
 			this.Text267.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text267.Indicator = null;
 			this.Text267.Interaction = null;
@@ -529,7 +529,7 @@ namespace Reports
 			this.Text268.VertAlignment = StiVertAlignment.Center;
 			this.Text268.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text268.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text268.PRIVIVANDefaultWidth = null;
+			this.Text268.EBPDefaultWidth = null;
 			this.Text268.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text268.Indicator = null;
 			this.Text268.Interaction = null;
@@ -549,7 +549,7 @@ namespace Reports
 			this.Text269.VertAlignment = StiVertAlignment.Center;
 			this.Text269.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text269.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text269.PRIVIVANDefaultWidth = null;
+			this.Text269.EBPDefaultWidth = null;
 			this.Text269.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text269.Indicator = null;
 			this.Text269.Interaction = null;
@@ -569,7 +569,7 @@ namespace Reports
 			this.Text270.VertAlignment = StiVertAlignment.Center;
 			this.Text270.Border = new StiBorder(StiBorderSides.All, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text270.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text270.PRIVIVANDefaultWidth = null;
+			this.Text270.EBPDefaultWidth = null;
 			this.Text270.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text270.Indicator = null;
 			this.Text270.Interaction = null;
@@ -600,7 +600,7 @@ namespace Reports
 			this.Text271.VertAlignment = StiVertAlignment.Center;
 			this.Text271.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text271.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text271.PRIVIVANDefaultWidth = null;
+			this.Text271.EBPDefaultWidth = null;
 			this.Text271.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text271.Indicator = null;
 			this.Text271.Interaction = null;
@@ -620,7 +620,7 @@ namespace Reports
 			this.Text274.VertAlignment = StiVertAlignment.Center;
 			this.Text274.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text274.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text274.PRIVIVANDefaultWidth = null;
+			this.Text274.EBPDefaultWidth = null;
 			this.Text274.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text274.Indicator = null;
 			this.Text274.Interaction = null;
@@ -640,7 +640,7 @@ namespace Reports
 			this.Text275.VertAlignment = StiVertAlignment.Center;
 			this.Text275.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text275.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text275.PRIVIVANDefaultWidth = null;
+			this.Text275.EBPDefaultWidth = null;
 			this.Text275.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text275.Indicator = null;
 			this.Text275.Interaction = null;
@@ -660,7 +660,7 @@ namespace Reports
 			this.Text276.VertAlignment = StiVertAlignment.Center;
 			this.Text276.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text276.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text276.PRIVIVANDefaultWidth = null;
+			this.Text276.EBPDefaultWidth = null;
 			this.Text276.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text276.Indicator = null;
 			this.Text276.Interaction = null;
@@ -680,7 +680,7 @@ namespace Reports
 			this.Text277.VertAlignment = StiVertAlignment.Center;
 			this.Text277.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text277.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text277.PRIVIVANDefaultWidth = null;
+			this.Text277.EBPDefaultWidth = null;
 			this.Text277.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text277.Indicator = null;
 			this.Text277.Interaction = null;
@@ -700,7 +700,7 @@ namespace Reports
 			this.Text278.VertAlignment = StiVertAlignment.Center;
 			this.Text278.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text278.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text278.PRIVIVANDefaultWidth = null;
+			this.Text278.EBPDefaultWidth = null;
 			this.Text278.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text278.Indicator = null;
 			this.Text278.Interaction = null;
@@ -720,7 +720,7 @@ namespace Reports
 			this.Text279.VertAlignment = StiVertAlignment.Center;
 			this.Text279.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text279.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text279.PRIVIVANDefaultWidth = null;
+			this.Text279.EBPDefaultWidth = null;
 			this.Text279.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text279.Indicator = null;
 			this.Text279.Interaction = null;
@@ -740,7 +740,7 @@ namespace Reports
 			this.Text280.VertAlignment = StiVertAlignment.Center;
 			this.Text280.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text280.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text280.PRIVIVANDefaultWidth = null;
+			this.Text280.EBPDefaultWidth = null;
 			this.Text280.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text280.Indicator = null;
 			this.Text280.Interaction = null;
@@ -760,7 +760,7 @@ namespace Reports
 			this.Text281.VertAlignment = StiVertAlignment.Center;
 			this.Text281.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text281.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text281.PRIVIVANDefaultWidth = null;
+			this.Text281.EBPDefaultWidth = null;
 			this.Text281.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text281.Indicator = null;
 			this.Text281.Interaction = null;
@@ -780,7 +780,7 @@ namespace Reports
 			this.Text282.VertAlignment = StiVertAlignment.Center;
 			this.Text282.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Dot, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text282.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text282.PRIVIVANDefaultWidth = null;
+			this.Text282.EBPDefaultWidth = null;
 			this.Text282.Font = new System.Drawing.Font("Arial", 6F);
 			this.Text282.Indicator = null;
 			this.Text282.Interaction = null;
@@ -810,7 +810,7 @@ namespace Reports
 			this.Text287.VertAlignment = StiVertAlignment.Center;
 			this.Text287.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text287.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text287.PRIVIVANDefaultWidth = null;
+			this.Text287.EBPDefaultWidth = null;
 			this.Text287.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text287.Indicator = null;
 			this.Text287.Interaction = null;
@@ -832,7 +832,7 @@ namespace Reports
 			this.Text288.VertAlignment = StiVertAlignment.Center;
 			this.Text288.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text288.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text288.PRIVIVANDefaultWidth = null;
+			this.Text288.EBPDefaultWidth = null;
 			this.Text288.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text288.Indicator = null;
 			this.Text288.Interaction = null;
@@ -854,7 +854,7 @@ namespace Reports
 			this.Text289.VertAlignment = StiVertAlignment.Center;
 			this.Text289.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text289.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text289.PRIVIVANDefaultWidth = null;
+			this.Text289.EBPDefaultWidth = null;
 			this.Text289.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text289.Indicator = null;
 			this.Text289.Interaction = null;
@@ -876,7 +876,7 @@ namespace Reports
 			this.Text290.VertAlignment = StiVertAlignment.Center;
 			this.Text290.Border = new StiAdvancedBorder(Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, Color.Black, 1, StiPenStyle.Solid, false, 4, new StiSolidBrush(Color.Black), false);
 			this.Text290.Brush = new StiSolidBrush(Color.Transparent);
-			this.Text290.PRIVIVANDefaultWidth = null;
+			this.Text290.EBPDefaultWidth = null;
 			this.Text290.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold);
 			this.Text290.Indicator = null;
 			this.Text290.Interaction = null;

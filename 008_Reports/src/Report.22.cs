@@ -9,7 +9,6 @@ namespace Reports
 
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     public partial class Report : EBP.Framework.Windows.Report.BandReport

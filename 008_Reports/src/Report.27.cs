@@ -6,9 +6,7 @@ using System.Drawing.Printing;
 using System.Data;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Events;
 #endregion
 

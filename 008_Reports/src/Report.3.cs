@@ -6,24 +6,12 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.License;
 using EBP.Framework;
-using EBP.Framework.Client;
-using EBP.Framework.Permissions;
-using EBP.Framework.Common;
-using EBP.Framework.Contract;
 using EBP.Framework.Windows;
-using EBP.Framework.EntityCreator;
-using EBP.Framework.Extensions;
-using EBP.Framework.Services;
-using EBP.Framework.Email;
-using EBP.Framework.Common.Data;
-using Tools;
 
 
 

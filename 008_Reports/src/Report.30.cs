@@ -5,19 +5,14 @@ using System.Security.Principal;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base.Drawing;
 using EBP.Framework;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using EBP.Framework.Windows.Report.DynamicData;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report;
-using EBP.DataLayer.BusinessEntities.SalesDataService.ProxyDataService;
-using BLL.SalesDataService;
-using Reports.Employeurs.Etats_recapitulatif_declarations_DSN;
 
 namespace Reports
 {

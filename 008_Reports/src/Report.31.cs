@@ -1,14 +1,10 @@
 using System;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json.Linq;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 namespace Reports
 {

@@ -4,27 +4,14 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
-using PRIVIVAN.Framework;
-using PRIVIVAN.Framework.Common;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 using Reports;
-using PRIVIVAN.Framework.Windows;
-using PRIVIVAN.Framework.Windows.Controls;
+using EBP.Framework.Windows;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Controls;
-using Stimulsoft.Controls.Win.DotNetBar;
-using Stimulsoft.Controls.Win.DotNetBar.Designer;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Helpers;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Painters;
 using Stimulsoft.Report.Print;
 
 namespace Reports
@@ -32,7 +19,7 @@ namespace Reports
 	/// <summary>
 	/// Summary description for your report.
 	/// </summary>
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		#region StiReport Designer generated code - do not modify
 		#region Constructor

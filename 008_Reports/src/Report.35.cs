@@ -3,8 +3,6 @@ using System;
 using EBP.Framework;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.DataAccess.Criterias;
-using EBP.Framework.Windows.Prints;
 
 using System.Windows.Forms;
 using Stimulsoft.Report;

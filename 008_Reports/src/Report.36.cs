@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using System.Collections.Generic;
 using System.Globalization;  using EBP.Framework.Windows.Report;  using System.Runtime.InteropServices;  using Stimulsoft.Report.Export;  using Reports; using Microsoft.CSharp;
@@ -9,8 +8,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using EBP.Framework.Windows;
 using System.Windows.Forms;
-using EBP.Framework.Tools.Database;
-using Stimulsoft.Controls.Win.DotNetBar;
 using System;
 using Stimulsoft.Report;
 

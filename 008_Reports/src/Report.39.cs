@@ -1,7 +1,7 @@
 namespace Reports
 {
     using System;
-    using PRIVIVAN.Framework.Windows.Report;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
     /// <summary>
     /// Report corresponding to "Etats récapitulatifs de déclarations DSN" report

@@ -4,16 +4,12 @@ namespace Reports
     using System;
     using System.Drawing;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Cross;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Engine;
     
     /// <summary>

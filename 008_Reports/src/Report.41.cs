@@ -3,11 +3,9 @@ namespace Reports {
     using System.Drawing.Printing;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using System.ComponentModel;
-    using EBP.Framework.Windows.Report.Compatibility;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows.Report.BandReportDictionary;
     

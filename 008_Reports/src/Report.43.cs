@@ -3,15 +3,11 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Ebp.Interfaces;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using Reports;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 

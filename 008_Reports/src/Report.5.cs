@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.DataModels;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;

@@ -6,13 +6,8 @@ namespace Reports
     using System.Resources;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Base.Serializing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
     using EBP.Framework.Windows.Report;
 
 

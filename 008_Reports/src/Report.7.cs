@@ -7,7 +7,6 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Components;

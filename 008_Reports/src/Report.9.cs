@@ -5,16 +5,13 @@ using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		#region Text184
 		/// <summary>

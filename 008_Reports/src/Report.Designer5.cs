@@ -1,5 +1,4 @@
 namespace Reports {
-    using EBP.Framework.Windows.Report.Report;
     using Stimulsoft.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Dictionary;

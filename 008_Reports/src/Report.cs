@@ -2,14 +2,12 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.Demo;
 namespace Reports
 {
     /// <summary>

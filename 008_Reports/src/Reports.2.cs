@@ -3,7 +3,6 @@ namespace Reports {
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;

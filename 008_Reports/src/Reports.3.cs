@@ -9,14 +9,9 @@ using System.Timers;
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.ClientServer.Report.Service;
-using EBP.Framework.ClientServer.Report.Entity;
-using EBP.Framework.ServerComponent.BillingDocumentService.Entity;
-using EBP.Utility.IO;
 
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 

@@ -1,14 +1,5 @@
 namespace Reports {
     using Stimulsoft.Base;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win;
-    using Stimulsoft.Controls.Win.DotNetBar;
-    using Stimulsoft.Controls.Win.DotNetBar.Docking;
-    using Stimulsoft.Controls.Win.DotNetBar.Ribbon;
-    using Stimulsoft.Controls.Win.DotNetBar.Rendering;
-    using Stimulsoft.Controls.Win.Office2007Controls;
-    using Stimulsoft.Controls.Win.Office2007Forms;
-    using Stimulsoft.Controls.Win.PropertyGridStf;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using System.Drawing.Design;

@@ -5,18 +5,11 @@ namespace Reports
 	using System.Drawing;
 	using System.Security.Cryptography;
 	using System.Drawing.Printing;
-	using Stimulsoft.Controls;
-	using Stimulsoft.Base.Serializing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Chart;
-	using Stimulsoft.Report.Painters;
-	using Stimulsoft.Report.BarCodes;
 	using EBP.Framework.Windows.Report;
 	using EBP.Framework.Windows.Report.BandReportServices;
 	using EBP.Framework.Windows.Report.BandReportServices.Components;
-	using EBP.Framework.Windows.Report.BandReportServices.Enums;
 
 
 	public partial class Report : EBP.Framework.Windows.Report.BandReport 

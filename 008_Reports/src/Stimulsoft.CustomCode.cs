@@ -1,16 +1,11 @@
 using System;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Engine;
 using System.Collections.Generic;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.CrossTab;
 using System.Drawing.Design;
-using Stimulsoft.Report.Painters;
 
 namespace Reports
 {

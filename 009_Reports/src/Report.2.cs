@@ -1,7 +1,6 @@
 namespace Reports
 {
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
 	using System;
 	using System.Drawing;
 	using System.Drawing.Printing;

@@ -5,20 +5,8 @@ namespace Reports
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using EBP.Persistence.Query.Hql;
-    using EBP.Framework.Base.Types.System;
-    using EBP.Persistence.Query.Types;
-    using EBP.Framework.Common.Logic;   
-    using EBP.Persistence.Query.QueryCommon;
-    using EBP.Persistence.Session.Logic;    
-    using EBP.Framework.Base.Types;    
-    using EBP.Framework.Windows.Report.Types;
-    using EBP.Persistence.Parameter.Logic;
-    using EBP.Framework.Base.Serialization.SOAP;      
-    using Stimulsoft.Controls;    
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     

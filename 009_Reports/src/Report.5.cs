@@ -6,7 +6,6 @@ namespace Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report;
     

@@ -5,11 +5,8 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Base.Json.Linq;
 using Reports;
 using EBP.Framework.Windows.Report;
 

@@ -5,16 +5,8 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using PRIVIVAN.Framework;
-using PRIVIVAN.Framework.Common;
-using PRIVIVAN.Framework.Windows;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Accounting.Windows.Reporting;
-using PRIVIVAN.ServiceProvider;
-using PRIVIVAN.ServiceProvider.Reporting;
-using PRIVIVAN.ServiceProvider.Services;
-using PRIVIVAN.ServiceProvider.Contract.ClientServices;
-using PRIVIVAN.Accounting.WebServices;
+using EBP.Framework.Windows;
+using EBP.Framework.Windows.Report;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
@@ -23,7 +15,7 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 
 namespace Reports {
-  public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+  public partial class Report : EBP.Framework.Windows.Report.BandReport {
     
     public partial class ParentAccountingOptionsEntityRelation: Stimulsoft.Report.Dictionary.StiDataRow {
     

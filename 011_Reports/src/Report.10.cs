@@ -5,9 +5,6 @@ using System.Windows.Forms;
 
 using EBP.Framework.Windows.Report;
 using EBP.Framework;
-using EBP.Framework.DataAccess;
-using EBP.Framework.Translation;
-using EBP.Framework.LanguageResource;
 using EBP.Framework.Windows;
 
 using Stimulsoft.Report;

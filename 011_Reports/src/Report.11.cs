@@ -4,11 +4,8 @@ namespace Reports
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     using System.Collections.Generic;
 

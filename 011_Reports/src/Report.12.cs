@@ -4,18 +4,12 @@ using System;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using System.Windows.Forms;
 using System.Drawing;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 
 using EBP.Framework.Windows.Report;
 using System.Collections.Generic;
-using EBP.Client.Consulting.Model.EntityDataSource;
-using EBP.Client.Consulting.Model.StandardCollection;
-using EBP.Framework.Common.Model.EntityDataSource;
-using EBP.Client.Consulting.Model.Params;
 #endregion
 
 

@@ -2,7 +2,7 @@ namespace Reports {
     using System;
     
     
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+    public partial class Report : EBP.Framework.Windows.Report.BandReport {
         public partial class AccountingOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource {
             /// <summary>
             /// Every property in this source reads one column of the row the source is on, through
@@ -600,7 +600,7 @@ namespace Reports {
         /// other two sources, which derive from StiDataTableSource. Its columns are still read
         /// through the indexer and ChangeType in the same way.
         /// </summary>
-        public class AccountDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource {
+        public class AccountDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource {
             /// <summary>
             /// The base arguments are, in order: the name "Account", the alias "Account", a French
             /// caption and two identifier strings. The second identifier is written as two string

@@ -7,10 +7,8 @@ namespace Reports
 
     using System.Windows.Forms;
 
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     /// <summary>

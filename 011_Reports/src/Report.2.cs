@@ -5,11 +5,7 @@ namespace Reports
     using System;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Blocks;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.ContainerLayout;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
     

@@ -7,20 +7,12 @@ namespace Reports
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using EBP.Framework.Windows.Core.Services;
     using EBP.Framework.Windows.Report;
-    using EBP.Framework.Windows.Report.BandReportDataTable;
-    using EBP.Framework.Windows.Report.BandReportDataTable.Models;
     using EBP.Framework.Windows.Report.BandReportServices;
-    using EBP.Framework.Windows.Report.BandReportServices.Built;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.ReportServices;
-    using Stimulsoft.Base.Context;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Base;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Engine;
-    using Stimulsoft.Report.Export;
     
     /// <summary>
     /// Summary description for Report.

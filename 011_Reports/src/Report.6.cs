@@ -5,20 +5,10 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Resources;
-using Stimulsoft.Base.Design;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Svg;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Mvc;
-using Stimulsoft.Report.Blockly;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Win;
-using Stimulsoft.Report.Web;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Design;
 using Grand_Livre_général; 
 
 

@@ -5,11 +5,11 @@ using System.Drawing.Drawing2D;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Base.Drawing;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report.Dictionary;
-using Funcs = PRIVIVAN.Framework.Windows.Report.ReportFunctions;
-using GroupHeaderBand = PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand;
+using Funcs = EBP.Framework.Windows.Report.ReportFunctions;
+using GroupHeaderBand = EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand;
 
 
 namespace Reports {

@@ -3,12 +3,8 @@ namespace Reports
     using System;
     using System.Drawing.Printing;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Maps;
     using Stimulsoft.Report.Components;
     using System.Data.Common;
     using System.Drawing;
@@ -17,7 +13,7 @@ namespace Reports
     /// <summary>
     /// Represents Grand Livre général report.
     /// </summary>
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
 
         /// <summary>

@@ -9,21 +9,15 @@ namespace Reports
     
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Styles;
     using Stimulsoft.Report.Engine;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.Design;
-    using Stimulsoft.Base.Localization;
     using System.CodeDom.Compiler;
     using System.ComponentModel.Design;
     
     
-    public partial class Rapport : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Rapport : EBP.Framework.Windows.Report.BandReport
     {
         #region AccountingOptionsEntityDataSource
         

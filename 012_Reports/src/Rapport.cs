@@ -5,7 +5,6 @@ namespace Reports
     using System.Windows.Forms;
     using System.ComponentModel;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dictionary;

@@ -1,5 +1,5 @@
 namespace Reports {
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport {
+    public partial class Report : EBP.Framework.Windows.Report.BandReport {
         /// <summary>
         /// Data sources must be created before the relations that reference them.
         /// </summary>
@@ -53,19 +53,19 @@ namespace Reports {
             this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Centimeters;
             this.ReportVersion = "2015.3.0";
             this.ScriptLanguage = Stimulsoft.Report.StiReportLanguageType.CSharp;
-            this.Page1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Page();
+            this.Page1 = new EBP.Framework.Windows.Report.BandReportServices.Components.Page();
             this.Page1.Guid = "79789880317446b98475e508a877c325";
             this.Page1.Name = "Page1";
             this.Page1.PageHeight = 29.7D;
             this.Page1.PageWidth = 21D;
             this.Page1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Page1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.PageHeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+            this.PageHeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
             this.PageHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0.4D, 19D, 0.8D);
             this.PageHeaderBand1.Name = "PageHeaderBand1";
             this.PageHeaderBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.PageHeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text10 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text10 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17D, 0D, 2D, 0.4D);
             this.Text10.Expression = "{Today}";
             this.Text10.Guid = "db41fe82060c40b98eb7dd37f92e3b77";
@@ -75,7 +75,7 @@ namespace Reports {
             this.Text10.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text10.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text10.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text10.PRIVIVANDefaultWidth = null;
+            this.Text10.EBPDefaultWidth = null;
             this.Text10.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text10.Indicator = null;
             this.Text10.Interaction = null;
@@ -83,7 +83,7 @@ namespace Reports {
             this.Text10.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text10.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text10.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text11 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text11 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0D, 16.4D, 0.6D);
             this.Text11.Expression = "{TimelessSociety.CompanyName}";
             this.Text11.Name = "Text11";
@@ -91,7 +91,7 @@ namespace Reports {
             this.Text11.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text11.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text11.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text11.PRIVIVANDefaultWidth = null;
+            this.Text11.EBPDefaultWidth = null;
             this.Text11.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.Text11.Guid = null;
             this.Text11.Indicator = null;
@@ -101,12 +101,12 @@ namespace Reports {
             this.Text11.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.PageHeaderBand1.Guid = null;
             this.PageHeaderBand1.Interaction = null;
-            this.PageHeaderBand2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+            this.PageHeaderBand2 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
             this.PageHeaderBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2D, 19D, 5.8D);
             this.PageHeaderBand2.Name = "PageHeaderBand2";
             this.PageHeaderBand2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.PageHeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Shape1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Shape();
+            this.Shape1 = new EBP.Framework.Windows.Report.BandReportServices.Components.Shape();
             this.Shape1.BorderColor = System.Drawing.Color.Black;
             this.Shape1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.3D, 0.4D, 10.4D, 0.8D);
             this.Shape1.Guid = "e1569a6887774591bc0d2252108f8a61";
@@ -114,7 +114,7 @@ namespace Reports {
             this.Shape1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Silver);
             this.Shape1.Interaction = null;
             this.Shape1.ShapeType = new Stimulsoft.Report.Components.ShapeTypes.StiRoundedRectangleShapeType(0.2F);
-            this.Text28 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text28 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text28.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4.3D, 0.4D, 10.4D, 0.8D);
             this.Text28.Expression = "Journal de paye";
             this.Text28.Guid = "e2029659269e4eb099f4578fbbe40b49";
@@ -125,14 +125,14 @@ namespace Reports {
             this.Text28.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text28.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text28.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text28.PRIVIVANDefaultWidth = null;
+            this.Text28.EBPDefaultWidth = null;
             this.Text28.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
             this.Text28.Indicator = null;
             this.Text28.Interaction = null;
             this.Text28.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text28.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text28.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.CheckBox2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox2 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             this.CheckBox2.GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox2__GetChecked);
             this.CheckBox2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.9D, 4D, 0.6D, 0.4D);
             this.CheckBox2.ContourColor = System.Drawing.Color.Black;
@@ -142,7 +142,7 @@ namespace Reports {
             this.CheckBox2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
             this.CheckBox2.Interaction = null;
             this.CheckBox2.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
-            this.Text13 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text13 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text13.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 4D, 5.9D, 0.4D);
             this.Text13.Expression = "Cumuler les bulletins d\'une même période :";
             this.Text13.Guid = "342a11f2489544bc9aa34d7b781814fa";
@@ -151,14 +151,14 @@ namespace Reports {
             this.Text13.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text13.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text13.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text13.PRIVIVANDefaultWidth = null;
+            this.Text13.EBPDefaultWidth = null;
             this.Text13.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text13.Indicator = null;
             this.Text13.Interaction = null;
             this.Text13.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text13.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text13.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text16 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text16 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 1.2D, 19D, 0.4D);
             this.Text16.Expression = "De l\'exercice : {PayrollJournalSettingsEntity.FromExercise}  à l\'exercice : {Payro" +
                 "llJournalSettingsEntity.ToExercise}";
@@ -170,14 +170,14 @@ namespace Reports {
             this.Text16.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text16.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text16.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text16.PRIVIVANDefaultWidth = null;
+            this.Text16.EBPDefaultWidth = null;
             this.Text16.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text16.Indicator = null;
             this.Text16.Interaction = null;
             this.Text16.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text16.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text16.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text17 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text17 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 1.6D, 19D, 0.4D);
             this.Text17.Expression = "Période de paye de : {PayrollJournalSettingsEntity.FromPeriodePaye.ToString(\"MMMM" +
                 " yyyy\")}  à : {PayrollJournalSettingsEntity.ToPeriodePaye.ToString(\"MMMM yyyy\")}";
@@ -189,14 +189,14 @@ namespace Reports {
             this.Text17.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text17.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text17.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text17.PRIVIVANDefaultWidth = null;
+            this.Text17.EBPDefaultWidth = null;
             this.Text17.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text17.Indicator = null;
             this.Text17.Interaction = null;
             this.Text17.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text17.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text17.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text18 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text18 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 3.2D, 6.8D, 0.4D);
             this.Text18.Expression = "Grille de cumuls : {PayrollJournalSettingsEntity.CumulGridLabel}";
             this.Text18.Guid = "e991de161f284fbb8a961dd17d312ae5";
@@ -205,14 +205,14 @@ namespace Reports {
             this.Text18.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text18.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text18.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text18.PRIVIVANDefaultWidth = null;
+            this.Text18.EBPDefaultWidth = null;
             this.Text18.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text18.Indicator = null;
             this.Text18.Interaction = null;
             this.Text18.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text18.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text18.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text19 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text19 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text19.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 3.6D, 13.6D, 0.4D);
             this.Text19.Expression = "Cumuls : {IIF (PayrollJournalSettingsEntity.FromCumul==\"\"&& PayrollJournalSetting" +
                 "sEntity.ToCumul==\"\",\"Tous\",\"  De : \"+PayrollJournalSettingsEntity.FromCumul+\"     à : " +
@@ -223,14 +223,14 @@ namespace Reports {
             this.Text19.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text19.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text19.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text19.PRIVIVANDefaultWidth = null;
+            this.Text19.EBPDefaultWidth = null;
             this.Text19.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text19.Indicator = null;
             this.Text19.Interaction = null;
             this.Text19.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text19.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text19.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text20 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text20 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 4.4D, 5.9D, 0.4D);
             this.Text20.Expression = "Tenir compte des reprises de paye :";
             this.Text20.Guid = "91fa66f386e7424c8a47cc496c2afb9b";
@@ -239,14 +239,14 @@ namespace Reports {
             this.Text20.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text20.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text20.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text20.PRIVIVANDefaultWidth = null;
+            this.Text20.EBPDefaultWidth = null;
             this.Text20.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text20.Indicator = null;
             this.Text20.Interaction = null;
             this.Text20.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text20.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text20.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.CheckBox1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox1 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             this.CheckBox1.GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox1__GetChecked);
             this.CheckBox1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.9D, 4.4D, 0.6D, 0.4D);
             this.CheckBox1.ContourColor = System.Drawing.Color.Black;
@@ -256,7 +256,7 @@ namespace Reports {
             this.CheckBox1.Guid = null;
             this.CheckBox1.Interaction = null;
             this.CheckBox1.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
-            this.Text21 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text21 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text21.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2.8D, 6.4D, 0.4D);
             this.Text21.Expression = @"{
 string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromService_multiselection) 
@@ -284,14 +284,14 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromService_multiselection)
             this.Text21.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text21.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text21.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text21.PRIVIVANDefaultWidth = null;
+            this.Text21.EBPDefaultWidth = null;
             this.Text21.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text21.Indicator = null;
             this.Text21.Interaction = null;
             this.Text21.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text21.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text21.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text65 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text65 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text65.CanGrow = true;
             this.Text65.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2D, 7.9D, 0.4D);
             this.Text65.Expression = @"{
@@ -321,14 +321,14 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromSociety_multiselection)
             this.Text65.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text65.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text65.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text65.PRIVIVANDefaultWidth = null;
+            this.Text65.EBPDefaultWidth = null;
             this.Text65.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text65.Indicator = null;
             this.Text65.Interaction = null;
             this.Text65.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text65.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text65.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text66 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text66 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text66.CanGrow = true;
             this.Text66.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2.4D, 7.9D, 0.4D);
             this.Text66.Expression = @"{
@@ -359,14 +359,14 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text66.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text66.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text66.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text66.PRIVIVANDefaultWidth = null;
+            this.Text66.EBPDefaultWidth = null;
             this.Text66.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text66.Indicator = null;
             this.Text66.Interaction = null;
             this.Text66.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text66.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text66.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Text15 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text15 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 4.8D, 5.9D, 0.4D);
             this.Text15.Expression = "Saut de page par mois :";
             this.Text15.Guid = "ba0bba504f2746f08200600402ad835d";
@@ -375,14 +375,14 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text15.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text15.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text15.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text15.PRIVIVANDefaultWidth = null;
+            this.Text15.EBPDefaultWidth = null;
             this.Text15.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text15.Indicator = null;
             this.Text15.Interaction = null;
             this.Text15.Margins = new Stimulsoft.Report.Components.StiMargins(0, 0, 0, 0);
             this.Text15.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text15.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.CheckBox3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.CheckBox();
+            this.CheckBox3 = new EBP.Framework.Windows.Report.BandReportServices.Components.CheckBox();
             this.CheckBox3.GetChecked += new Stimulsoft.Report.Events.StiValueEventHandler(this.CheckBox3__GetChecked);
             this.CheckBox3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.9D, 4.8D, 0.6D, 0.4D);
             this.CheckBox3.ContourColor = System.Drawing.Color.Black;
@@ -394,13 +394,13 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.CheckBox3.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.PageHeaderBand2.Guid = null;
             this.PageHeaderBand2.Interaction = null;
-            this.PiedDePage1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
+            this.PiedDePage1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
             this.PiedDePage1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 27.2D, 19D, 0.5D);
             this.PiedDePage1.Guid = "5410f26e6d5e4987b28654cbf7ca6e02";
             this.PiedDePage1.Name = "PiedDePage1";
             this.PiedDePage1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.PiedDePage1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text12 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text12 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.4D, 0D, 3.6D, 0.5D);
             this.Text12.Expression = "{PageNumber}/{TotalPageCount}";
             this.Text12.Guid = "54fd6ffebe7f4e6c9381f362962f8c5e";
@@ -409,7 +409,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
             this.Text12.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text12.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text12.PRIVIVANDefaultWidth = null;
+            this.Text12.EBPDefaultWidth = null;
             this.Text12.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
             this.Text12.Indicator = null;
             this.Text12.Interaction = null;
@@ -417,7 +417,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text12.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
             this.Text12.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.PiedDePage1.Interaction = null;
-            this.GroupHeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+            this.GroupHeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
             this.GroupHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 8.6D, 19D, 0.8D);
             this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
             this.GroupHeaderBand1.Name = "GroupHeaderBand1";
@@ -425,7 +425,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.GroupHeaderBand1.PrintOnAllPages = true;
             this.GroupHeaderBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.GroupHeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text1 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0D, 8.4D, 0.4D);
             this.Text1.Expression = "{Table1.Requête_Etablissement_Table1.CompanyName}";
             this.Text1.Guid = "ac7a92e7580241059f601c7c8d0ce11a";
@@ -435,7 +435,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text1.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
             this.Text1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text1.PRIVIVANDefaultWidth = null;
+            this.Text1.EBPDefaultWidth = null;
             this.Text1.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold);
             this.Text1.Indicator = null;
             this.Text1.Interaction = null;
@@ -444,7 +444,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text1.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.GroupHeaderBand1.Guid = null;
             this.GroupHeaderBand1.Interaction = null;
-            this.GroupHeaderBand2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+            this.GroupHeaderBand2 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
             this.GroupHeaderBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 10.2D, 19D, 2D);
             this.GroupHeaderBand2.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand2__GetValue);
             this.GroupHeaderBand2.Name = "GroupHeaderBand2";
@@ -453,7 +453,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.GroupHeaderBand2.SortDirection = Stimulsoft.Report.Components.StiGroupSortDirection.None;
             this.GroupHeaderBand2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.GroupHeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+            this.Text2 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0D, 8D, 0.6D);
             this.Text2.Expression = "{Table1.Requête_Bulletin_Table1.DisplayNameTL} {Table1.Requête_Bulletin_Table1.Re" +
                 "gistrationNumber1}";
@@ -463,7 +463,7 @@ string.IsNullOrEmpty(PayrollJournalSettingsEntity.FromEmployee_multiselection)
             this.Text2.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
             this.Text2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Text2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-            this.Text2.PRIVIVANDefaultWidth = null;
+            this.Text2.EBPDefaultWidth = null;
             this.Text2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold);
             this.Text2.Indicator = null;
             this.Text2.Interaction = null;

@@ -11,8 +11,6 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.EventsHandles;
-using EBP.Framework.Windows.Report.BandReportServices.Translation;
 using EBP.Framework.Windows.Report.BandReportDictionary;
 
 namespace Reports

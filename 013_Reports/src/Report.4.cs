@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using EBP.Framework.Mvvm.Metadata;
 using EBP.Framework;
-using EBP.Administration;
 using Payroll = EBP.Payroll;
-using PayrollClientLibrary;
 
 namespace Reports
 {

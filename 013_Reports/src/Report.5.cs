@@ -5,7 +5,6 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

@@ -1,13 +1,8 @@
 #region Imports
 
 using System;
-using EBP.Framework.Common.Helpers;
 using EBP.Framework.Windows;
-using EBP.Framework.Windows.Controls;
-using EBP.Framework.Windows.Drawing;
-using EBP.Framework.Windows.GridDataManagement;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.StimulSoft;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;

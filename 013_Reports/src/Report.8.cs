@@ -1,9 +1,7 @@
 using System;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Painters;
 
 namespace Reports
 {

@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using EBP.Framework;
-using EBP.Framework.Context;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportDictionary;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 
 namespace Reports

@@ -3,8 +3,6 @@ namespace Reports {
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Print;
     using EBP.Framework.Windows.Report;

@@ -5,40 +5,25 @@ using System.Drawing.Imaging;
 
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing; 
-using Stimulsoft.Base.Exporting; 
-using Stimulsoft.Base.Serializing; 
 using Stimulsoft.Report; 
 using Stimulsoft.Report.Engine; 
-using Stimulsoft.Report.Design; 
 using Stimulsoft.Report.Events; 
 using Stimulsoft.Report.Components; 
-using Stimulsoft.Report.Dialogs; 
-using Stimulsoft.Report.Export; 
 using Stimulsoft.Report.Dictionary; 
 using Stimulsoft.Report.Components.TextFormats; 
-using Stimulsoft.Report.Chart; 
-using Stimulsoft.Report.CrossTab; 
-using Stimulsoft.Report.Engine.CrossTabHelper; 
-using Stimulsoft.Report.BarCodes; 
 using Stimulsoft.Report.Components.ShapeTypes; 
-using Stimulsoft.Report.Helpers; 
 
-using PRIVIVAN.Framework;
-using PRIVIVAN.Framework.BusinessLayer; 
-using PRIVIVAN.Framework.Windows; 
-using PRIVIVAN.Framework.Windows.Report; 
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Wizard; 
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows; 
+using EBP.Framework.Windows.Report; 
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 
 
 using System.Data.SqlClient; 
-using PRIVIVAN.Framework.DataAccessLayer; 
-using PRIVIVAN.Framework.MiscClasses; 
 
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		public void InitializeComponent2()
 		{			
@@ -61,7 +46,7 @@ namespace Reports
 			DataRequête_EntryLineData_Libellé.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			DataRequête_EntryLineData_Libellé.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			DataRequête_EntryLineData_Libellé.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			DataRequête_EntryLineData_Libellé.PRIVIVANDefaultWidth = null;
+			DataRequête_EntryLineData_Libellé.EBPDefaultWidth = null;
 			DataRequête_EntryLineData_Libellé.Font = new System.Drawing.Font("Arial", 7f);
 			DataRequête_EntryLineData_Libellé.Indicator = null;
 			DataRequête_EntryLineData_Libellé.Interaction = null;
@@ -76,14 +61,14 @@ namespace Reports
 			DataEntryLine.MasterComponent = null;
 			// This group footer is zero-high and only holds a rule. It draws a closing line under
 			// a group without taking any vertical space.
-			GroupFooter4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
+			GroupFooter4 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
 			GroupFooter4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 15d, 19d, 0d);
 			GroupFooter4.Name = "GroupFooter4";
 			GroupFooter4.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			GroupFooter4.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 				// The line is 0.0254 cm thick, which is 0.01 inch, a hairline. It spans the full
 				// 19 cm content width.
-				HorizontalLine3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
+				HorizontalLine3 = new EBP.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
 				HorizontalLine3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 19d, 0.0254);
 				HorizontalLine3.Color = System.Drawing.Color.Black;
 				HorizontalLine3.Name = "HorizontalLine3";
@@ -97,13 +82,13 @@ namespace Reports
 			GroupFooter4.Interaction = null;
 			// This footer has zero height and only draws the rule. PrintOnAllPages repeats it at
 			// the foot of every page the entry lines run over, not just after the last line.
-			FooterEntryLine = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.FooterBand();
+			FooterEntryLine = new EBP.Framework.Windows.Report.BandReportServices.Components.FooterBand();
 			FooterEntryLine.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 15.8, 19d, 0d);
 			FooterEntryLine.Name = "FooterEntryLine";
 			FooterEntryLine.PrintOnAllPages = true;
 			FooterEntryLine.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			FooterEntryLine.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				HorizontalLine1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
+				HorizontalLine1 = new EBP.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
 				HorizontalLine1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 19d, 0.0254);
 				HorizontalLine1.Color = System.Drawing.Color.Black;
 				HorizontalLine1.Name = "HorizontalLine1";
@@ -118,12 +103,12 @@ namespace Reports
 			// share one 19 cm row. Text18 is 0.8 cm wide, and the balance, credit and debit
 			// columns are 2.2 cm each (19 - 0.8 - 3 × 2.2 = 11.6 cm left for the caption). Change
 			// a width here and the columns above stop lining up.
-			GroupFooter2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
+			GroupFooter2 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
 			GroupFooter2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 16.6, 19d, 0.4);
 			GroupFooter2.Name = "GroupFooter2";
 			GroupFooter2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			GroupFooter2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text18 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text18 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text18.CanGrow = true;
 				Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(18.2, 0d, 0.8, 0.4);
 				// Text18 has no expression. What it shows, if anything, is decided at print time
@@ -141,14 +126,14 @@ namespace Reports
 				Text18.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text18.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text18.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text18.PRIVIVANDefaultWidth = null;
+				Text18.EBPDefaultWidth = null;
 				Text18.Font = new System.Drawing.Font("Arial", 7f);
 				Text18.Indicator = null;
 				Text18.Interaction = null;
 				Text18.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 				Text18.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 				Text18.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-				Text5 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text5 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16d, 0d, 2.2, 0.4);				
 				Text5.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// This is the balance, debit minus credit. If the journal has no currency code
@@ -167,7 +152,7 @@ namespace Reports
 				Text5.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text5.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text5.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text5.PRIVIVANDefaultWidth = null;
+				Text5.EBPDefaultWidth = null;
 				// The totals are bold so they stand out from the detail lines.
 				Text5.Font = new System.Drawing.Font("Arial", 7f, System.Drawing.FontStyle.Bold);
 				Text5.Guid = null;
@@ -184,7 +169,7 @@ namespace Reports
 				// Excel export takes its cell value from this handler rather than the formatted
 				// text, so the sheet can get a number instead of a string.
 				Text5.GetExcelValue += new Stimulsoft.Report.Events.StiGetExcelValueEventHandler(this.Text5_GetExcelValue);
-				Text7 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text7 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13.8, 0d, 2.2, 0.4);				
 				Text7.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// This is the credit total for the group, scoped to the DataEntryLine band. The
@@ -199,7 +184,7 @@ namespace Reports
 				Text7.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text7.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text7.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text7.PRIVIVANDefaultWidth = null;
+				Text7.EBPDefaultWidth = null;
 				Text7.Font = new System.Drawing.Font("Arial", 7f, System.Drawing.FontStyle.Bold);
 				Text7.Guid = null;
 				Text7.Indicator = null;
@@ -209,7 +194,7 @@ namespace Reports
 				Text7.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
 				Text7.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 				Text7.GetExcelValue += new Stimulsoft.Report.Events.StiGetExcelValueEventHandler(this.Text7_GetExcelValue);
-				Text4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text4 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.6, 0d, 2.2, 0.4);				
 				Text4.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// This is the debit total for the group. It follows the same rules as the credit
@@ -222,7 +207,7 @@ namespace Reports
 				Text4.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text4.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text4.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text4.PRIVIVANDefaultWidth = null;
+				Text4.EBPDefaultWidth = null;
 				Text4.Font = new System.Drawing.Font("Arial", 7f, System.Drawing.FontStyle.Bold);
 				Text4.Guid = null;
 				Text4.Indicator = null;
@@ -232,7 +217,7 @@ namespace Reports
 				Text4.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
 				Text4.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 				Text4.GetExcelValue += new Stimulsoft.Report.Events.StiGetExcelValueEventHandler(this.Text4_GetExcelValue);
-				Text12 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text12 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				// The caption takes the space left of the figures, 11.6 cm, and is right-aligned
 				// so it sits against the debit column.
 				Text12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 11.6, 0.4);				
@@ -248,7 +233,7 @@ namespace Reports
 				Text12.Type = Stimulsoft.Report.Components.StiSystemTextType.Totals;
 				Text12.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text12.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text12.PRIVIVANDefaultWidth = null;
+				Text12.EBPDefaultWidth = null;
 				Text12.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold);
 				Text12.Guid = null;
 				Text12.Indicator = null;
@@ -264,12 +249,12 @@ namespace Reports
 			GroupFooter2.BeforePrint += new System.EventHandler(this.GroupFooter2_BeforePrint);
 			// This is the per-journal total row. It is twice as high as the month row (0.8 cm) and
 			// uses the same column grid, so the figures line up under the month totals.
-			GroupFooter1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
+			GroupFooter1 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
 			GroupFooter1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 17.8, 19d, 0.8);
 			GroupFooter1.Name = "GroupFooter1";
 			GroupFooter1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			GroupFooter1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text19 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text19 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text19.CanGrow = true;
 				Text19.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(18.2, 0d, 0.8, 0.8);
 				// Text19, like Text18, has no expression. Its content is left to
@@ -285,14 +270,14 @@ namespace Reports
 				Text19.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text19.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text19.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text19.PRIVIVANDefaultWidth = null;
+				Text19.EBPDefaultWidth = null;
 				Text19.Font = new System.Drawing.Font("Arial", 7f);
 				Text19.Indicator = null;
 				Text19.Interaction = null;
 				Text19.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 				Text19.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 				Text19.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-				Text59 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text59 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text59.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16d, 0d, 2.2, 0.8);				
 				Text59.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// The balance cell of the journal total has an empty expression and no GetValue
@@ -305,7 +290,7 @@ namespace Reports
 				Text59.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text59.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text59.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text59.PRIVIVANDefaultWidth = null;
+				Text59.EBPDefaultWidth = null;
 				Text59.Font = new System.Drawing.Font("Arial", 7f, System.Drawing.FontStyle.Bold);
 				Text59.Indicator = null;
 				Text59.Interaction = null;
@@ -313,7 +298,7 @@ namespace Reports
 				Text59.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 				Text59.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
 				Text59.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-				Text3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text3 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13.8, 0d, 2.2, 0.8);				
 				Text3.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// This is the credit total for the journal. It uses the same currency and decimal
@@ -329,7 +314,7 @@ namespace Reports
 				Text3.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text3.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text3.PRIVIVANDefaultWidth = null;
+				Text3.EBPDefaultWidth = null;
 				// The journal totals are 8 pt against 7 pt for the month totals, to set them
 				// apart.
 				Text3.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
@@ -341,7 +326,7 @@ namespace Reports
 				Text3.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
 				Text3.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 				Text3.GetExcelValue += new Stimulsoft.Report.Events.StiGetExcelValueEventHandler(this.Text3_GetExcelValue);
-				Text15 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				Text15 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.6, 0d, 2.2, 0.8);				
 				Text15.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 				// This is the debit total for the journal. It uses the same rules as the credit
@@ -356,7 +341,7 @@ namespace Reports
 				Text15.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				Text15.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				Text15.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				Text15.PRIVIVANDefaultWidth = null;
+				Text15.EBPDefaultWidth = null;
 				Text15.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
 				Text15.Guid = null;
 				Text15.Indicator = null;
@@ -366,7 +351,7 @@ namespace Reports
 				Text15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, "\u00A0", 3, true, true, " ");
 				Text15.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 				Text15.GetExcelValue += new Stimulsoft.Report.Events.StiGetExcelValueEventHandler(this.Text15_GetExcelValue);
-				FooterRequête_Journaux_Code_journal = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+				FooterRequête_Journaux_Code_journal = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 				FooterRequête_Journaux_Code_journal.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 11.6, 0.8);				
 				FooterRequête_Journaux_Code_journal.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Fill;
 				// This caption reads "Total Journal <code>" and uses the code of the current entry
@@ -378,7 +363,7 @@ namespace Reports
 				FooterRequête_Journaux_Code_journal.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 				FooterRequête_Journaux_Code_journal.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				FooterRequête_Journaux_Code_journal.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				FooterRequête_Journaux_Code_journal.PRIVIVANDefaultWidth = null;
+				FooterRequête_Journaux_Code_journal.EBPDefaultWidth = null;
 				// The caption is 12 pt bold in a 0.8 cm band, which is why this band is twice the
 				// month-row height.
 				FooterRequête_Journaux_Code_journal.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold);
@@ -407,7 +392,7 @@ namespace Reports
 			// Page1_BeforePrint runs before the main page prints and can adjust it at run time.
 			Page1.BeforePrint += new System.EventHandler(this.Page1_BeforePrint);
 			// Page2 holds the per-account summary. It is an A4 page, 21 × 29.7 cm.
-			Page2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Page();
+			Page2 = new EBP.Framework.Windows.Report.BandReportServices.Components.Page();
 			Page2.Guid = "0192b273561c4e7487692c0e2679de6d";
 			Page2.Name = "Page2";
 			Page2.PageHeight = 29.7;
@@ -417,7 +402,7 @@ namespace Reports
 			Page2.PrintOnPreviousPage = true;
 			Page2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			Page2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-				PageHeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+				PageHeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
 				// These are the header lines of the summary page: the company name on the left, a
 				// title in the middle and the print date on the right.
 				PageHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0.4, 19d, 0.6);
@@ -428,7 +413,7 @@ namespace Reports
 				PageHeaderBand1.Name = "PageHeaderBand1";
 				PageHeaderBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				PageHeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text25 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text25 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text25.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17d, 0d, 2d, 0.4);
 					// This prints the date the report is run, formatted with the short date
 					// pattern "d" of the current culture.
@@ -440,7 +425,7 @@ namespace Reports
 					Text25.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text25.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text25.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text25.PRIVIVANDefaultWidth = null;
+					Text25.EBPDefaultWidth = null;
 					Text25.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
 					Text25.Indicator = null;
 					Text25.Interaction = null;
@@ -448,7 +433,7 @@ namespace Reports
 					Text25.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 					Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
 					Text25.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-					Text26 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text26 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text26.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 10d, 0.4);
 					// This is the company name from the accounting options. It is given 10 cm and
 					// is not allowed to grow.
@@ -459,14 +444,14 @@ namespace Reports
 					Text26.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text26.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text26.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text26.PRIVIVANDefaultWidth = null;
+					Text26.EBPDefaultWidth = null;
 					Text26.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
 					Text26.Indicator = null;
 					Text26.Interaction = null;
 					Text26.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 					Text26.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 					Text26.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-					Text27 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text27 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text27.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(12d, 0d, 5d, 0.4);
 					// This shows whether the journals are final: "définitifs" when the accounting
 					// year is closed, "non définitifs" otherwise.
@@ -481,7 +466,7 @@ namespace Reports
 					Text27.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text27.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text27.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text27.PRIVIVANDefaultWidth = null;
+					Text27.EBPDefaultWidth = null;
 					Text27.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
 					Text27.Indicator = null;
 					Text27.Interaction = null;
@@ -490,7 +475,7 @@ namespace Reports
 					Text27.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 
 				PageHeaderBand1.Interaction = null;
-				PageHeaderBand2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+				PageHeaderBand2 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
 				// CanShrink lets the title band close up to less than its 1 cm when its content is
 				// hidden.
 				PageHeaderBand2.CanShrink = true;
@@ -500,7 +485,7 @@ namespace Reports
 				PageHeaderBand2.Name = "PageHeaderBand2";
 				PageHeaderBand2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				PageHeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Shape2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Shape();
+					Shape2 = new EBP.Framework.Windows.Report.BandReportServices.Components.Shape();
 					Shape2.BorderColor = System.Drawing.Color.Black;
 					// The grey rounded box is drawn first and is 0.2 cm narrower on each side than
 					// the title text over it (2.9 against 2.7, 13.2 against 13.6). The title
@@ -512,7 +497,7 @@ namespace Reports
 					Shape2.Interaction = null;
 					// 0.2f is the corner rounding of the box.
 					Shape2.ShapeType = new Stimulsoft.Report.Components.ShapeTypes.StiRoundedRectangleShapeType(0.2f);
-					Text28 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text28 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text28.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.7, 0d, 13.6, 0.8);
 					// The title reads "Récapitulatif par compte", the per-account summary.
 					Text28.Expression = "Récapitulatif par compte";
@@ -524,7 +509,7 @@ namespace Reports
 					Text28.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text28.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text28.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text28.PRIVIVANDefaultWidth = null;
+					Text28.EBPDefaultWidth = null;
 					Text28.Font = new System.Drawing.Font("Arial", 14f, System.Drawing.FontStyle.Bold);
 					Text28.Indicator = null;
 					Text28.Interaction = null;
@@ -533,7 +518,7 @@ namespace Reports
 					Text28.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 
 				PageHeaderBand2.Interaction = null;
-				PageHeaderBand3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+				PageHeaderBand3 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
 				// This band shows the journal range and, below it, the date range. It is 1.2 cm
 				// high, room for two 0.6 cm lines.
 				PageHeaderBand3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 3.6, 19d, 1.2);
@@ -542,7 +527,7 @@ namespace Reports
 				PageHeaderBand3.Name = "PageHeaderBand3";
 				PageHeaderBand3.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				PageHeaderBand3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text30 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text30 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text30.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0.6, 19d, 0.6);
 					// Both dates print as dd/MM/yyyy whatever the culture. The double spaces
 					// around "Du" and "Au" are part of the printed text.
@@ -554,14 +539,14 @@ namespace Reports
 					Text30.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text30.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text30.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text30.PRIVIVANDefaultWidth = null;
+					Text30.EBPDefaultWidth = null;
 					Text30.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold);
 					Text30.Indicator = null;
 					Text30.Interaction = null;
 					Text30.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 					Text30.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 					Text30.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-					Text31 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text31 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text31.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 19d, 0.6);
 					// This describes the selected journals. If a multiple selection is present, it
 					// prints "Multisélection de journaux : " followed by that list. If there is
@@ -576,7 +561,7 @@ namespace Reports
 					Text31.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text31.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text31.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text31.PRIVIVANDefaultWidth = null;
+					Text31.EBPDefaultWidth = null;
 					Text31.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold);
 					Text31.Indicator = null;
 					Text31.Interaction = null;
@@ -586,7 +571,7 @@ namespace Reports
 					Text31.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.EllipsisCharacter);
 
 				PageHeaderBand3.Interaction = null;
-				PageHeaderBand4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
+				PageHeaderBand4 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand();
 				// This band lists the entry-state filters, with the label "Filtre sur les
 				// écritures" on the left and the active states on the right.
 				PageHeaderBand4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 5.6, 19d, 0.6);
@@ -595,7 +580,7 @@ namespace Reports
 				PageHeaderBand4.Name = "PageHeaderBand4";
 				PageHeaderBand4.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				PageHeaderBand4.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text32 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text32 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text32.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.4, 0d, 6d, 0.4);
 					// Each selected state adds its own word, in the fixed order validated,
 					// unvalidated, simulated. For example, validated plus simulated gives
@@ -608,14 +593,14 @@ namespace Reports
 					Text32.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text32.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text32.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text32.PRIVIVANDefaultWidth = null;
+					Text32.EBPDefaultWidth = null;
 					Text32.Font = new System.Drawing.Font("Arial", 10f);
 					Text32.Indicator = null;
 					Text32.Interaction = null;
 					Text32.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 					Text32.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 					Text32.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-					Text33 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text33 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text33.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 3.4, 0.4);
 					Text33.Expression = "Filtre sur les écritures";
 					Text33.Guid = "c81caea2a5e24ab99042de65224f1fac";
@@ -624,7 +609,7 @@ namespace Reports
 					Text33.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text33.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text33.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text33.PRIVIVANDefaultWidth = null;
+					Text33.EBPDefaultWidth = null;
 					Text33.Font = new System.Drawing.Font("Arial", 10f);
 					Text33.Indicator = null;
 					Text33.Interaction = null;
@@ -633,7 +618,7 @@ namespace Reports
 					Text33.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 
 				PageHeaderBand4.Interaction = null;
-				PageFooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
+				PageFooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.PageFooterBand();
 				// The page footer band sits low on the design page, but the engine places a page
 				// footer at the bottom of each printed page.
 				PageFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 38.18, 19d, 0.6);
@@ -642,7 +627,7 @@ namespace Reports
 				PageFooterBand1.Name = "PageFooterBand1";
 				PageFooterBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 				PageFooterBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text24 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+					Text24 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 					Text24.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.2, 0.1, 1.8, 0.4);
 					// This prints "page/total", for example 3/7. TotalPageCount is only known once
 					// the whole report has been laid out.
@@ -654,7 +639,7 @@ namespace Reports
 					Text24.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 					Text24.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					Text24.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-					Text24.PRIVIVANDefaultWidth = null;
+					Text24.EBPDefaultWidth = null;
 					Text24.Font = new System.Drawing.Font("Arial", 8f, System.Drawing.FontStyle.Bold);
 					Text24.Indicator = null;
 					Text24.Interaction = null;
@@ -665,7 +650,7 @@ namespace Reports
 				PageFooterBand1.Interaction = null;
 				// This data band has no data source and CountData = 1, so it prints exactly once.
 				// It serves as the container that holds the summary groups.
-				DataBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+				DataBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
 				DataBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 7d, 19d, 0.2);
 				DataBand1.BeforePrint += new System.EventHandler(this.DataBand1_Conditions);				
 				DataBand1.CountData = 1;
@@ -686,7 +671,7 @@ namespace Reports
 					// This group header is for the journal in the summary. It shows the journal
 					// code and currency, and its grouping value comes from
 					// GroupHeaderBand2__GetValue.
-					GroupHeaderBand2 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand2 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 8d, 19d, 0.5);
 					GroupHeaderBand2.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand2__GetValue);					
 					GroupHeaderBand2.BeforePrint += new System.EventHandler(this.GroupHeaderBand2_Conditions);					
@@ -694,7 +679,7 @@ namespace Reports
 					GroupHeaderBand2.Name = "GroupHeaderBand2";
 					GroupHeaderBand2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-						Text44 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text44 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text44.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.6, 0d, 2.2, 0.5);
 						// This prints the journal code of the current summary row.
 						Text44.Expression = "{GroupByAccount.JournalCode}";
@@ -704,14 +689,14 @@ namespace Reports
 						Text44.Type = Stimulsoft.Report.Components.StiSystemTextType.Totals;
 						Text44.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text44.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-						Text44.PRIVIVANDefaultWidth = null;
+						Text44.EBPDefaultWidth = null;
 						Text44.Font = new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold);
 						Text44.Indicator = null;
 						Text44.Interaction = null;
 						Text44.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text44.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text44.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text1 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.8, 0d, 4d, 0.5);
 						Text1.BeforePrint += new System.EventHandler(this.Text1_Conditions);						
 						// This shows the currency. "Euro" is printed when the row's currency code
@@ -723,7 +708,7 @@ namespace Reports
 						Text1.Type = Stimulsoft.Report.Components.StiSystemTextType.Totals;
 						Text1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-						Text1.PRIVIVANDefaultWidth = null;
+						Text1.EBPDefaultWidth = null;
 						Text1.Font = new System.Drawing.Font("Arial", 10f, System.Drawing.FontStyle.Bold);
 						Text1.Indicator = null;
 						Text1.Interaction = null;
@@ -732,7 +717,7 @@ namespace Reports
 						Text1.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 
 					GroupHeaderBand2.Interaction = null;
-					GroupHeaderBand3 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand3 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					// Groups 3 to 7 are zero-high. They add grouping levels, whose keys come from
 					// their GetValue handlers, without printing anything. Their Conditions
 					// handlers can still act on them at each group change.
@@ -746,7 +731,7 @@ namespace Reports
 					GroupHeaderBand3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand3.Guid = null;
 					GroupHeaderBand3.Interaction = null;
-					GroupHeaderBand4 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand4 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 10.1, 19d, 0d);
 					GroupHeaderBand4.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand4__GetValue);					
 					GroupHeaderBand4.BeforePrint += new System.EventHandler(this.GroupHeaderBand4_Conditions);					
@@ -756,7 +741,7 @@ namespace Reports
 					GroupHeaderBand4.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand4.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand4.Interaction = null;
-					GroupHeaderBand5 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand5 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 10.9, 19d, 0d);
 					GroupHeaderBand5.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand5__GetValue);					
 					GroupHeaderBand5.BeforePrint += new System.EventHandler(this.GroupHeaderBand5_Conditions);					
@@ -766,7 +751,7 @@ namespace Reports
 					GroupHeaderBand5.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand5.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand5.Interaction = null;
-					GroupHeaderBand6 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand6 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 11.7, 19d, 0d);
 					GroupHeaderBand6.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand6__GetValue);					
 					GroupHeaderBand6.BeforePrint += new System.EventHandler(this.GroupHeaderBand6_Conditions);					
@@ -776,7 +761,7 @@ namespace Reports
 					GroupHeaderBand6.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand6.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand6.Interaction = null;
-					GroupHeaderBand7 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand7 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 12.5, 19d, 0d);
 					GroupHeaderBand7.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand7__GetValue);					
 					GroupHeaderBand7.BeforePrint += new System.EventHandler(this.GroupHeaderBand7_Conditions);					
@@ -786,7 +771,7 @@ namespace Reports
 					GroupHeaderBand7.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand7.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand7.Interaction = null;
-					GroupHeaderBandGeneralOnly = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBandGeneralOnly = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBandGeneralOnly.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 13.3, 19d, 0d);
 					GroupHeaderBandGeneralOnly.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBandGeneralOnly__GetValue);					
 					GroupHeaderBandGeneralOnly.BeforePrint += new System.EventHandler(this.GroupHeaderBandGeneralOnly_Conditions);					
@@ -799,7 +784,7 @@ namespace Reports
 					GroupHeaderBandGeneralOnly.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBandGeneralOnly.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBandGeneralOnly.Interaction = null;
-					GroupHeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
+					GroupHeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand();
 					GroupHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 14.1, 19d, 0d);
 					GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);					
 					GroupHeaderBand1.BeforePrint += new System.EventHandler(this.GroupHeaderBand1_Conditions);					
@@ -810,7 +795,7 @@ namespace Reports
 					GroupHeaderBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					GroupHeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 					GroupHeaderBand1.Interaction = null;
-					HeaderBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HeaderBand();
+					HeaderBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.HeaderBand();
 					// These are the column titles of the summary. From the left: account 2.8 cm
 					// and auxiliary account 2.8 cm. From the right: balance 2 cm, credit 2 cm and
 					// debit 2 cm. The label fills the remaining 7.4 cm (2.8 + 2.8 + 7.4 + 3 × 2 =
@@ -821,7 +806,7 @@ namespace Reports
 					HeaderBand1.Name = "HeaderBand1";
 					HeaderBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 					HeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-						Text38 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text38 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text38.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 2.8, 0.8);
 						Text38.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Left;
 						Text38.Expression = "Compte";
@@ -832,14 +817,14 @@ namespace Reports
 						Text38.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text38.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text38.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text38.PRIVIVANDefaultWidth = null;
+						Text38.EBPDefaultWidth = null;
 						Text38.Font = new System.Drawing.Font("Arial", 9f);
 						Text38.Indicator = null;
 						Text38.Interaction = null;
 						Text38.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text38.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text38.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text85 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text85 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text85.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.8, 0d, 2.8, 0.8);
 						// The "Compte Auxiliaire" column can be hidden at print time by
 						// Text85_Conditions. The matching data cell Text86 has its own handler, so
@@ -855,14 +840,14 @@ namespace Reports
 						Text85.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text85.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text85.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text85.PRIVIVANDefaultWidth = null;
+						Text85.EBPDefaultWidth = null;
 						Text85.Font = new System.Drawing.Font("Arial", 9f);
 						Text85.Indicator = null;
 						Text85.Interaction = null;
 						Text85.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text85.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text85.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text42 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text42 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						// Right-docked cells stack from the right edge in the order they are
 						// added: balance first, then credit, then debit. Reordering these
 						// declarations swaps the columns.
@@ -876,14 +861,14 @@ namespace Reports
 						Text42.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text42.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right|Stimulsoft.Base.Drawing.StiBorderSides.Top|Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text42.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text42.PRIVIVANDefaultWidth = null;
+						Text42.EBPDefaultWidth = null;
 						Text42.Font = new System.Drawing.Font("Arial", 9f);
 						Text42.Indicator = null;
 						Text42.Interaction = null;
 						Text42.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text42.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text42.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text40 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text40 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text40.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15d, 0d, 2d, 0.8);
 						Text40.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 						Text40.Expression = "Crédit";
@@ -894,14 +879,14 @@ namespace Reports
 						Text40.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text40.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right|Stimulsoft.Base.Drawing.StiBorderSides.Top|Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text40.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text40.PRIVIVANDefaultWidth = null;
+						Text40.EBPDefaultWidth = null;
 						Text40.Font = new System.Drawing.Font("Arial", 9f);
 						Text40.Indicator = null;
 						Text40.Interaction = null;
 						Text40.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text40.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text40.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text41 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text41 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						Text41.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13d, 0d, 2d, 0.8);
 						Text41.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Right;
 						Text41.Expression = "Débit";
@@ -912,14 +897,14 @@ namespace Reports
 						Text41.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text41.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right|Stimulsoft.Base.Drawing.StiBorderSides.Top|Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text41.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text41.PRIVIVANDefaultWidth = null;
+						Text41.EBPDefaultWidth = null;
 						Text41.Font = new System.Drawing.Font("Arial", 9f);
 						Text41.Indicator = null;
 						Text41.Interaction = null;
 						Text41.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 						Text41.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 						Text41.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-						Text39 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+						Text39 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 						// The label header fills what is left between the left and right columns.
 						Text39.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(5.6, 0d, 7.4, 0.8);
 						Text39.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Fill;
@@ -931,7 +916,7 @@ namespace Reports
 						Text39.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 						Text39.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right|Stimulsoft.Base.Drawing.StiBorderSides.Top|Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						Text39.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Gainsboro);
-						Text39.PRIVIVANDefaultWidth = null;
+						Text39.EBPDefaultWidth = null;
 						Text39.Font = new System.Drawing.Font("Arial", 9f);
 						Text39.Indicator = null;
 						Text39.Interaction = null;
@@ -940,7 +925,7 @@ namespace Reports
 						Text39.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 
 					HeaderBand1.Interaction = null;
-					DataGroupByAccount = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.DataBand();
+					DataGroupByAccount = new EBP.Framework.Windows.Report.BandReportServices.Components.DataBand();
 					DataGroupByAccount.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 16.5, 19d, 0d);
 					DataGroupByAccount.BeforePrint += new System.EventHandler(this.DataGroupByAccount_Conditions);					
 					// The summary rows come from the GroupByAccount source, not from the entry
@@ -963,14 +948,14 @@ namespace Reports
 					DataGroupByAccount.MasterComponent = null;
 						// The per-account row is printed as a group footer, so a single row
 						// carries the values for one account.
-						GroupFooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
+						GroupFooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.GroupFooterBand();
 						GroupFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 17.3, 19d, 0.4);
 						GroupFooterBand1.BeforePrint += new System.EventHandler(this.GroupFooterBand1_Conditions);						
 						GroupFooterBand1.Guid = "bcf09f972adf4ddf80200bc7b42bf249";
 						GroupFooterBand1.Name = "GroupFooterBand1";
 						GroupFooterBand1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 						GroupFooterBand1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-							Text29 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+							Text29 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 							Text29.CanGrow = true;
 							Text29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0d, 0d, 2.8, 0.4);
 							Text29.DockStyle = Stimulsoft.Report.Components.StiDockStyle.Left;
@@ -985,14 +970,14 @@ namespace Reports
 							Text29.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 							Text29.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 							Text29.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-							Text29.PRIVIVANDefaultWidth = null;
+							Text29.EBPDefaultWidth = null;
 							Text29.Font = new System.Drawing.Font("Arial", 7f);
 							Text29.Indicator = null;
 							Text29.Interaction = null;
 							Text29.Margins = new Stimulsoft.Report.Components.StiMargins(0d, 0d, 0d, 0d);
 							Text29.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black);
 							Text29.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, true, 0f, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-							Text86 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+							Text86 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 							Text86.CanGrow = true;
 							Text86.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.8, 0d, 2.8, 0.4);
 							Text86.BeforePrint += new System.EventHandler(this.Text86_Conditions);							
@@ -1009,7 +994,7 @@ namespace Reports
 							Text86.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 							Text86.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Left|Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1d, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4d, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 							Text86.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-							Text86.PRIVIVANDefaultWidth = null;
+							Text86.EBPDefaultWidth = null;
 							Text86.Font = new System.Drawing.Font("Arial", 7f);
 							Text86.Indicator = null;
 							Text86.Interaction = null;

@@ -13,7 +13,7 @@ namespace Reports
 	using System.Drawing.Printing;
 	using System.Resources;
 	
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		
 		#region StiReport Designer generated code - do not modify
@@ -35,7 +35,7 @@ namespace Reports
 			// 
 			// Text46
 			// 
-			this.Text46 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text46 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			// CanGrow lets the cell grow taller when the formatted total does not fit on one
 			// 0.4-high line, so large amounts are not cut off.
 			this.Text46.CanGrow = true;
@@ -73,7 +73,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text46.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text46.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text46.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text46.PRIVIVANDefaultWidth = null;
+			this.Text46.EBPDefaultWidth = null;
 			this.Text46.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			// The Excel hook supplies the value used on spreadsheet export. Without it, the export
 			// would receive the already formatted text rather than the number.
@@ -84,7 +84,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// Text47
 			// 
-			this.Text47 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text47 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			this.Text47.CanGrow = true;
 			// X = 15 lines this credit total up under the grand-total credit column in
 			// FooterBand1.
@@ -115,7 +115,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text47.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text47.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text47.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text47.PRIVIVANDefaultWidth = null;
+			this.Text47.EBPDefaultWidth = null;
 			this.Text47.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			// The Excel export value is supplied separately from the displayed text, just as for
 			// the debit cell.
@@ -124,7 +124,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// Text48
 			// 
-			this.Text48 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text48 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			this.Text48.CanGrow = true;
 			// This caption ends at X = 12.9, just left of the debit column at 13, so a long
 			// journal code grows the height of the cell rather than overlapping the amounts.
@@ -149,13 +149,13 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text48.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text48.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text48.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text48.PRIVIVANDefaultWidth = null;
+			this.Text48.EBPDefaultWidth = null;
 			this.Text48.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
 			// 
 			// HorizontalLinePrimitive1
 			// 
-			this.HorizontalLinePrimitive1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
+			this.HorizontalLinePrimitive1 = new EBP.Framework.Windows.Report.BandReportServices.Components.HorizontalLinePrimitive();
 			// A width of 19 spans the whole printable width: a 21 page minus the 1 left and 1
 			// right margins set on Page2. The height of 0.0254 is one hundredth of the unit, a
 			// hairline.
@@ -169,7 +169,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// FooterBand1
 			// 
-			this.FooterBand1 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.FooterBand();
+			this.FooterBand1 = new EBP.Framework.Windows.Report.BandReportServices.Components.FooterBand();
 			// FooterBand1 sits below every group footer, so it is emitted once, after all journals
 			// have been printed.
 			this.FooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 27.1, 19, 1);
@@ -187,7 +187,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// Text37
 			// 
-			this.Text37 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text37 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			this.Text37.CanGrow = true;
 			// Y = 0.2 leaves a gap under the last journal total. Height 0.7 matches the larger
 			// font used in this row.
@@ -211,7 +211,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text37.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text37.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text37.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text37.PRIVIVANDefaultWidth = null;
+			this.Text37.EBPDefaultWidth = null;
 			this.Text37.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			// The spreadsheet export takes its value from this handler rather than the formatted
 			// string.
@@ -220,7 +220,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// Text43
 			// 
-			this.Text43 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text43 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			this.Text43.CanGrow = true;
 			// X = 15 keeps the grand-total credit under the per-journal credit column.
 			this.Text43.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15, 0.2, 2, 0.7);
@@ -241,7 +241,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text43.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text43.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text43.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text43.PRIVIVANDefaultWidth = null;
+			this.Text43.EBPDefaultWidth = null;
 			this.Text43.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			// Credit totals are exported to spreadsheets through their own handler, just like the
 			// debit.
@@ -250,7 +250,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// 
 			// Text45
 			// 
-			this.Text45 = new PRIVIVAN.Framework.Windows.Report.BandReportServices.Components.Text();
+			this.Text45 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
 			this.Text45.CanGrow = true;
 			// The label ends at X = 12.6, before the debit column at 13.
 			this.Text45.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(7.6, 0.2, 5, 0.7);
@@ -271,7 +271,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			this.Text45.VertAlignment = Stimulsoft.Base.Drawing.StiVertAlignment.Center;
 			this.Text45.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
 			this.Text45.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
-			this.Text45.PRIVIVANDefaultWidth = null;
+			this.Text45.EBPDefaultWidth = null;
 			this.Text45.Type = Stimulsoft.Report.Components.StiSystemTextType.Expression;
 			this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
 			// 
@@ -2065,7 +2065,7 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 			// The query set is stored as XML with an empty Queries element, so this database
 			// defines no queries of its own, and the data has to be supplied to the registered
 			// sources from elsewhere.
-			this.Dictionary.Databases.Add(new PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("9c9c51d5-d6fd-44fc-9724-a63a935a6fc7", @"<?xml version=""1.0""?>
+			this.Dictionary.Databases.Add(new EBP.Framework.Windows.Report.BandReportDictionary.BandReportDatabaseService("9c9c51d5-d6fd-44fc-9724-a63a935a6fc7", @"<?xml version=""1.0""?>
 <SelectQuerySetBase xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" xsi:type=""BandReportQuerySet"">
   <Options>
     <IsSystem>false</IsSystem>

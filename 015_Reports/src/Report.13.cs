@@ -5,10 +5,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework;
-using EBP.Framework.Service;
 using EBP.Framework.Windows;
-using EBP.Module.Accounting.Entity;
-using EBP.Module.Accounting.Service;
 using EBP.Framework.Windows.Report;
 
 

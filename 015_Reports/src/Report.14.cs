@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using EBP.Framework.Windows.Common;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

@@ -1,6 +1,5 @@
 using EBP.Framework;
 using EBP.Framework.Windows.Report;
-using EBP.Accounting.Module;
 namespace Reports
 {
 	public partial class Report : BandReport

@@ -4,29 +4,14 @@ namespace Reports
 {
     using System;
     using System.Collections.Generic;
-    using PRIVIVAN.Framework.Windows.Report;
-    using PRIVIVAN.Framework.Windows.Report.Barcode;
-    using PRIVIVAN.Framework.Windows.Report.Chart;
-    using PRIVIVAN.Framework.Windows.Report.Function;
-    using PRIVIVAN.Framework.Windows.Report.RichText;
-    using PRIVIVAN.Framework.Windows.Report.Synchronization;
-    using PRIVIVAN.Framework.Windows.Report.Table;
-    using PRIVIVAN.Framework.Windows.Report.Util;
-    using PRIVIVAN.Framework.Windows.Report.Viewer;
-    using Stimulsoft.Controls.Win.DotNetBar;
-    using Stimulsoft.Controls.Win.DotNetBar.Command;
+    using EBP.Framework.Windows.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Functions;
-    using Stimulsoft.Report.Design;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.PivotGrid;
     using System.Drawing.Printing;
     
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
                         #region DataSources
             ///<summary>

@@ -3,17 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EBP.Framework;
-using EBP.Framework.Windows.Services;
-using EBP.Accounting.Module.Entities;
 
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Database;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Events;
 namespace Reports
 {

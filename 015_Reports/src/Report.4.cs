@@ -3,10 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Resources;
 using System.Drawing.Imaging;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using EBP.Framework.Windows.DataManagement;
-using EBP.Framework.Windows.Utilities.StiReport;
 using EBP.Framework.Windows.Report.BandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 

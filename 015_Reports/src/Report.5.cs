@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
@@ -10,15 +9,11 @@ using Stimulsoft.Report.Print;
 
 using Stimulsoft.Base.Drawing;
 
-using Stimulsoft.Report.Export;
 
-using Stimulsoft.Report.Maps;
 
-using Stimulsoft.Report.Painters;
 
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices;
-using EBP.Framework.Windows.Report.BandReportServices.ReportElements;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 
 namespace Reports

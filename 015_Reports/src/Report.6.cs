@@ -1,9 +1,9 @@
 namespace Reports
 {
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 
-public class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+public class Report : EBP.Framework.Windows.Report.BandReport
 {
 	public void Text37_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 	{

@@ -4,11 +4,8 @@ using EBP.Framework;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Gui;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 
 namespace Reports
 {

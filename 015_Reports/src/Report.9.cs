@@ -1,19 +1,7 @@
 using System;
 
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.BandReportServices.InteractivityServices;
-using EBP.Framework.Windows.Report.BandReportServices.CrossBandReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.BandReportServices.Bands;
-using EBP.Framework.Windows.Report.BandReportServices.ResourceUtil;
-using EBP.Framework.Windows.Report.BandReportServices.GeometricPrimitives;
-using EBP.Framework.Windows.Report.BandReportServices.CrossBandReportServices.SubreportUtil;
-using EBP.Framework.Windows.Report.BandReportServices.PrintLayoutUtil;
-using EBP.Framework.Windows.Report.BandReportServices.ColumnLayoutUtil;
-using EBP.Framework.Windows.Report.ReportParameterControl;
-using EBP.Framework.Windows.Report.ReportPreview;
-using ReportEngine;
-using ReportParameter;
 using Stimulsoft.Report.Components;
 
 namespace Reports

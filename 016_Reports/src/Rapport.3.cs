@@ -4,7 +4,6 @@ namespace Reports
     using System.Collections.Generic;
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
 

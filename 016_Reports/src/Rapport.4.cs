@@ -5,7 +5,6 @@ namespace Reports
     using System.Resources;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using EBP.Framework.Windows.Report;
 

@@ -2,13 +2,9 @@ using System;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 

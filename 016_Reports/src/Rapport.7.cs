@@ -7,7 +7,6 @@ namespace Reports
 	using Stimulsoft.Base;
 	using Stimulsoft.Report;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.CrossTab;
 	using System.Windows.Forms;
 	
 	#region RapportClass

@@ -7,12 +7,6 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Units;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Painters;
-    using Stimulsoft.Report.Maps;
     using System.Collections.Generic;
 
     #endregion Using Directives

@@ -1,5 +1,3 @@
-using EBP.Framework.Windows.Report.QueryBuilder;
-using EBP.Framework.Windows.Report.ReportServices;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Reports;
 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Prints;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportDictionary;
 using System.ComponentModel;

@@ -1,21 +1,12 @@
 using System;
 using System.Windows.Forms;
-using PRIVIVAN.Exoa.DataServices;
-using PRIVIVAN.Exoa.Payroll.ClientEngine.Sample;
-using PRIVIVAN.Framework.Reporting.Addons;
-using PRIVIVAN.Framework.Windows.FileTransfer;
-using PRIVIVAN.Framework.Windows.GlobalView;
-using PRIVIVAN.Framework.Windows.GlobalView.Filters.Core;
-using PRIVIVAN.Framework.Windows.GlobalView.Filters.OLDataSources;
-using PRIVIVAN.Framework.Windows.OLDatasource;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
         
 		#region ParentRequête_Positionnement_des_rubriquesRelation
@@ -744,7 +735,7 @@ namespace Reports
 		/// argument is the same for every query source here, and the fourth argument differs for
 		/// each.
 		/// </summary>
-		public class ItemDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public class ItemDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 			public ItemDataSource() : base ( "Item", "Item", "Requête Rubrique", "15d51abf-5703-400a-9e1e-61bbce260f6f", "f9e92713-702a-4762-ba2d-83ad4b7f2769")
 			{
@@ -835,7 +826,7 @@ namespace Reports
 		}
 		#endregion
 		#region EmployeeDataSource
-		public class EmployeeDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public class EmployeeDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 			public EmployeeDataSource() : base ( "Employee", "Employee", "Requête Salarié", "71868871-a7b4-46ff-9718-5a7a3b24c34c", "f9e92713-702a-4762-ba2d-83ad4b7f2769")
 			{
@@ -880,7 +871,7 @@ namespace Reports
 		}
 		#endregion
 		#region PaycheckDataSource
-		public class PaycheckDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public class PaycheckDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 			public PaycheckDataSource() : base ( "Paycheck", "Paycheck", "Requête Bulletin", "f729474c-24c4-4453-8e7f-02bdcbd2e282", "f9e92713-702a-4762-ba2d-83ad4b7f2769")
 			{
@@ -913,7 +904,7 @@ namespace Reports
 		}
 		#endregion
 		#region TimelessSocietyDataSource
-		public partial class TimelessSocietyDataSource : PRIVIVAN.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
+		public partial class TimelessSocietyDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 			/// <summary>
 			/// This source is declared partial, so it may have other members elsewhere in the

@@ -6,11 +6,8 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 namespace Reports
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Collections.Generic;
-using EBP.Framework.ReportingTools;
-using EBP.Framework.Remoting;
 using Microsoft.VisualBasic;
 
 namespace Reports

@@ -7,10 +7,8 @@ namespace Reports
     using System.ComponentModel;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
 
     public partial class Rapport

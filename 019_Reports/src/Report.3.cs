@@ -4,27 +4,17 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using PRIVIVAN.Core;
-using PRIVIVAN.Framework;
-using PRIVIVAN.Domain;
-using PRIVIVAN.UserInterfaces;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Map;
-using Stimulsoft.Report.Design;
-using Stimulsoft.Report.Viewer;
-using Stimulsoft.Report.Dialogs;
 
 namespace  Reports
 {
     
-    public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         
         /// <summary>

@@ -3,9 +3,6 @@ namespace Reports
     using System;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Styles;
     using Stimulsoft.Report.Components;
     
     

@@ -7,19 +7,12 @@ namespace EBP.Framework.Windows.Report.BandReportServices.Components
     public class Text : StiText
     {
         public double? EBPDefaultWidth;
-        public object Indicator;
         public string Expression;
     }
 
-    public class Page : StiPage
-    {
-        public string ExcelSheetValue;
-    }
+    public class Page : StiPage { }
 
-    public class DataBand : StiDataBand
-    {
-        public string BusinessObjectGuid;
-    }
+    public class DataBand : StiDataBand { }
 
     public class HeaderBand : StiHeaderBand { }
 

@@ -98,9 +98,8 @@ namespace Stimulsoft.Report.Components
 
     public class StiComponentsCollection : List<StiComponent> { }
 
-    public class StiComponent : IStiBrush, IStiBorder
+    public class StiComponent : StiBase, IStiBrush, IStiBorder
     {
-        public string Name;
         public string Guid;
         public string Alias;
         public RectangleD ClientRectangle;
@@ -113,6 +112,7 @@ namespace Stimulsoft.Report.Components
         public StiRestrictions Restrictions;
         public string ComponentStyle;
         public object Interaction;
+        public string TagValue, ToolTipValue, HyperlinkValue;
         public StiContainer Parent;
         public StiPage Page;
         public StiReport Report;
@@ -165,6 +165,7 @@ namespace Stimulsoft.Report.Components
         public int LargeHeightFactor = 1;
         public int SegmentPerHeight = 1;
         public int SegmentPerWidth = 1;
+        public string ExcelSheetValue;
         /// <summary>The page's number in the rendered report, from 1.</summary>
         public int PageNumber;
     }
@@ -237,6 +238,7 @@ namespace Stimulsoft.Report.Components
         public bool PrintIfDetailEmpty, PrintIfEmpty;
         public int CountData;
         public string EvenStyle, OddStyle;
+        public string BusinessObjectGuid;
 
         /// <summary>Asked for each row; a row whose answer is false is not printed.</summary>
         public event StiFilterEventHandler GetFilter;
@@ -293,6 +295,7 @@ namespace Stimulsoft.Report.Components
         public StiSystemTextType Type;
         public StiTextQuality TextQuality;
         public bool ShrinkFontToFit, AutoWidth, AllowHtmlTags;
+        public object Indicator;
 
         public event StiGetExcelValueEventHandler GetExcelValue;
 

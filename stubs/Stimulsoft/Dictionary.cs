@@ -185,4 +185,40 @@ namespace Stimulsoft.Report.Dictionary
             return null;
         }
     }
+
+    /// <summary>Marks a property of a data row as a column of that type.</summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class StiDataColumnAttribute : Attribute
+    {
+        public string TypeName;
+        public bool IsKey;
+
+        public StiDataColumnAttribute(string typeName, bool isKey) { TypeName = typeName; IsKey = isKey; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property)]
+    public class StiDataSourceColumnAttribute : Attribute { }
+
+    public class StiBrowsableAttribute : Attribute
+    {
+        public bool Browsable;
+
+        public StiBrowsableAttribute(bool browsable) { Browsable = browsable; }
+    }
+
+    public class StiCategoryAttribute : Attribute
+    {
+        public string Category;
+
+        public StiCategoryAttribute(string category) { Category = category; }
+    }
+
+    public class StiOrderAttribute : Attribute
+    {
+        public int Position;
+
+        public StiOrderAttribute(int position) { Position = position; }
+    }
+
+    public class StiNonSerializedAttribute : Attribute { }
 }

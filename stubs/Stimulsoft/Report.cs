@@ -15,6 +15,12 @@ namespace Stimulsoft.Report
 
     public enum StiReportLanguageType { CSharp, VB }
 
+    /// <summary>The base of every component: its name.</summary>
+    public class StiBase
+    {
+        public string Name;
+    }
+
     public class StiPagesCollection : List<StiPage> { }
 
     public abstract class StiBaseStyle
