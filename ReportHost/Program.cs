@@ -69,7 +69,7 @@ namespace ReportHost
                 foreach (var component in page.Components)
                 {
                     string value;
-                    if (component is StiSimpleText text) value = text.TextValue;
+                    if (component is StiSimpleText text) value = text.TextValue?.Replace("\r\n", " ").Replace('\n', ' ');
                     else if (component is StiCheckBox check) value = "[" + (Convert.ToBoolean(check.CheckedValue ?? false) ? "x" : " ") + "]";
                     else continue;
                     output.WriteLine(string.Join(" | ", page.PageNumber, component.Parent?.Name, component.Name, value));

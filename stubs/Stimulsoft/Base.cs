@@ -50,7 +50,9 @@ namespace Stimulsoft.Base.Drawing
             Side = side; Color = color; Size = size; Style = style;
         }
 
-        public object Clone() => MemberwiseClone();
+        public StiBorder Clone() => (StiBorder)MemberwiseClone();
+
+        object ICloneable.Clone() => Clone();
     }
 
     public class StiBorderSide

@@ -338,6 +338,7 @@ namespace Stimulsoft.Report.Components
         public string DataColumn;
         public bool Stretch;
         public Image Image;
+        public StiMargins Margins;
     }
 
     public class StiLinePrimitive : StiComponent

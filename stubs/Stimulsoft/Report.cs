@@ -15,6 +15,8 @@ namespace Stimulsoft.Report
 
     public enum StiReportLanguageType { CSharp, VB }
 
+    public enum StiNumberOfPass { SinglePass, DoublePass }
+
     /// <summary>The base of every component: its name.</summary>
     public class StiBase
     {
@@ -57,6 +59,7 @@ namespace Stimulsoft.Report
     {
         public bool NeedsCompiling;
         public Engine.StiEngineVersion EngineVersion;
+        public StiNumberOfPass NumberOfPass;
         public string[] ReferencedAssemblies;
         public string ReportAlias, ReportAuthor, ReportDescription, ReportFile, ReportGuid, ReportName, ReportVersion;
         public DateTime ReportChanged, ReportCreated;
