@@ -17,7 +17,10 @@ namespace Stimulsoft.Report
         public List<StiPage> RenderedPages { get; } = new List<StiPage>();
 
         readonly Dictionary<StiSimpleText, List<StiSimpleText>> printedTexts = new Dictionary<StiSimpleText, List<StiSimpleText>>();
+        /// <summary>The last SetText of each text: copies printed after it take it once the report has ended.</summary>
+        readonly Dictionary<StiSimpleText, StiGetValue> lastSetTexts = new Dictionary<StiSimpleText, StiGetValue>();
         StiPage renderedPage;
+        bool lastPage;
 
         /// <summary>A data band with what prints around it: headers, group headers (outer first), group footers (inner first), footers, details.</summary>
         class BandSet
@@ -34,6 +37,7 @@ namespace Stimulsoft.Report
         {
             RenderedPages.Clear();
             printedTexts.Clear();
+            lastSetTexts.Clear();
             children.Clear();
             foreach (var page in Pages)
                 Attach(page, page);
@@ -46,11 +50,14 @@ namespace Stimulsoft.Report
                 if (!page.Enabled) continue;
                 renderedPage = (StiPage)page.Clone();
                 renderedPage.PageNumber = PageNumber;
+                lastPage = page == Pages[Pages.Count - 1];
                 RenderBands(page.Components);
                 RenderedPages.Add(renderedPage);
             }
             TotalPageCount = RenderedPages.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
+            foreach (var pending in lastSetTexts.ToList())
+                SetPrintedTexts(pending.Key, pending.Value);
         }
 
         void Attach(StiContainer container, StiPage page)
@@ -256,7 +263,7 @@ namespace Stimulsoft.Report
         /// <summary>Prints a band once on the current page (its conditions on a copy), then its child bands.</summary>
         void PrintBand(StiComponent component)
         {
-            if (!component.Enabled) return;
+            if (!component.Enabled || !PrintsOnThisPage(component)) return;
             var copy = component.Clone();
             copy.InvokeBeforePrint();
             if (copy.Enabled)
@@ -278,13 +285,29 @@ namespace Stimulsoft.Report
         {
             foreach (var component in container.Components)
             {
-                if (component is StiBand || !component.Enabled) continue;
+                if (component is StiBand || !component.Enabled || !PrintsOnThisPage(component)) continue;
                 var copy = component.Clone();
                 copy.InvokeBeforePrint();
                 if (!copy.Enabled) continue;
                 PrintComponent(component, copy, band);
                 if (component is StiContainer inner) PrintComponents(inner, band);
                 copy.InvokeAfterPrint();
+            }
+        }
+
+        /// <summary>Whether the component's PrintOn lets it print on the page being rendered (the last page: the last report page).</summary>
+        bool PrintsOnThisPage(StiComponent component)
+        {
+            bool first = PageNumber == 1, last = lastPage;
+            switch (component.PrintOn)
+            {
+                case StiPrintOnType.ExceptFirstPage: return !first;
+                case StiPrintOnType.ExceptLastPage: return !last;
+                case StiPrintOnType.ExceptFirstAndLastPage: return !first && !last;
+                case StiPrintOnType.OnlyFirstPage: return first;
+                case StiPrintOnType.OnlyLastPage: return last;
+                case StiPrintOnType.OnlyFirstAndLastPage: return first || last;
+                default: return true;
             }
         }
 
@@ -313,9 +336,10 @@ namespace Stimulsoft.Report
         static bool IsZero(string text) =>
             decimal.TryParse((text ?? "").Replace("\u00A0", "").Replace(" ", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out var number) && number == 0;
 
-        /// <summary>Gives each printed copy of a text kept with StoreToPrinted the value of getValue, on its own page number.</summary>
+        /// <summary>Gives each printed copy of a text kept with StoreToPrinted and not yet given a value the value of getValue, on its own page number.</summary>
         internal void SetPrintedTexts(StiSimpleText text, StiGetValue getValue)
         {
+            lastSetTexts[text] = getValue;
             if (!printedTexts.TryGetValue(text, out var copies)) return;
             var pageNumber = PageNumber;
             foreach (var copy in copies)
@@ -323,6 +347,7 @@ namespace Stimulsoft.Report
                 PageNumber = copy.Page?.PageNumber ?? pageNumber;
                 copy.TextValue = getValue(copy);
             }
+            copies.Clear();
             PageNumber = pageNumber;
         }
     }
