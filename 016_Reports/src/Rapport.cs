@@ -22,7 +22,7 @@ namespace Reports
         public Text Texte16;
         public HorizontalLinePrimitive LigneHorizontale2;
         public GroupHeaderBand En_têteDeGroupe2;
-        public Container Container1;
+        public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container1;
         public Text Text8;
         public Text Text12;
         public Text Text25;
@@ -34,7 +34,7 @@ namespace Reports
         public Text Text31;
         public Text Texte7;
         public Text Texte15;
-        public Container Container2;
+        public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container2;
         public Text Text1;
         public Text Text33;
         public Text Text34;

@@ -51,4 +51,16 @@ namespace EBP.Framework.Windows.Report.BandReportServices.Components
     public class RectanglePrimitive : StiRectanglePrimitive { }
 
     public class RoundedRectanglePrimitive : StiRoundedRectanglePrimitive { }
+
+    public class CrossTab : Stimulsoft.Report.CrossTab.StiCrossTab { }
+
+    public class CrossRow : Stimulsoft.Report.CrossTab.StiCrossRow { }
+
+    public class CrossColumn : Stimulsoft.Report.CrossTab.StiCrossColumn { }
+
+    public class CrossSummary : Stimulsoft.Report.CrossTab.StiCrossSummary { }
+
+    public class CrossRowTotal : Stimulsoft.Report.CrossTab.StiCrossRowTotal { }
+
+    public class CrossColumnTotal : Stimulsoft.Report.CrossTab.StiCrossColumnTotal { }
 }

@@ -62,6 +62,10 @@ namespace Stimulsoft.Report.Components
             target.Font = new Font(family, size, style);
         }
 
+        /// <summary>The same, with the permissions as a number (the conditions write "All - Borders").</summary>
+        public static void ApplyFont(object component, Font font, int permissions) =>
+            ApplyFont(component, font, (StiConditionPermissions)permissions);
+
         /// <summary>Gives the component the brushes, border and font of the report's style of that name.</summary>
         public static void Apply(object component, string styleName)
         {
@@ -123,7 +127,13 @@ namespace Stimulsoft.Report.Components
         /// <summary>The printed copy that the renderer keeps; the conditions change the copy only.</summary>
         public virtual StiComponent Clone() => (StiComponent)MemberwiseClone();
 
-        internal void InvokeBeforePrint() => BeforePrint?.Invoke(this, EventArgs.Empty);
+        /// <summary>Runs the conditions; a condition whose value does not convert (a text read as a number)
+        /// is not met: the engine logs it and prints the component as it stands.</summary>
+        internal void InvokeBeforePrint()
+        {
+            try { BeforePrint?.Invoke(this, EventArgs.Empty); }
+            catch (FormatException exception) { StiLogService.Write(GetType(), exception); }
+        }
 
         internal void InvokeAfterPrint() => AfterPrint?.Invoke(this, EventArgs.Empty);
     }

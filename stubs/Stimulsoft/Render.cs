@@ -30,6 +30,7 @@ namespace Stimulsoft.Report
             public List<StiGroupHeaderBand> Groups = new List<StiGroupHeaderBand>();
             public List<StiGroupFooterBand> GroupFooters = new List<StiGroupFooterBand>();
             public List<StiFooterBand> Footers = new List<StiFooterBand>();
+            public List<StiEmptyBand> Empties = new List<StiEmptyBand>();
             public List<BandSet> Details = new List<BandSet>();
         }
 
@@ -99,7 +100,8 @@ namespace Stimulsoft.Report
                         last.Groups.AddRange(pendingHeaders.OfType<StiGroupHeaderBand>());
                         pendingHeaders.Clear();
                         sets.Add(last);
-                        if (data.MasterComponent == null) order.Add(last);
+                        // A detail band placed in another container than its master prints where it stands, on the master's current row.
+                        if (data.MasterComponent == null || !components.Contains(data.MasterComponent)) order.Add(last);
                         lastPrinted = data;
                         break;
                     case StiGroupFooterBand groupFooter when last != null:
@@ -108,6 +110,10 @@ namespace Stimulsoft.Report
                         break;
                     case StiFooterBand footer when last != null:
                         last.Footers.Add(footer);
+                        lastPrinted = component;
+                        break;
+                    case StiEmptyBand empty when last != null:
+                        last.Empties.Add(empty);
                         lastPrinted = component;
                         break;
                     case StiChildBand child when lastPrinted != null:
@@ -124,7 +130,7 @@ namespace Stimulsoft.Report
                 }
             }
             order.AddRange(pendingHeaders);
-            foreach (var set in sets.Where(s => s.Band.MasterComponent != null))
+            foreach (var set in sets.Where(s => s.Band.MasterComponent != null && components.Contains(s.Band.MasterComponent)))
                 sets.FirstOrDefault(s => s.Band == set.Band.MasterComponent)?.Details.Add(set);
 
             foreach (var band in components.Where(c => c is StiPageHeaderBand || c is StiReportTitleBand))
@@ -245,6 +251,7 @@ namespace Stimulsoft.Report
             }
             if (previous != null) CloseGroups(set, 0);
             if (list.Count == 0) PrintBand(band);
+            foreach (var empty in set.Empties) PrintBand(empty);
             foreach (var footer in set.Footers) PrintBand(footer);
             band.InvokeEndRender();
         }
@@ -266,10 +273,13 @@ namespace Stimulsoft.Report
             if (!component.Enabled || !PrintsOnThisPage(component)) return;
             var copy = component.Clone();
             copy.InvokeBeforePrint();
-            if (copy.Enabled)
+            // a BeforePrint handler may switch the band itself off (this.Band.Enabled = false) rather than its printed copy
+            if (copy.Enabled && component.Enabled)
             {
                 if (component is StiBand other && !(component is StiDataBand) && !(component is StiGroupHeaderBand)) other.InvokeRendering();
-                if (component is StiContainer container && !(component is StiBand) && container.Components.Any(c => c is StiBand))
+                if (component is CrossTab.StiCrossTab crossTab)
+                    RenderCrossTab(crossTab, copy);
+                else if (component is StiContainer container && !(component is StiBand) && container.Components.Any(c => c is StiBand))
                     RenderBands(container.Components);
                 else if (component is StiContainer band)
                     PrintComponents(band, copy);
@@ -290,7 +300,8 @@ namespace Stimulsoft.Report
                 copy.InvokeBeforePrint();
                 if (!copy.Enabled) continue;
                 PrintComponent(component, copy, band);
-                if (component is StiContainer inner) PrintComponents(inner, band);
+                if (component is StiContainer inner && inner.Components.Any(c => c is StiBand)) RenderBands(inner.Components);
+                else if (component is StiContainer inner2) PrintComponents(inner2, band);
                 copy.InvokeAfterPrint();
             }
         }
@@ -331,6 +342,111 @@ namespace Stimulsoft.Report
             else if (copy is StiCheckBox check)
                 check.InvokeGetChecked();
             renderedPage.Components.Add(copy);
+        }
+
+        /// <summary>Prints a cross-tab, one text a cell: its titles, the column headers (outer level first), the summary
+        /// headers, then each row line with its headers and one summed cell a column line and summary. Rows and columns are
+        /// grouped on what their GetCrossValue handlers give for each data row, sorted per header, and printed as their
+        /// GetDisplayCrossValue handlers give; a header with ShowTotal adds a total line after its values.</summary>
+        void RenderCrossTab(CrossTab.StiCrossTab crossTab, StiComponent copy)
+        {
+            var rows = crossTab.Components.OfType<CrossTab.StiCrossRow>().ToList<CrossTab.StiCrossHeader>();
+            var columns = crossTab.Components.OfType<CrossTab.StiCrossColumn>().ToList<CrossTab.StiCrossHeader>();
+            var summaries = crossTab.Components.OfType<CrossTab.StiCrossSummary>().ToList();
+            var source = Dictionary.DataSources[crossTab.DataSourceName ?? ""];
+            var records = new List<(object[] rowKeys, object[] rowTexts, object[] columnKeys, object[] columnTexts, object[] values)>();
+            foreach (var row in source?.Rows ?? new List<DataRow>())
+            {
+                source.SetRow(row);
+                var rowKeys = rows.Select(h => h.InvokeGetCrossValue()).ToArray();
+                var columnKeys = columns.Select(h => h.InvokeGetCrossValue()).ToArray();
+                records.Add((rowKeys, rows.Select((h, i) => h.InvokeGetDisplayCrossValue(rowKeys[i])).ToArray(),
+                    columnKeys, columns.Select((h, i) => h.InvokeGetDisplayCrossValue(columnKeys[i])).ToArray(),
+                    summaries.Select(s => s.InvokeGetCrossValue()).ToArray()));
+            }
+            void Print(CrossTab.StiCrossField cell)
+            {
+                cell.InvokeBeforePrint();
+                if (!cell.Enabled) return;
+                cell.Parent = copy as StiContainer;
+                cell.Page = renderedPage;
+                renderedPage.Components.Add(cell);
+            }
+            foreach (var title in crossTab.Components.OfType<CrossTab.StiCrossTitle>())
+                Print(CrossCell(title, title.InvokeGetValue().Value));
+            if (records.Count == 0) return;
+            var rowLines = CrossLines(crossTab, rows, records.Select(r => (r.rowKeys, r.rowTexts)).ToList(), new object[0]);
+            var columnLines = CrossLines(crossTab, columns, records.Select(r => (r.columnKeys, r.columnTexts)).ToList(), new object[0]);
+            for (int level = 0; level < columns.Count; level++)
+                foreach (var line in columnLines)
+                    foreach (var cell in line.cells.Where(c => c.level == level)) Print(cell.text);
+            foreach (var line in columnLines)
+                foreach (var header in crossTab.Components.OfType<CrossTab.StiCrossSummaryHeader>())
+                    Print(CrossCell(header, header.InvokeGetValue().Value));
+            foreach (var rowLine in rowLines)
+            {
+                foreach (var cell in rowLine.cells) Print(cell.text);
+                foreach (var columnLine in columnLines)
+                {
+                    var inCell = records.Where(r => SameKeys(r.rowKeys, rowLine.keys) && SameKeys(r.columnKeys, columnLine.keys)).ToList();
+                    for (int s = 0; s < summaries.Count; s++)
+                        Print(CrossCell(summaries[s], inCell.Count == 0 ? crossTab.EmptyValue : summaries[s].TextFormat.Format(CrossSum(inCell.Select(r => r.values[s])))));
+                }
+            }
+        }
+
+        /// <summary>The lines of one side of a cross-tab below the given keys: each with the keys it sums (a total line has
+        /// fewer than there are headers) and the cells printed in its head (a value heads the first line under it).</summary>
+        List<(object[] keys, List<(int level, CrossTab.StiCrossField text)> cells)> CrossLines(CrossTab.StiCrossTab crossTab,
+            List<CrossTab.StiCrossHeader> headers, List<(object[] keys, object[] texts)> records, object[] prefix)
+        {
+            var lines = new List<(object[] keys, List<(int level, CrossTab.StiCrossField text)> cells)>();
+            int level = prefix.Length;
+            if (level == headers.Count)
+            {
+                lines.Add((prefix, new List<(int level, CrossTab.StiCrossField text)>()));
+                return lines;
+            }
+            var header = headers[level];
+            var groups = records.GroupBy(r => StiDataRow.Key(r.keys[level])).Select(g => g.ToList()).ToList();
+            Func<List<(object[] keys, object[] texts)>, object> sortKey = g => header.SortType == CrossTab.Core.StiSortType.ByValue ? g[0].keys[level] : g[0].texts[level];
+            if (header.SortDirection == CrossTab.Core.StiSortDirection.Asc) groups = groups.OrderBy(sortKey, new KeyComparer()).ToList();
+            else if (header.SortDirection == CrossTab.Core.StiSortDirection.Desc) groups = groups.OrderByDescending(sortKey, new KeyComparer()).ToList();
+            foreach (var group in groups)
+            {
+                var inner = CrossLines(crossTab, headers, group, prefix.Concat(new[] { group[0].keys[level] }).ToArray());
+                inner[0].cells.Insert(0, (level, CrossCell(header, header.TextFormat.Format(group[0].texts[level]))));
+                lines.AddRange(inner);
+            }
+            var total = crossTab.Components.OfType<CrossTab.StiCrossTotal>().FirstOrDefault(t => t.Guid == header.TotalGuid);
+            if (header.ShowTotal && total != null)
+                lines.Add((prefix, new List<(int level, CrossTab.StiCrossField text)> { (level, CrossCell(total, total.InvokeGetValue().Value)) }));
+            return lines;
+        }
+
+        static CrossTab.StiCrossField CrossCell(CrossTab.StiCrossField field, string text)
+        {
+            var cell = (CrossTab.StiCrossField)field.Clone();
+            cell.TextValue = text;
+            return cell;
+        }
+
+        static bool SameKeys(object[] keys, object[] prefix) =>
+            prefix.Select((k, i) => StiDataRow.Key(k) == StiDataRow.Key(keys[i])).All(same => same);
+
+        /// <summary>The sum of a cell's values; a text is read as a number in the current culture, what is no number is left out.</summary>
+        static decimal CrossSum(IEnumerable<object> values)
+        {
+            decimal sum = 0;
+            foreach (var value in values)
+            {
+                if (value is string text)
+                {
+                    if (decimal.TryParse(text.Replace("\u00A0", "").Replace("\u202F", "").Replace(" ", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out var number)) sum += number;
+                }
+                else if (value != null && !(value is DBNull)) sum += Convert.ToDecimal(value, CultureInfo.CurrentCulture);
+            }
+            return sum;
         }
 
         static bool IsZero(string text) =>
