@@ -7,6 +7,9 @@ using System.Linq;
 using System.Threading;
 using EBP.Framework.Windows.Report;
 
+// The reports build System.Drawing fonts, which Mono's libgdiplus does not build safely on two threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Reports.Tests
 {
     /// <summary>Runs a part as ReportHost does, on its sample or on a data set that a test changes.</summary>
