@@ -1229,15 +1229,6 @@ namespace Reports
                     return ((decimal)(StiReport.ChangeType(this["EmployeeAmount"], typeof(decimal), true)));
                 }
             }
-
-            /// <summary>
-            /// Typed access to the related payslip-line parent. Its type is the relation wrapper
-            /// declared on Report.
-            /// </summary>
-            public virtual Report.ParentPaycheckLineRelation PaycheckLine
-            {
-                get;
-            }
         }
     }
 }

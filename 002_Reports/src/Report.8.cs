@@ -13,12 +13,10 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
-// Ajouter using pour les fonctions LIB
-using Localizer=EBP.Framework.Properties.Localizer;
 
 namespace Reports
 {
-    public class Report : BandReport
+    public partial class Report : BandReport
     {
         /// <summary>
         /// Setup form components

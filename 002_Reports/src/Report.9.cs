@@ -854,7 +854,7 @@ namespace Reports {
         /// Typed view over the complement row of a payslip line. It exposes the paycheck id and the
         /// two basis amounts.
         /// </summary>
-        public class ParentPaycheckLineComplementRelation : Stimulsoft.Report.Dictionary.StiDataRow {
+        public partial class ParentPaycheckLineComplementRelation : Stimulsoft.Report.Dictionary.StiDataRow {
             public ParentPaycheckLineComplementRelation(Stimulsoft.Report.Dictionary.StiDataRow dataRow) : 
             		base(dataRow) {
             }

@@ -8,7 +8,7 @@ namespace Reports
 {
 	public partial class Report : BandReport
 	{
-		public partial class PaycheckDataSource : BandReportDictionary.BandReportQuerySource
+		public partial class PaycheckDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource
 		{
 
 			/// <summary>

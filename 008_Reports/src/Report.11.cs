@@ -26,7 +26,7 @@ namespace Reports
                 // The font is given in points as a float: Convert.ToSingle(8) gives 8.0f.
                 // StiConditionPermissions.All allows every font property to be replaced.
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -50,7 +50,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -71,7 +71,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -97,7 +97,7 @@ namespace Reports
             if ((DSNRecapSettingsEntity.RetraiteEnabled.ToString().ToLower() == this.ToString("false").ToLower()))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -110,7 +110,7 @@ namespace Reports
                         && (AffiliationPrev.Colonne0.ToString().ToLower() == this.ToString("").ToLower())))))))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = true;
             }
@@ -120,7 +120,7 @@ namespace Reports
                         || (ChangementAffiliationPrev.Colonne0.ToString().ToLower() != this.ToString("").ToLower()))))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -137,7 +137,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -150,7 +150,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -163,7 +163,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -176,7 +176,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -189,7 +189,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -202,7 +202,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -215,7 +215,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -228,7 +228,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -241,7 +241,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -254,7 +254,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -274,7 +274,7 @@ namespace Reports
                         && (ChangementAffiliationPrev.Colonne0.ToString().ToLower() == this.ToString("").ToLower()))))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -282,7 +282,7 @@ namespace Reports
             if ((!((bool)(StiReport.ChangeType(DSNRecapSettingsEntity.RetraiteEnabled, typeof(bool), true)))))
             {
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -300,7 +300,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -326,7 +326,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -346,7 +346,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -366,7 +366,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
@@ -386,7 +386,7 @@ namespace Reports
                 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
                 StiConditionHelper.ApplyFont(sender, new Font("Arial", Convert.ToSingle(8)), StiConditionPermissions.All);
-                ((IStiBorder)(sender)).Border = ((IStiBorder)(((IStiBorder)(sender)).Border.Clone()));
+                ((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));
                 ((IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }

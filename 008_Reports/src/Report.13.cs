@@ -21,25 +21,6 @@ namespace Reports
     /// </summary>
     public partial class Report : BandReport
     {
-		/// <summary>
-        /// DSNRecapSettingsEntity
-        /// </summary>
-		public DSNRecapSettingsEntityDataSource DSNRecapSettingsEntity;
-		
-		/// <summary>
-        /// ChangementAffiliationPrev_Label
-        /// </summary>
-		public ChangementAffiliationPrev_LabelDataSource ChangementAffiliationPrev_Label;
-		
-		/// <summary>
-        /// RetraiteComp
-        /// </summary>
-		public RetraiteCompDataSource RetraiteComp;
-		
-		/// <summary>
-        /// RetraiteComp_Label
-        /// </summary>
-		public RetraiteComp_LabelDataSource RetraiteComp_Label;
 
 
 

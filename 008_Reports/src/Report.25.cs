@@ -13,7 +13,7 @@ namespace Reports
     /// the header, data and footer bands reuse the same x positions, so a width change must be
     /// repeated in every band or the column borders stop lining up.
     /// </summary>
-    public class Report : EBP.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         
         /// <summary>

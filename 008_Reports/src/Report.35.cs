@@ -9,12 +9,8 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 
-using StiCheckType = Stimulsoft.Report.Components.StiCheckType;
 using StiOrientation = Stimulsoft.Report.Components.StiPageOrientation;
-using StiPageUnits = Stimulsoft.Report.Components.StiReportUnitType;
 using StiPaperSize = System.Drawing.Printing.PaperKind;
-using StiPrintRangeType = Stimulsoft.Report.Print.StiPrintRangeType;
-using StiPrintOnType = Stimulsoft.Report.Components.StiPrintOn;
 
 namespace Reports {
 #region Stimulsoft Report

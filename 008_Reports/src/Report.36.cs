@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System.Collections.Generic;
-using System.Globalization;  using EBP.Framework.Windows.Report;  using System.Runtime.InteropServices;  using Stimulsoft.Report.Export;  using Reports; using Microsoft.CSharp;
+using System.Globalization;  using EBP.Framework.Windows.Report;  using System.Runtime.InteropServices;  using Reports; using Microsoft.CSharp;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using EBP.Framework.Windows;

@@ -7,13 +7,12 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using EBP.Framework.Windows.Report.BandReport;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 
 namespace Reports
 {
-    public partial class Report : EBP.Framework.Windows.Report.BandReport.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
     /// <summary>
     /// Hides the Colonne2 label cell when the label text matches the "colonne2" setting string. The

@@ -15,7 +15,7 @@ namespace Reports
     /// and typed data sources. None has an initializer, so each reference is null until something
     /// assigns it.
     /// </summary>
-    public class Report : BandReport
+    public partial class Report : BandReport
     {
         /// <summary>
         /// One ParentRequête_Déclaration_ relation per section. The text after the prefix matches a

@@ -100,7 +100,10 @@ namespace Stimulsoft.Report.Components
         public override string ToString() => Value;
     }
 
-    public class StiComponentsCollection : List<StiComponent> { }
+    public class StiComponentsCollection : List<StiComponent>
+    {
+        public static explicit operator System.Collections.CollectionBase(StiComponentsCollection list) => new StiCollectionView<StiComponent>(list);
+    }
 
     public class StiComponent : StiBase, IStiBrush, IStiBorder
     {

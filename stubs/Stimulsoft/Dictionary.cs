@@ -199,6 +199,33 @@ namespace Stimulsoft.Report.Dictionary
     [AttributeUsage(AttributeTargets.Property)]
     public class StiDataSourceColumnAttribute : Attribute { }
 
+    /// <summary>Marks a data-source class with the kind of source it reads (e.g. "SQL").</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class DataSourceAttribute : Attribute
+    {
+        public string Type;
+
+        public DataSourceAttribute(string type) { Type = type; }
+    }
+
+    /// <summary>Describes on a data-source class a relation to another source: its names, the child and parent sources
+    /// (names in source) and the columns that join them.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class DataRelationAttribute : Attribute
+    {
+        public string NameInSource, Name, ChildSource, ParentSource, Key, Alias;
+        public string[] ParentColumns, ChildColumns;
+        public bool Active;
+        public int Level, Order;
+
+        public DataRelationAttribute(string nameInSource, string name, string childSource, string parentSource, string[] parentColumns,
+            string[] childColumns, bool active, int level, int order, string key, string alias)
+        {
+            NameInSource = nameInSource; Name = name; ChildSource = childSource; ParentSource = parentSource;
+            ParentColumns = parentColumns; ChildColumns = childColumns; Active = active; Level = level; Order = order; Key = key; Alias = alias;
+        }
+    }
+
     public class StiBrowsableAttribute : Attribute
     {
         public bool Browsable;

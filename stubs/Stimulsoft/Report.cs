@@ -23,7 +23,31 @@ namespace Stimulsoft.Report
         public string Name;
     }
 
-    public class StiPagesCollection : List<StiPage> { }
+    public class StiPagesCollection : List<StiPage>
+    {
+        public static explicit operator System.Collections.CollectionBase(StiPagesCollection list) => new StiCollectionView<StiPage>(list);
+    }
+
+    /// <summary>The engine's collections are CollectionBase and a report may cast one to it (to Clear it): this view of a
+    /// list passes the changes made through it on to the list.</summary>
+    public class StiCollectionView<T> : System.Collections.CollectionBase
+    {
+        readonly List<T> list;
+
+        public StiCollectionView(List<T> list)
+        {
+            this.list = list;
+            foreach (var item in list) InnerList.Add(item);
+        }
+
+        protected override void OnClearComplete() => list.Clear();
+
+        protected override void OnInsertComplete(int index, object value) => list.Insert(index, (T)value);
+
+        protected override void OnRemoveComplete(int index, object value) => list.RemoveAt(index);
+
+        protected override void OnSetComplete(int index, object oldValue, object newValue) => list[index] = (T)newValue;
+    }
 
     public abstract class StiBaseStyle
     {
@@ -45,7 +69,10 @@ namespace Stimulsoft.Report
         public StiStyle(string name) { Name = name; }
     }
 
-    public class StiStylesCollection : List<StiBaseStyle> { }
+    public class StiStylesCollection : List<StiBaseStyle>
+    {
+        public static explicit operator System.Collections.CollectionBase(StiStylesCollection list) => new StiCollectionView<StiBaseStyle>(list);
+    }
 
     /// <summary>The engine's log: each line goes to the standard error.</summary>
     public static class StiLogService
