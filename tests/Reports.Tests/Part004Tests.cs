@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -9,12 +8,10 @@ namespace Reports.Tests
         [Fact]
         public void PrintsTheDeclarationCheckFromTheStart()
         {
-            var output = new StringWriter();
-            var before = System.Console.Out;
-            System.Console.SetOut(output);
-            try { Assert.Equal(0, ReportHost.Program.Main(new[] { "004", Host.Sample("004") })); }
-            finally { System.Console.SetOut(before); }
-            var lines = output.ToString().Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("fr-FR");
+            var report = ReportHost.Program.Load("004");
+            ReportHost.Program.Run(report, Host.Sample("004"));
+            var lines = Host.Lines(report);
             Assert.Equal(new[] { "Contrôle : DSN mensuelle janvier 2026" }, lines.Texts("Text20"));
             Assert.Empty(lines.Texts("Text23"));
             Assert.Equal(new[] { "Fraction de déclaration non renseignée" }, lines.Texts("DataDeclarationErrors_Text"));
@@ -43,7 +40,7 @@ namespace Reports.Tests
         {
             var data = Host.Data("004");
             Assert.Equal(new[] { "Lyon", "Contrat CDI" }, Host.Lines("004", data).Texts("Text17"));
-            data.Tables["DeclarationSettingsEntity"].Rows[0]["GroupFilter"] = "S20";
+            data.Tables["dabe367a-fda3-4e0d-9521-d11450266cad.DeclarationSettingsEntity"].Rows[0]["GroupFilter"] = "S20";
             Assert.Empty(Host.Lines("004", data).Texts("Text17"));
         }
 
@@ -51,7 +48,7 @@ namespace Reports.Tests
         public void OnlyErrorsHidesItemsAndKeepsTheItemLabel()
         {
             var data = Host.Data("004");
-            data.Tables["DeclarationSettingsEntity"].Rows[0]["PrintOnlyErrors"] = true;
+            data.Tables["dabe367a-fda3-4e0d-9521-d11450266cad.DeclarationSettingsEntity"].Rows[0]["PrintOnlyErrors"] = true;
             var lines = Host.Lines("004", data);
             Assert.Empty(lines.Texts("Text10"));
             Assert.Equal(new[] { "S41.G01.00.013" }, lines.Texts("Text13"));
