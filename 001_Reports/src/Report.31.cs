@@ -343,7 +343,7 @@ namespace Reports
             this.Text64b.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
             this.Text64b.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black);
             this.Text64b.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
-            this.Container10b = new Container();
+            this.Container10b = new EBP.Framework.Windows.Report.BandReportServices.Components.Container();
             // This container holds the debt block labels. Its children are placed relative to it,
             // so a child Y of 0.6 prints at page Y 15.6. Container11b and Container12b start at
             // the same Y of 15 so that their rows line up with these labels.
@@ -760,7 +760,7 @@ namespace Reports
             this.Text47b.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black);
             this.Text47b.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.Container10b.Interaction = null;
-            this.Container11b = new Container();
+            this.Container11b = new EBP.Framework.Windows.Report.BandReportServices.Components.Container();
             // The current-period amount container sits at X 13.2 and is only 5.8 high, against 7
             // for the label container. Its children use coordinates relative to it: codes at X 0
             // (page 13.2) and amounts at X 0.6 (page 13.8).
@@ -1301,7 +1301,7 @@ namespace Reports
             this.Text305.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(Color.Black);
             this.Text305.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
             this.Container11b.Interaction = null;
-            this.Container12b = new Container();
+            this.Container12b = new EBP.Framework.Windows.Report.BandReportServices.Components.Container();
             // The previous-period container mirrors Container11b at X 16.2 with the same height.
             // It has no code column, so its amount cells start at relative X 0 and take the full
             // 2.8 width.

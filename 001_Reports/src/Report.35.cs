@@ -11,7 +11,7 @@ namespace Reports {
     /// Holds typed row wrappers that read the report's data sources by column name and convert each
     /// value to its property type.
     /// </summary>
-    public class Report : EBP.Framework.Windows.Report.BandReport {
+    public partial class Report : EBP.Framework.Windows.Report.BandReport {
         #region DataRow
         /// <summary>
         /// Typed view over one row of the linked-applications data. Every property re-reads and
@@ -81,7 +81,7 @@ namespace Reports {
         /// Typed view over the accounting-options row reached through the relation above. It
         /// declares no relations of its own, so navigation from the linked applications stops here.
         /// </summary>
-        public class ParentAccountingOptionsEntityRelation : StiDataRow {
+        public partial class ParentAccountingOptionsEntityRelation : StiDataRow {
             public ParentAccountingOptionsEntityRelation(StiDataRow dataRow) : base(dataRow) { }
 
             #region Columns

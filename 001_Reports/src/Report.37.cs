@@ -21,7 +21,7 @@ namespace Reports
 		/// editing a key changes it. The properties are virtual, so a derived row class can return
 		/// its own value in place of the column.
 		/// </summary>
-		public class ParentAccountingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
+		public partial class ParentAccountingOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
 		{
 			/// <summary>
 			/// Clé de la donnée Qualité

@@ -8,6 +8,7 @@ using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;

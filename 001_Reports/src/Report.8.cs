@@ -9,29 +9,6 @@ namespace Reports
 {
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
-        /// <summary>
-        /// Each amount component has a value handler using the folder currency decimals and, for
-        /// export, a GetExcelValue handler that rebuilds its number format from the printed text.
-        /// </summary>
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte17;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte18;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte19;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte20;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte21;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text310;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text158;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text159;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text160;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte22;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text123;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text124;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text125;
-        /// <summary>
-        /// Both data sources are read in every amount handler. PrintingVariableEntity supplies the
-        /// amounts and AccountingOptionsEntity the decimal count.
-        /// </summary>
-        public Report.PrintingVariableEntityDataSource PrintingVariableEntity;
-        public Report.AccountingOptionsEntityDataSource AccountingOptionsEntity;
 
         private void Texte17_Conditions(object sender, System.EventArgs e)
         {

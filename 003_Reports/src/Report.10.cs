@@ -279,7 +279,7 @@ namespace Reports
         }
         /// <summary>
         /// The level-1 group header is hidden when detail is off. It is also hidden when Level1
-        /// converts to the decimal 0, so a zero level gets no header row of its own.
+        /// is "0", so a zero level gets no header row of its own.
         /// </summary>
         private void GroupHeaderBand4_Conditions(object sender, System.EventArgs e)
         {
@@ -290,7 +290,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
-            else if ((decimal)(StiReport.ChangeType(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1, typeof(decimal), true)) == 0)
+            else if (this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1.ToString().ToLower() == this.ToString("0").ToLower())
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = (StiBrush)(new StiSolidBrush(Color.Transparent));
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone());
@@ -412,7 +412,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
-            else if ((decimal)(StiReport.ChangeType(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2, typeof(decimal), true)) == 0)
+            else if (this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2.ToString().ToLower() == this.ToString("0").ToLower())
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = (StiBrush)(new StiSolidBrush(Color.Transparent));
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone());
@@ -524,7 +524,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = StiBorderSides.None;
                 ((StiComponent)(sender)).Enabled = false;
             }
-            else if ((decimal)(StiReport.ChangeType(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3, typeof(decimal), true)) == 0)
+            else if (this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3.ToString().ToLower() == this.ToString("0").ToLower())
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = (StiBrush)(new StiSolidBrush(Color.Transparent));
                 ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = (StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone());

@@ -422,8 +422,8 @@ namespace Reports
         }
 
         /// <summary>
-        /// The Level1 header is hidden when detail is off. It is also hidden when Level1 converts
-        /// to zero.
+        /// The Level1 header is hidden when detail is off. It is also hidden when Level1 is
+        /// "0".
         /// </summary>
         private void GroupHeaderBand1_Conditions(object sender, System.EventArgs e)
         {
@@ -436,7 +436,7 @@ namespace Reports
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
 			}
-			else if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1, typeof(decimal), true)) == 0))
+			else if ((PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1.ToString().ToLower() == this.ToString("0").ToLower()))
 			{
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -556,7 +556,7 @@ namespace Reports
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
 				((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
 			}
-			else if (((decimal)(Stimulsoft.Report.StiReport.ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2, typeof(decimal), true)) == 0))
+			else if ((PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2.ToString().ToLower() == this.ToString("0").ToLower()))
 			{
 				((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 				((Stimulsoft.Report.Components.IStiBorder)sender).Border = (Stimulsoft.Base.Drawing.StiBorder)((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();

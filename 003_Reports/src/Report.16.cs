@@ -28,58 +28,6 @@ namespace Reports
         /// such as Text148__GetValue and Text148_Conditions are wired to them by name. Renaming a
         /// field also means renaming its handlers and its Name string.
         /// </summary>
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text51;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text52;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text53;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text3;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text11;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text14;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container1;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text17;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text148;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text149;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text150;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text151;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text161;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text220;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text221;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text222;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text223;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text224;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text18;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte38;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte39;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte40;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte41;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte42;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Container Container3;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text19;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text20;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text54;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text60;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text63;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text87;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text158;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text159;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte43;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte44;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text225;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text226;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.VerticalLinePrimitive VerticalLinePrimitive1;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.VerticalLinePrimitive VerticalLinePrimitive2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.VerticalLinePrimitive VerticalLinePrimitive3;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.VerticalLinePrimitive VerticalLinePrimitive4;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Page Page2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.PageHeaderBand PageHeader2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text171;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text174;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.PageFooterBand PageFooter2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text6;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text7;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text8;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text9;
 		#endregion Component declarations
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Drawing.Design;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Stimulsoft.Base.Drawing;

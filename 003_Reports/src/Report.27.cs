@@ -1,3 +1,4 @@
+extern alias R001;
 namespace Reports
 {
     using System;
@@ -211,13 +212,13 @@ namespace Reports
             /// Each read builds a new relation wrapper around the parent row. Expressions that
             /// touch it repeatedly pay that cost every time.
             /// </summary>
-            public virtual Report.ParentAccountingOptionsEntityRelation AccountingOptionsEntity
+            public virtual R001::Reports.Report.ParentAccountingOptionsEntityRelation AccountingOptionsEntity
             {
                 get
                 {
                     // The relation is looked up by this exact text, spaces and hyphen included. It
                     // must match the name under which the parent relation is registered.
-                    return new Report.ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_QueryFilterPeriods"));
+                    return new R001::Reports.Report.ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_QueryFilterPeriods"));
                 }
             }
         }

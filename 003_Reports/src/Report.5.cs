@@ -28,24 +28,10 @@ namespace Reports
 		/// Text133 FW, Text134 FX, Text135 FY, Text136 FZ, Text175 GA, Text177 GB, Text178 GC,
 		/// Text179 GD, Text138 GE, Text139 GF, Text140 GH.
 		/// </summary>
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text132;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text133;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text134;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text135;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text136;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text138;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text139;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text175;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text177;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text178;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text179;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text140;
 		/// <summary>
 		/// AccountingOptionsEntity supplies the currency decimal count used in every amount
 		/// pattern. PrintingVariableEntity supplies the amounts.
 		/// </summary>
-		public Report.AccountingOptionsEntityDataSource AccountingOptionsEntity;
-		public Report.PrintingVariableEntityDataSource PrintingVariableEntity;
 		#endregion
 
 		#region " Methods "

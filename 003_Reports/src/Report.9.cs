@@ -8,32 +8,17 @@ namespace Reports
 {
 	public partial class Report : BandReport
 	{
-		public Text Texte54;
-		public Text Texte55;
-		public Text Text167;
-		public Text Text168;
-		public Text Texte56;
-		public Text Texte57;
-		public Text Text164;
-		public Text Text169;
-		public Text Texte53;
-		public Text Texte58;
-		public Text Text12;
-		public Text Text13;
 		/// <summary>
 		/// Supplies the period dates printed in the header.
 		/// </summary>
-		public Report.ResultSettingsEntityDataSource ResultSettingsEntity;
 		/// <summary>
 		/// Supplies FolderCurrencyOptions_DecimalNumber, which sets the decimals of every amount on
 		/// the page.
 		/// </summary>
-		public Report.AccountingOptionsEntityDataSource AccountingOptionsEntity;
 		/// <summary>
 		/// Supplies every amount on the page. Fields ending in _PV are prior-period amounts; the
 		/// others are current-period amounts.
 		/// </summary>
-		public Report.PrintingVariableEntityDataSource PrintingVariableEntity;
 			
 		#region Texts
 			

@@ -1,3 +1,4 @@
+extern alias R001;
 using System;
 using System.Drawing.Printing;
 namespace Reports
@@ -987,7 +988,7 @@ namespace Reports
             /// A new relation wrapper is built on every read. It wraps whatever parent row matches
             /// the current child row at that moment, so it should not be cached across rows.
             /// </summary>
-            public virtual ParentAccountingOptionsEntityRelation AccountingOptionsEntity
+            public virtual R001::Reports.Report.ParentAccountingOptionsEntityRelation AccountingOptionsEntity
             {
                 get
                 {
@@ -996,7 +997,7 @@ namespace Reports
                     // spaces around the hyphen. The format is parent source name, " - ", child
                     // source name. If it does not match, this property cannot reach the parent
                     // row.
-                    return new ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_LinkableApplications"));
+                    return new R001::Reports.Report.ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_LinkableApplications"));
 
                 }
             }
@@ -1108,7 +1109,7 @@ namespace Reports
             /// A new relation wrapper is built on every read. It tracks the parent of the current
             /// module row, so it should not be held while the band moves on.
             /// </summary>
-            public virtual ParentAccountingOptionsEntity_LinkableApplicationsRelation AccountingOptionsEntity_LinkableApplications
+            public virtual R001::Reports.Report.ParentAccountingOptionsEntity_LinkableApplicationsRelation AccountingOptionsEntity_LinkableApplications
             {
                 get
                 {
@@ -1116,7 +1117,7 @@ namespace Reports
                     // row. The application row links on to the options record through its own
                     // AccountingOptionsEntity property, so reaching the options from here takes
                     // two hops. Renaming either data source means updating both relation strings.
-                    return new ParentAccountingOptionsEntity_LinkableApplicationsRelation(this.GetParentData("AccountingOptionsEntity_LinkableApplications - AccountingOptionsEntity_LinkableApplications_ModulesGuids"));
+                    return new R001::Reports.Report.ParentAccountingOptionsEntity_LinkableApplicationsRelation(this.GetParentData("AccountingOptionsEntity_LinkableApplications - AccountingOptionsEntity_LinkableApplications_ModulesGuids"));
 
                 }
             }
@@ -1296,7 +1297,7 @@ namespace Reports
             /// A new relation wrapper is built on every read. It gives the options record that owns
             /// the current VAT settings row.
             /// </summary>
-            public virtual ParentAccountingOptionsEntityRelation AccountingOptionsEntity
+            public virtual R001::Reports.Report.ParentAccountingOptionsEntityRelation AccountingOptionsEntity
             {
                 get
                 {
@@ -1304,7 +1305,7 @@ namespace Reports
                     // applications source but has a different name. Each child collection has its
                     // own relation, so the two strings are not interchangeable even though both
                     // lead to AccountingOptionsEntity.
-                    return new ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_VatSettingsEntityCollection"));
+                    return new R001::Reports.Report.ParentAccountingOptionsEntityRelation(this.GetParentData("AccountingOptionsEntity - AccountingOptionsEntity_VatSettingsEntityCollection"));
 
                 }
             }

@@ -15,7 +15,6 @@ namespace Reports
     using EBP.Framework;
     using EBP.Framework.Windows.Report;
     using EBP.Framework.Windows;
-    using EBP.Framework.Windows.Report.BandReport;
     using EBP.Framework.Windows.Report.BandReportServices;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
     

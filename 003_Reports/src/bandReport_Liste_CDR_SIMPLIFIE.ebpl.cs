@@ -27,20 +27,6 @@ namespace Reports {
 	public partial class Report : EBP.Framework.Windows.Report.BandReport {
 		#region Object creation.
 		#region Variable declaration.
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text141;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte28;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte29;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text142;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text143;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text144;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text145;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text146;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text147;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text160;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte31;
-		public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte32;
-		public Report.AccountingOptionsEntityDataSource AccountingOptionsEntity;
-		public Report.PrintingVariableEntityDataSource PrintingVariableEntity;
 		#endregion
 
 		#endregion
