@@ -239,7 +239,7 @@ namespace Reports
         /// </summary>
         private void GroupHeaderBand1_Conditions(object sender, System.EventArgs e)
         {
-            // ShowDetail is tested first. When detail is on, a group whose Level1 converts to 0 is
+            // ShowDetail is tested first. When detail is on, a group whose Level1 is "0" is
             // still hidden, so rows without a level-1 value get no header.
             if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
             {
@@ -248,7 +248,7 @@ namespace Reports
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
             }
-            else if((decimal)ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1, typeof(decimal), true)==0)
+            else if(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1.ToString().ToLower() == ToString("0").ToLower())
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -503,7 +503,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((Stimulsoft.Report.Components.StiComponent)sender).Enabled = false;
             }
-            else if((decimal)ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2, typeof(decimal), true)==0)
+            else if(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2.ToString().ToLower() == ToString("0").ToLower())
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();

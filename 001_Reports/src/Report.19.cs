@@ -36,7 +36,7 @@ namespace Reports
                 {((StiComponent)sender).Enabled = false;
                 }
             }
-            else if((decimal)StiReport.ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3, typeof(decimal), true) == 0m) {
+            else if(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3.ToString().ToLower() == ToString("0").ToLower()) {
                 {((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);}
                 {((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 }

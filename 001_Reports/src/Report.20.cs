@@ -327,8 +327,8 @@ e.Value = PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1;
 
 private void GroupHeaderBand4_Conditions(object sender, System.EventArgs e)
 {
-    // Besides the detail switch, the heading band is also hidden when its Level1 value converts to
-    // a decimal zero.
+    // Besides the detail switch, the heading band is also hidden when its Level1 value is
+    // "0".
     if(!((bool)(ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true))))
     {
         ((IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
@@ -338,10 +338,7 @@ private void GroupHeaderBand4_Conditions(object sender, System.EventArgs e)
     }
     else 
     {
-        // ChangeType is called with the lenient flag here, so the heading text is converted rather
-        // than cast.
-        if(((decimal)(ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1, typeof(decimal), true)) == 
-                new decimal(0)))
+        if(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level1.ToString().ToLower() == ToString("0").ToLower())
         {
             ((IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
             ((IStiBorder)(sender)).Border = (StiBorder)((IStiBorder)(sender)).Border.Clone();
@@ -453,8 +450,7 @@ private void GroupHeaderBand5_Conditions(object sender, System.EventArgs e)
     }
     else 
     {
-        if(((decimal)(ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2, typeof(decimal), true)) == 
-                new decimal(0)))
+        if(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level2.ToString().ToLower() == ToString("0").ToLower())
         {
             ((IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
             ((IStiBorder)(sender)).Border = (StiBorder)((IStiBorder)(sender)).Border.Clone();

@@ -60,7 +60,7 @@ namespace Reports
 
         /// <summary>
         /// With detail turned off, the Level3 group header is hidden. With detail on, it is still
-        /// hidden when Level3 converts to zero.
+        /// hidden when Level3 is "0".
         /// </summary>
         private void GroupHeaderBand6_Conditions(object sender, System.EventArgs e)
         {
@@ -71,8 +71,7 @@ namespace Reports
                 ((IStiBorder) (sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
                 ((StiComponent) (sender)).Enabled = false;
             }
-            else if ((decimal) StiReport.ChangeType(PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3, typeof (decimal), true) ==
-                     (decimal) 0)
+            else if (PrintingVariableEntity_ReportPrintingStateSettingsEntity.Level3.ToString().ToLower() == ToString("0").ToLower())
             {
                 ((IStiBrush) (sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 ((IStiBorder) (sender)).Border = (Stimulsoft.Base.Drawing.StiBorder) ((IStiBorder) (sender)).Border.Clone();

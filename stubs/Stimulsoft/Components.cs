@@ -132,11 +132,7 @@ namespace Stimulsoft.Report.Components
 
         /// <summary>Runs the conditions; a condition whose value does not convert (a text read as a number)
         /// is not met: the engine logs it and prints the component as it stands.</summary>
-        internal void InvokeBeforePrint()
-        {
-            try { BeforePrint?.Invoke(this, EventArgs.Empty); }
-            catch (FormatException exception) { StiLogService.Write(GetType(), exception); }
-        }
+        internal void InvokeBeforePrint() => BeforePrint?.Invoke(this, EventArgs.Empty);
 
         internal void InvokeAfterPrint() => AfterPrint?.Invoke(this, EventArgs.Empty);
     }
