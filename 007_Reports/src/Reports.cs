@@ -12,37 +12,6 @@ namespace Reports
     public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
 
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text10;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.DataBand DataBand1;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text32;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text32_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text33;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text33_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text35;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text35_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text37;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text37_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text39;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text39_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text41;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text41_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text43;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text43_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text45;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text45_Sum;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text47;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text47_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text47_Sum2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text49;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text49_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text49_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text49_Sum3;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Text50;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text50_Sum1;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text50_Sum2;
-        public Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService Text50_Sum3;
-
-        public Report.PaycheckDataSource Paycheck;
 
 		#region Methods
 

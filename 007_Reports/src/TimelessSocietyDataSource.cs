@@ -13,7 +13,7 @@ namespace Reports {
         /// <summary>
         /// Source de données du type DataTable - Requête
         /// </summary>
-        public class TimelessSocietyDataSource : BandReportDictionary.BandReportQuerySource {
+        public class TimelessSocietyDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource {
             #region Columns
             
             /// <summary>

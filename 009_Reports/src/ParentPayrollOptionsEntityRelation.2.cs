@@ -10,7 +10,7 @@ namespace Reports
         /// read goes back to the row and converts again. The members are virtual, so a derived row
         /// type can replace any one accessor without touching the key lookups of the others.
         /// </summary>
-        public class ParentPayrollOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
+        public partial class ParentPayrollOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
         {
             #region EDI_Transmitter
             /// <summary>

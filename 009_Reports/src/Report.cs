@@ -576,8 +576,8 @@ namespace Reports
 		}
 
 		/// <summary>
-		/// UndoneAndUnpaid is shown beside Text5, "Préavis non effectué et payé", and CheckBox4
-		/// beside Text6. Check the layout before changing which flag feeds which box, because
+		/// UndoneAndUnpaid is shown beside Text6, "Préavis non effectué et non payé", and CheckBox4
+		/// beside Text7. Check the layout before changing which flag feeds which box, because
 		/// Text49 also reads this flag.
 		/// </summary>
 		public void CheckBox3__GetChecked(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
@@ -607,8 +607,8 @@ namespace Reports
 
 		/// <summary>
 		/// Disables Text49 unless UndoneAndUnpaid converts to true. That flag is the one bound to
-		/// CheckBox3, which sits next to the label "Préavis non effectué et payé". So Text49
-		/// depends on the checkbox state and not on its label.
+		/// CheckBox3, which sits next to the label "Préavis non effectué et non payé", on the same
+		/// line as Text49.
 		/// </summary>
 		private void Text49_Conditions(object sender, System.EventArgs e)
 		{

@@ -9,7 +9,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
-using Grand_Livre_général; 
 
 
 using System.Windows.Forms;

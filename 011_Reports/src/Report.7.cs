@@ -8,7 +8,6 @@ using Stimulsoft.Base.Drawing;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Report.Dictionary;
-using Funcs = EBP.Framework.Windows.Report.ReportFunctions;
 using GroupHeaderBand = EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand;
 
 

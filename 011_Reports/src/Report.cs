@@ -317,11 +317,12 @@ namespace Reports {
             }
         }
         private void Text34_Conditions(object sender, System.EventArgs e) {
-            // The boolean is compared through its string form, lowercased on both sides.
-            // bool.ToString() gives "False", which lowercases to "false", so the branch runs
-            // exactly when centralisation is off. Any change to this test must keep that
+            // UseCentralisation is a number (0 = off), so it is turned into a boolean first and
+            // compared through its string form, lowercased on both sides. bool.ToString() gives
+            // "False", which lowercases to "false", so the branch runs exactly when centralisation
+            // is off. Any change to this test must keep that
             // case-insensitive match.
-            if ((GrandLivreSettingsEntity.UseCentralisation.ToString().ToLower() == base.ToString(@"false").ToLower())) {
+            if (((GrandLivreSettingsEntity.UseCentralisation != 0).ToString().ToLower() == base.ToString(@"false").ToLower())) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 // The font is reapplied with every permission, so the condition fully replaces the
@@ -414,7 +415,7 @@ namespace Reports {
             // This is the same test as the label's condition above. The label and its value must
             // stay in step, or the header shows a caption with no value, or a value with no
             // caption.
-            if ((GrandLivreSettingsEntity.UseCentralisation.ToString().ToLower() == base.ToString(@"false").ToLower())) {
+            if (((GrandLivreSettingsEntity.UseCentralisation != 0).ToString().ToLower() == base.ToString(@"false").ToLower())) {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
                 // The font is reapplied with every permission here too, so the condition fully

@@ -22,23 +22,6 @@ namespace Reports
 {
     public partial class Rapport : EBP.Framework.Windows.Report.BandReport
     {
-        public EBP.Framework.Windows.Report.BandReportServices.Components.Text Texte27;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand En_têteDeGroupe2;
-        public EBP.Framework.Windows.Report.BandReportServices.Components.GroupHeaderBand En_têteDeGroupe1;
-        /// <summary>
-        /// Running decimal totals fed through CalcItem by the group header rendering handlers
-        /// below.
-        /// </summary>
-        public StiSumDecimalFunctionService Texte13_Sum;
-        public StiSumDecimalFunctionService Texte16_Sum;
-        public StiSumDecimalFunctionService Texte17_Sum;
-        public StiSumDecimalFunctionService Texte18_Sum;
-        public StiSumDecimalFunctionService Texte20_Sum;
-        public StiSumDecimalFunctionService Texte21_Sum;
-        public StiSumDecimalFunctionService Texte22_Sum;
-
-        public Rapport.JournalTotalsDataSource JournalTotals;
-
         /// <summary>
         /// Called once per rendered outer group header; every call adds the current JournalTotals
         /// row to four running sums, so extra renders of the same header would count it twice.

@@ -5,7 +5,6 @@ using EBP.Framework.Windows.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework;
-using Payroll = EBP.Payroll;
 
 namespace Reports
 {

@@ -9,14 +9,14 @@ namespace Reports
     /// Holds the typed data sources that the journal layout binds to. Each nested class exposes one
     /// source's columns as typed properties.
     /// </summary>
-    public class Report : EBP.Framework.Windows.Report.BandReport
+    public partial class Report : EBP.Framework.Windows.Report.BandReport
     {
         /// <summary>
         /// Typed view of the payroll options row. Each getter reads a column of the current row by
         /// its key string and converts it. Only the key has to match the stored column. The
         /// property name plays no part in the lookup, and the compiler checks neither.
         /// </summary>
-        public class PayrollOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class PayrollOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             #region StiDataSource Members.
 

@@ -987,7 +987,7 @@ namespace Reports
         /// Single-row table of general payroll options, exposed under the name "Options". Only a
         /// few of its fields concern printing.
         /// </summary>
-        public class PayrollOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
+        public partial class PayrollOptionsEntityDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
             public PayrollOptionsEntityDataSource() : 
                     base("6e275007-e30b-4be0-86f8-aa36619f6127.PayrollOptionsEntity", "PayrollOptionsEntity", "Options", null)
