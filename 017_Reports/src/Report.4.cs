@@ -7,6 +7,9 @@ namespace Reports
 	{
 		public partial class ParentPayrollOptionsEntityRelation : Stimulsoft.Report.Dictionary.StiDataRow
 		{
+			public ParentPayrollOptionsEntityRelation(Stimulsoft.Report.Dictionary.StiDataRow dataRow) : base(dataRow)
+			{
+			}
 
 			#region Properties
 

@@ -6,6 +6,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Print;
