@@ -130,8 +130,6 @@ namespace Stimulsoft.Report.Components
         /// <summary>The printed copy that the renderer keeps; the conditions change the copy only.</summary>
         public virtual StiComponent Clone() => (StiComponent)MemberwiseClone();
 
-        /// <summary>Runs the conditions; a condition whose value does not convert (a text read as a number)
-        /// is not met: the engine logs it and prints the component as it stands.</summary>
         internal void InvokeBeforePrint() => BeforePrint?.Invoke(this, EventArgs.Empty);
 
         internal void InvokeAfterPrint() => AfterPrint?.Invoke(this, EventArgs.Empty);

@@ -28,25 +28,15 @@ namespace Stimulsoft.Report
         public static explicit operator System.Collections.CollectionBase(StiPagesCollection list) => new StiCollectionView<StiPage>(list);
     }
 
-    /// <summary>The engine's collections are CollectionBase and a report may cast one to it (to Clear it): this view of a
-    /// list passes the changes made through it on to the list.</summary>
+    /// <summary>The engine's collections are CollectionBase and a report may cast one to it to Clear it: this view of a
+    /// list clears the list.</summary>
     public class StiCollectionView<T> : System.Collections.CollectionBase
     {
         readonly List<T> list;
 
-        public StiCollectionView(List<T> list)
-        {
-            this.list = list;
-            foreach (var item in list) InnerList.Add(item);
-        }
+        public StiCollectionView(List<T> list) { this.list = list; }
 
         protected override void OnClearComplete() => list.Clear();
-
-        protected override void OnInsertComplete(int index, object value) => list.Insert(index, (T)value);
-
-        protected override void OnRemoveComplete(int index, object value) => list.RemoveAt(index);
-
-        protected override void OnSetComplete(int index, object oldValue, object newValue) => list[index] = (T)newValue;
     }
 
     public abstract class StiBaseStyle
