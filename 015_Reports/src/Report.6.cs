@@ -3,7 +3,7 @@ namespace Reports
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 
-public class Report : EBP.Framework.Windows.Report.BandReport
+public partial class Report : EBP.Framework.Windows.Report.BandReport
 {
 	public void Text37_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 	{

@@ -304,7 +304,7 @@ namespace Reports
             // ChangeType converts the option to bool before the test. When the option is off, the
             // header is drawn in red on a transparent brush with no border and is then disabled,
             // so it does not print.
-            if (!(bool)StiReport.ChangeType(AccountingOptionsEntity.AuxiliaryAccounting, typeof(bool), true))
+            if (!(bool)Stimulsoft.Report.StiReport.ChangeType(AccountingOptionsEntity.AuxiliaryAccounting, typeof(bool), true))
             {
                 (sender as Stimulsoft.Report.Components.IStiTextBrush).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
                 (sender as Stimulsoft.Report.Components.IStiBrush).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);

@@ -93,7 +93,8 @@ namespace Stimulsoft.Report.Dictionary
 
         protected StiDataRow() { }
 
-        public virtual object this[string columnName] => Read(Row, columnName);
+        /// <summary>The raw value of the column on the current row: a null cell reads DBNull, as a DataRow gives it.</summary>
+        public virtual object this[string columnName] => Row != null && Row.Table.Columns.Contains(columnName) ? Row[columnName] : null;
 
         public StiDataRow GetParentData(string relationName) => Source.ParentData(relationName, Row);
 
@@ -172,7 +173,7 @@ namespace Stimulsoft.Report.Dictionary
 
     public static class StiFunctionsPrintState
     {
-        public static bool IsNull(StiDataSource dataSource, string columnName) => dataSource[columnName] == null;
+        public static bool IsNull(StiDataSource dataSource, string columnName) => dataSource[columnName] == null || dataSource[columnName] is DBNull;
     }
 
     public static class StiFunctionsProgrammingShortcut

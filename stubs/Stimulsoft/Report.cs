@@ -112,6 +112,9 @@ namespace Stimulsoft.Report
             return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Converts a value to a type as the three-argument form does with convertNulls: a null gives the type's default.</summary>
+        public static object ChangeType(object value, Type conversionType) => ChangeType(value, conversionType, true);
+
         /// <summary>Hands the data to the data sources: each reads the table named as its NameInSource.</summary>
         public void RegData(DataSet data)
         {
