@@ -28,8 +28,6 @@ namespace EBP.Framework.Windows.Report.BandReportServices.Components
 
     public class ReportTitleBand : StiReportTitleBand { }
 
-    public class ReportSummaryBand : StiReportSummaryBand { }
-
     public class ChildBand : StiChildBand { }
 
     public class EmptyBand : StiEmptyBand { }

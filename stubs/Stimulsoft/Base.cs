@@ -55,18 +55,6 @@ namespace Stimulsoft.Base.Drawing
         object ICloneable.Clone() => Clone();
     }
 
-    public class StiBorderSide
-    {
-        public Color Color;
-        public double Size;
-        public StiPenStyle Style;
-
-        public StiBorderSide(Color color, double size, StiPenStyle style)
-        {
-            Color = color; Size = size; Style = style;
-        }
-    }
-
     public class StiAdvancedBorder : StiBorder
     {
         public StiAdvancedBorder(Color topColor, double topSize, StiPenStyle topStyle, Color bottomColor, double bottomSize, StiPenStyle bottomStyle,

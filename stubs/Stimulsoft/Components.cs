@@ -171,7 +171,6 @@ namespace Stimulsoft.Report.Components
         public bool LargeHeight, PrintOnPreviousPage;
         public int LargeHeightFactor = 1;
         public int SegmentPerHeight = 1;
-        public int SegmentPerWidth = 1;
         public string ExcelSheetValue;
         /// <summary>The page's number in the rendered report, from 1.</summary>
         public int PageNumber;
@@ -194,7 +193,7 @@ namespace Stimulsoft.Report.Components
 
     public class StiDynamicBand : StiBand
     {
-        public bool NewPageBefore, NewPageAfter, KeepGroupTogether, SkipFirst;
+        public bool NewPageBefore, KeepGroupTogether, SkipFirst;
     }
 
     public class StiPageHeaderBand : StiBand { }
@@ -202,8 +201,6 @@ namespace Stimulsoft.Report.Components
     public class StiPageFooterBand : StiBand { }
 
     public class StiReportTitleBand : StiBand { }
-
-    public class StiReportSummaryBand : StiBand { }
 
     public class StiHeaderBand : StiDynamicBand
     {
@@ -301,7 +298,7 @@ namespace Stimulsoft.Report.Components
         public StiFormatService TextFormat = new StiGeneralFormatService();
         public StiSystemTextType Type;
         public StiTextQuality TextQuality;
-        public bool ShrinkFontToFit, AutoWidth, AllowHtmlTags;
+        public bool ShrinkFontToFit, AutoWidth;
         public object Indicator;
 
         public event StiGetExcelValueEventHandler GetExcelValue;

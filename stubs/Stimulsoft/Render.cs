@@ -74,7 +74,7 @@ namespace Stimulsoft.Report
         }
 
         /// <summary>Prints a list of bands: page headers and title first, then the data bands with their headers,
-        /// groups and footers, any other band once, then the summary and the page footers.</summary>
+        /// groups and footers, any other band once, then the page footers.</summary>
         void RenderBands(IList<StiComponent> components)
         {
             var sets = new List<BandSet>();
@@ -86,7 +86,7 @@ namespace Stimulsoft.Report
             {
                 switch (component)
                 {
-                    case StiPageHeaderBand _: case StiReportTitleBand _: case StiPageFooterBand _: case StiReportSummaryBand _:
+                    case StiPageHeaderBand _: case StiReportTitleBand _: case StiPageFooterBand _:
                         lastPrinted = component;
                         break;
                     case StiHeaderBand _: case StiGroupHeaderBand _:
@@ -140,7 +140,7 @@ namespace Stimulsoft.Report
                 if (item is BandSet set) RenderDataBand(set);
                 else PrintBand((StiComponent)item);
             }
-            foreach (var band in components.Where(c => c is StiReportSummaryBand || c is StiPageFooterBand))
+            foreach (var band in components.Where(c => c is StiPageFooterBand))
                 PrintBand(band);
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the reporting engine's report (Stimulsoft.Report.StiReport): it holds the pages, the
-// dictionary and the report properties, takes data with RegData, and renders (StiReport.Render.cs).
+// dictionary and the report properties, takes data with RegData, and renders (Render.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,7 +52,7 @@ namespace Stimulsoft.Report
         public Image Image;
         public StiTextHorAlignment HorAlignment;
         public StiVertAlignment VertAlignment;
-        public bool AllowUseBorderFormatting, AllowUseBorderSides, AllowUseBrush, AllowUseFont, AllowUseTextBrush, AllowUseHorAlignment, AllowUseVertAlignment, AllowUseImage;
+        public bool AllowUseBorderFormatting, AllowUseBorderSides, AllowUseHorAlignment, AllowUseVertAlignment;
 
         public StiStyle() { }
 
@@ -78,7 +78,7 @@ namespace Stimulsoft.Report
         public Engine.StiEngineVersion EngineVersion;
         public StiNumberOfPass NumberOfPass;
         public string[] ReferencedAssemblies;
-        public string ReportAlias, ReportAuthor, ReportDescription, ReportFile, ReportGuid, ReportName, ReportVersion;
+        public string ReportAlias, ReportFile, ReportGuid, ReportName, ReportVersion;
         public DateTime ReportChanged, ReportCreated;
         public StiReportUnitType ReportUnit;
         public StiReportLanguageType ScriptLanguage;
@@ -131,10 +131,5 @@ namespace Stimulsoft.Report.Engine
 
 namespace Stimulsoft.Report.Print
 {
-    public class StiPrinterSettings
-    {
-        public int Copies = 1;
-        public bool Collate = true;
-        public string PrinterName = "";
-    }
+    public class StiPrinterSettings { }
 }
