@@ -157,12 +157,8 @@ namespace Stimulsoft.Report
             return source.Rows.ToList();
         }
 
-        object SortKey(string key)
-        {
-            if (key.StartsWith("{") && key.EndsWith("}"))
-                return GetType().GetMethod(key.Substring(1, key.Length - 2))?.Invoke(this, null);
-            return null;
-        }
+        /// <summary>The value of a "{Method}" sort key: the report's method of that name, called on the current row.</summary>
+        object SortKey(string key) => GetType().GetMethod(key.Substring(1, key.Length - 2))?.Invoke(this, null);
 
         class KeyComparer : IComparer<object>
         {
