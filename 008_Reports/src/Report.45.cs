@@ -1774,6 +1774,10 @@ namespace Reports
         {
             e.Value = ToString(sender, Individu.Colonne0, true);
         }
+        public void Text69__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Contrats (S21.G00.40)";
+        }
         private void Text71_Conditions(object sender, System.EventArgs e)
         {
             if ((Contrats_Label.Colonne0.ToString().ToLower() == ToString("colonne0").ToLower()))
@@ -1805,6 +1809,22 @@ namespace Reports
         public void Text84__GetValue(object sender, StiGetValueEventArgs e)
         {
             e.Value = ToString(sender, Contrats_Label.Colonne1, true);
+        }
+        public void Text554__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Nom";
+        }
+        public void Text555__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Prénom";
+        }
+        public void Text20__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Matricule";
+        }
+        public void Text123__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Autres suspensions (S21.G00.65)";
         }
         private void DataAutreSuspensions_Label_Colonne0_Conditions(object sender, System.EventArgs e)
         {
@@ -1965,6 +1985,18 @@ namespace Reports
         public void Text182__GetValue(object sender, StiGetValueEventArgs e)
         {
             e.Value = ToString(sender, AutreSuspensions_Label.Colonne9, true);
+        }
+        public void Text134__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Nom";
+        }
+        public void Text243__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Prénom";
+        }
+        public void Text504__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Matricule";
         }
         private void Text183_Conditions(object sender, System.EventArgs e)
         {

@@ -326,7 +326,7 @@ namespace Stimulsoft.Report
             if (copy is StiSimpleText text)
             {
                 var e = text.InvokeGetValue();
-                text.TextValue = text.HideZeros && IsZero(e.Value) ? "" : e.Value;
+                text.TextValue = Shown(text, e.Value);
                 text.InvokeTextProcess();
                 if (e.StoreToPrinted)
                 {
@@ -445,6 +445,9 @@ namespace Stimulsoft.Report
             return sum;
         }
 
+        /// <summary>The value a text shows: blank where it hides zeros and the value is zero.</summary>
+        static string Shown(StiSimpleText text, string value) => text.HideZeros && IsZero(value) ? "" : value;
+
         static bool IsZero(string text) =>
             decimal.TryParse((text ?? "").Replace("\u00A0", "").Replace(" ", ""), NumberStyles.Any, CultureInfo.CurrentCulture, out var number) && number == 0;
 
@@ -457,7 +460,7 @@ namespace Stimulsoft.Report
             foreach (var copy in copies)
             {
                 PageNumber = copy.Page?.PageNumber ?? pageNumber;
-                copy.TextValue = getValue(copy);
+                copy.TextValue = Shown(copy, getValue(copy));
             }
             copies.Clear();
             PageNumber = pageNumber;

@@ -71,5 +71,25 @@ namespace Reports.Tests
             Assert.Equal(new[] { "Statut" }, lines.Texts("Text268"));
             Assert.Single(lines.Texts("Text367"));
         }
+
+        [Fact]
+        public void ContratsAndAutresSuspensionsPrintTheirTitleAndHeads()
+        {
+            var lines = Host.Lines("008", Host.Data("008"));
+            Assert.Equal(new[] { "Contrats (S21.G00.40)", "Nom", "Prénom", "Matricule" }, new[] { "Text69", "Text554", "Text555", "Text20" }.SelectMany(t => lines.Texts(t)));
+            Assert.Equal(new[] { "Autres suspensions (S21.G00.65)", "Nom", "Prénom", "Matricule" }, new[] { "Text123", "Text134", "Text243", "Text504" }.SelectMany(t => lines.Texts(t)));
+        }
+
+        [Fact]
+        public void EndOfBandTotalsOfUnflaggedColumnsStayBlank()
+        {
+            var data = Host.Data("008");
+            var row = data.Tables[P + "AutreElementDuBrut"].NewRow();
+            row["Id"] = 1; row["IdEmployee"] = 1; row["IdDeclaration"] = 1; row["Colonne4"] = "1000,00"; row["Colonne5"] = "10,50";
+            data.Tables[P + "AutreElementDuBrut"].Rows.Add(row);
+            var lines = Host.Lines("008", data);
+            Assert.Equal(new[] { "" }, lines.Texts("Text392"));
+            Assert.Equal(new[] { "10,50" }, lines.Texts("Text393"));
+        }
     }
 }
