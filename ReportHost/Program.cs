@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using EBP.Accounting.Module.Report;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report.Components;
 
@@ -51,13 +52,18 @@ namespace ReportHost
             return (BandReport)Activator.CreateInstance(type);
         }
 
-        /// <summary>Registers the data file (a DataSet with its schema) and renders the report.</summary>
+        /// <summary>Registers the data file (a DataSet with its schema), hands its optional ClosedJournals table
+        /// (JournalCode, ClosedUntil) to the host's helper, and renders the report.</summary>
         public static void Run(BandReport report, string dataFile)
         {
             if (!File.Exists(dataFile))
                 throw new FileNotFoundException("no data file " + dataFile);
             var data = new DataSet();
             data.ReadXml(dataFile, XmlReadMode.ReadSchema);
+            AccountingReportFunctionsHelper.ClosedJournals.Clear();
+            if (data.Tables.Contains("ClosedJournals"))
+                foreach (DataRow row in data.Tables["ClosedJournals"].Rows)
+                    AccountingReportFunctionsHelper.ClosedJournals[(string)row["JournalCode"]] = (DateTime)row["ClosedUntil"];
             report.RegData(data);
             report.Render();
         }

@@ -28,6 +28,15 @@ namespace Reports.Tests
         }
 
         [Fact]
+        public void MarksTheClosedJournalsMonthsUpToItsClosedDate()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("fr-FR");
+            var report = ReportHost.Program.Load("015");
+            ReportHost.Program.Run(report, Host.Sample("015"));
+            Assert.Equal(new[] { "Mois : janvier 2025 - Clôturé", "Mois : février 2025", "Mois : janvier 2025" }, Host.Lines(report).Texts("Text6"));
+        }
+
+        [Fact]
         public void ExportsTheAmountsThroughTheExcelHandlers()
         {
             var file = Path.GetTempFileName();
