@@ -52,8 +52,8 @@ namespace Reports
             // 
             this.Texte13 = new EBP.Framework.Windows.Report.BandReportServices.Components.Text();
             ((Stimulsoft.Report.Components.StiComponent)(this.Texte13)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.6, 0, 1.4, 0.6);
-            this.Texte13.Expression = "{Format(\"{0:N\"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+\"}\",Su" +
-    "m(JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount))}";
+            this.Texte13.Expression = "{Format(\"{0:N\"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+\"}\",Jo" +
+    "urnalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount)}";
             ((Stimulsoft.Report.Components.StiComponent)(this.Texte13)).Guid = "f924666b95ae41acb2816d90e5844cc1";
             ((Stimulsoft.Report.Components.StiSimpleText)(this.Texte13)).HideZeros = true;
             ((Stimulsoft.Report.Components.StiText)(this.Texte13)).HorAlignment = Stimulsoft.Base.Drawing.StiTextHorAlignment.Right;

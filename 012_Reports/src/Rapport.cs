@@ -328,11 +328,9 @@ namespace Reports
         
         public void Texte13__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The placeholder is kept in the printed page (StoreToPrinted) and replaced later by
-            // Texte13_GetValue_End. That delegate reads Texte13_Sum, so the cell shows the
-            // accumulated debit minus credit rather than a single row's value.
-            e.Value = "#%#{Format(\"{0:N\"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+\"}\",Sum(JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount))}";
-            e.StoreToPrinted = true;
+            // The cell shows the current row's debit minus credit, formatted like the other
+            // amount cells.
+            e.Value = this.Texte13.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount)));
         }
 
         /// <summary>

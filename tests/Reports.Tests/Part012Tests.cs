@@ -38,6 +38,7 @@ namespace Reports.Tests
         public void MonthTotalsRestartAndCumulatedTotalsRunOn()
         {
             var lines = Host.Lines("012");
+            Assert.Equal(new[] { "1 500,00", "900,50", "-2 400,50", "620,00", "-980,00" }, Amounts(lines, "Texte13"));
             Assert.Equal(new[] { "3 900,50", "620,00" }, Amounts(lines, "Texte16"));
             Assert.Equal(new[] { "3 900,50", "980,00" }, Amounts(lines, "Texte17"));
             Assert.Equal(new[] { "", "-360,00" }, Amounts(lines, "Texte18"));
