@@ -178,9 +178,10 @@ namespace Reports
         public void Text2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
                 // Formats Solde with N plus a decimal count. Folder journals use the folder's
-                // decimal count, and currency journals use JournalCurrencyDecimalCount. For
+                // decimal count, and currency journals with multi-currency enabled use
+                // JournalCurrencyDecimalCount. For
                 // example, a count of 2 builds "{0:N2}", so 1234.5 shows with two decimals.
-                e.Value = ((Stimulsoft.Report.Components.StiText)Text2).TextFormat.Format(CheckExcelValue(sender, (System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]))? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",Solde) : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"] +"}",Solde)));
+                e.Value = ((Stimulsoft.Report.Components.StiText)Text2).TextFormat.Format(CheckExcelValue(sender, (System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",Solde) : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"] +"}",Solde)));
 		}
         #endregion
 
@@ -188,12 +189,11 @@ namespace Reports
         /// <summary>
         /// Runs once per printed line and adds that line's net amount to Solde, which Text2 then
         /// shows as the running balance. For example, lines of debit 100 then credit 30 give 100,
-        /// then 70. This test only checks whether the journal has a currency code. Unlike the debit
-        /// and credit cells, it ignores FeaturesAvailable_IsMultiCurrencyEnabled.
+        /// then 70. The currency choice uses the same test as the debit and credit cells.
         /// </summary>
         public void Text2_BeforePrint(object sender, EventArgs e)
         {
-                if(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]))
+                if(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)
                 {
                         Solde += EntryLineData.Debit - EntryLineData.Credit;
                 }

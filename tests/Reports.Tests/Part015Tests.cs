@@ -65,6 +65,7 @@ namespace Reports.Tests
             Assert.Equal(new[] { "180,00", "240,00" }, lines.Texts("Text3"));
             Assert.Equal(new[] { "420,00" }, lines.Texts("Text37"));
             Assert.Empty(lines.Texts("Text1"));
+            Assert.Equal(new[] { "240,00", "0,00" }, lines.Texts("Text2").Skip(5));
         }
 
         [Fact]
