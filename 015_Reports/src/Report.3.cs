@@ -84,7 +84,7 @@ namespace Reports
             // This footer is hidden when only general accounts are grouped, when grouping by
             // account is off, or for a foreign-currency group whose currency debit and credit are
             // both zero. That last case avoids printing an all-zero currency total.
-            if (((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByGeneralAccountOnly, typeof(bool), true)) || ((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByAccount, typeof(bool), true) == false) || (!Convert.IsDBNull(GroupByAccount["CurrencyCode"]) && (Convert.ToDecimal(GroupByAccount["CurrencyInformations_CurrencyDebit"]) == 0) && (Convert.ToDecimal(GroupByAccount["CurrencyInformations_CurrencyCredit"]) == 0)))
+            if (((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByGeneralAccountOnly, typeof(bool), true)) || ((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByAccount, typeof(bool), true) == false) || (!Convert.IsDBNull(GroupByAccount["CurrencyCode"]) && ((decimal)Stimulsoft.Report.StiReport.ChangeType(Text34_Sum2.GetValue(), typeof(decimal), true) == 0) && ((decimal)Stimulsoft.Report.StiReport.ChangeType(Text55_Sum2.GetValue(), typeof(decimal), true) == 0)))
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
@@ -230,7 +230,7 @@ namespace Reports
             // This is the counterpart of GroupFooterBand1: it shows only in general-account-only
             // mode, with the same rule for zero-amount foreign-currency groups. The two footers
             // must keep complementary conditions so exactly one applies.
-            if (((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByGeneralAccountOnly, typeof(bool), true) == false) || (!Convert.IsDBNull(GroupByAccount["CurrencyCode"]) && (Convert.ToDecimal(GroupByAccount["CurrencyInformations_CurrencyDebit"]) == 0) && (Convert.ToDecimal(GroupByAccount["CurrencyInformations_CurrencyCredit"]) == 0)))
+            if (((bool)Stimulsoft.Report.StiReport.ChangeType(JournalSettingsEntity.GroupByGeneralAccountOnly, typeof(bool), true) == false) || (!Convert.IsDBNull(GroupByAccount["CurrencyCode"]) && ((decimal)Stimulsoft.Report.StiReport.ChangeType(Text92_Sum2.GetValue(), typeof(decimal), true) == 0) && ((decimal)Stimulsoft.Report.StiReport.ChangeType(Text91_Sum2.GetValue(), typeof(decimal), true) == 0)))
             {
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();

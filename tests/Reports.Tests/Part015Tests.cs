@@ -69,6 +69,18 @@ namespace Reports.Tests
         }
 
         [Fact]
+        public void AnAccountTotalPrintsWhenOnlyItsLastLineHasNoCurrencyAmount()
+        {
+            var data = Host.Data("015");
+            var accounts = data.Tables["86eb273a-e32d-4d69-aef6-4f1ca2acd69d.GroupByAccount"];
+            var line = accounts.NewRow();
+            line.ItemArray = accounts.Rows[3].ItemArray;
+            line["Debit"] = 0; line["CurrencyInformations_CurrencyDebit"] = 0;
+            accounts.Rows.Add(line);
+            Assert.Equal(new[] { "160,00", "20,00", "", "", "260,00" }, Host.Lines("015", data).Texts("Text34"));
+        }
+
+        [Fact]
         public void SummaryBreaksFollowTheSettings()
         {
             var data = Host.Data("015");
