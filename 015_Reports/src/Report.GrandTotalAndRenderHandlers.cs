@@ -45,7 +45,7 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
 		// The sum is converted to decimal before formatting. The number of decimals comes from the
 		// folder currency options, so a setting of 2 prints 1234.5 as "1 234,50" under a French
 		// culture.
-		return ((Text)Text43).TextFormat.Format(CheckExcelValue(sender,Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}",(decimal)Stimulsoft.Report.StiReport.ChangeType(Text43_Sum.GetValue(), typeof(decimal), true))));
+		return Text43.TextFormat.Format(CheckExcelValue(sender,Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}",(decimal)Stimulsoft.Report.StiReport.ChangeType(Text43_Sum.GetValue(), typeof(decimal), true))));
 	}
 
 	public void Text43_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -72,7 +72,7 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		// The label goes through CheckExcelValue like the amounts do, so export handling is the
 		// same for every cell in the totals row.
-		e.Value = ((Text)Text45).TextFormat.Format(CheckExcelValue(sender,"Total général"));
+		e.Value = Text45.TextFormat.Format(CheckExcelValue(sender,"Total général"));
 	}
 
 	public void Journaux_BeginRender(object sender, System.EventArgs e)

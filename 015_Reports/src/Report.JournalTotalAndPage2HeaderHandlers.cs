@@ -43,7 +43,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
 		/// </summary>
 		public string Text15_GetValue_End(StiComponent sender)
 		{
-			return ((StiText)Text15).TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text15_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text15_Sum2.GetValue(), typeof(decimal), true))) ));
+			return Text15.TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text15_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text15_Sum2.GetValue(), typeof(decimal), true))) ));
 		}
 
 		public void Text15_GetExcelValue(object sender, StiGetExcelValueEventArgs e)

@@ -181,7 +181,7 @@ namespace Reports
                 // decimal count, and currency journals with multi-currency enabled use
                 // JournalCurrencyDecimalCount. For
                 // example, a count of 2 builds "{0:N2}", so 1234.5 shows with two decimals.
-                e.Value = ((Stimulsoft.Report.Components.StiText)Text2).TextFormat.Format(CheckExcelValue(sender, (System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",Solde) : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"] +"}",Solde)));
+                e.Value = Text2.TextFormat.Format(CheckExcelValue(sender, (System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",Solde) : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"] +"}",Solde)));
 		}
         #endregion
 
@@ -353,7 +353,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
         /// </summary>
         public string Text5_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-				return ((Stimulsoft.Report.Components.StiText)Text5).TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum1.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum2.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum3.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum4.GetValue(), typeof(decimal), true)) )));
+				return Text5.TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum1.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum2.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum3.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text5_Sum4.GetValue(), typeof(decimal), true)) )));
 		}
 
 		#region Функция: Text5_GetExcelValue
@@ -401,7 +401,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
         /// </summary>
         public string Text7_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-				return ((Stimulsoft.Report.Components.StiText)Text7).TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text7_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text7_Sum2.GetValue(), typeof(decimal), true))) ));
+				return Text7.TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text7_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text7_Sum2.GetValue(), typeof(decimal), true))) ));
 		}
 
 		#region Функция: Text7_GetExcelValue
@@ -449,7 +449,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
         /// </summary>
         public string Text4_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-				return ((Stimulsoft.Report.Components.StiText)Text4).TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text4_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text4_Sum2.GetValue(), typeof(decimal), true))) ));
+				return Text4.TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text4_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text4_Sum2.GetValue(), typeof(decimal), true))) ));
 		}
 
 		#region Функция: Text4_GetExcelValue
@@ -531,7 +531,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
         /// </summary>
         public string Text3_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-				return ((Stimulsoft.Report.Components.StiText)Text3).TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text3_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text3_Sum2.GetValue(), typeof(decimal), true))) ));
+				return Text3.TextFormat.Format(CheckExcelValue(sender,(System.Convert.IsDBNull(this.EntryLineData["JournalCurrencyCode"]) || AccountingOptionsEntity.FeaturesAvailable_IsMultiCurrencyEnabled == false)? Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text3_Sum1.GetValue(), typeof(decimal), true)))  : Format("{0:N"+ this.EntryLineData["JournalCurrencyDecimalCount"]+"}",((decimal)Stimulsoft.Report.StiReport.ChangeType( this.Text3_Sum2.GetValue(), typeof(decimal), true))) ));
 		}
         #endregion
         #endregion

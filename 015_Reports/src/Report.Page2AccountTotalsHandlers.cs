@@ -135,7 +135,7 @@ namespace Reports
             // decimal count. Otherwise the currency columns are used with the group's
             // DecimalCount. The balance is debit minus credit, so 100 debit and 250 credit shows
             // -150.
-            return ((StiText)Text36).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum2.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum3.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum4.GetValue(), typeof(decimal), true))));
+            return Text36.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum2.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum3.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text36_Sum4.GetValue(), typeof(decimal), true))));
         }
         public void Text36_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
@@ -171,7 +171,7 @@ namespace Reports
         {
             // Credit total follows the same currency switch as the balance: folder Credit when
             // CurrencyCode is null, otherwise the currency credit column.
-            return ((StiText)Text55).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text55_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text55_Sum2.GetValue(), typeof(decimal), true))));
+            return Text55.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text55_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text55_Sum2.GetValue(), typeof(decimal), true))));
         }
         public void Text55_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
@@ -199,7 +199,7 @@ namespace Reports
         {
             // Debit total uses the same currency rule: folder Debit when CurrencyCode is null,
             // otherwise the currency debit column with the account's own decimal count.
-            return ((StiText)Text34).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text34_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text34_Sum2.GetValue(), typeof(decimal), true))));
+            return Text34.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text34_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text34_Sum2.GetValue(), typeof(decimal), true))));
         }
         public void Text34_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
@@ -252,7 +252,7 @@ namespace Reports
         {
             // This is the balance for the general-account-only footer. It has the same formula as
             // Text36: debit minus credit in the selected currency.
-            return ((StiText)Text90).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum2.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum3.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum4.GetValue(), typeof(decimal), true))));
+            return Text90.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum2.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum3.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(Text90_Sum4.GetValue(), typeof(decimal), true))));
         }
         public void Text90_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
@@ -278,7 +278,7 @@ namespace Reports
         }
         public string Text91_GetValue_End(StiComponent sender)
         {
-            return ((StiText)Text91).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text91_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text91_Sum2.GetValue(), typeof(decimal), true))));
+            return Text91.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text91_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text91_Sum2.GetValue(), typeof(decimal), true))));
         }
         public void Text91_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
@@ -304,7 +304,7 @@ namespace Reports
         }
         public string Text92_GetValue_End(StiComponent sender)
         {
-            return ((StiText)Text92).TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text92_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text92_Sum2.GetValue(), typeof(decimal), true))));
+            return Text92.TextFormat.Format(CheckExcelValue(sender, Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text92_Sum1.GetValue(), typeof(decimal), true)) : Format("{0:N" + GroupByAccount.DecimalCount + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(Text92_Sum2.GetValue(), typeof(decimal), true))));
         }
         public void Text92_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {

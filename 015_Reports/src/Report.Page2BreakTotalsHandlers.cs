@@ -34,25 +34,25 @@ namespace Reports
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
 			// Text is null-checked before Value is read. A blank total skips the whole conversion.
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
 				// Non-breaking spaces (char 160) are stripped from the exported value. The N
 				// format can emit them as group separators, and a spreadsheet would then read the
 				// cell as text rather than a number.
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
 				// The decimal count is taken from the displayed text by finding the first comma.
 				// For "1 234,56" the comma is at index 5, and the 2 characters after it give
 				// decimalNumber = 2. With no comma, for example a format with zero decimals, the
 				// count stays 0. A text that uses "." as its decimal mark would also count as 0.
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
 					// The count is read from the original text, not from e.Value. Removing the
 					// spaces changes nothing after the comma, so both give the same length.
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -79,16 +79,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text83_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -115,16 +115,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text84_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -187,16 +187,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text77_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -219,16 +219,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text78_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -253,16 +253,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text79_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -321,16 +321,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text72_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -352,16 +352,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text73_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
@@ -385,16 +385,16 @@ System.Convert.IsDBNull(GroupByAccount[""CurrencyCode""])
 		public void Text74_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
 		{
 			EBP.Framework.Windows.Report.BandReportServices.Components.Text text=(EBP.Framework.Windows.Report.BandReportServices.Components.Text) sender;
-			if(((Stimulsoft.Report.Components.StiSimpleText)text).Text!=null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+			if(text.Text!=null && !string.IsNullOrWhiteSpace(text.Text.Value))
 			{
-				e.Value=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Replace(Convert.ToChar(160).ToString(),"");
-				int point=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.IndexOf(",");
+				e.Value=text.Text.Value.Replace(Convert.ToChar(160).ToString(),"");
+				int point=text.Text.Value.IndexOf(",");
 				int decimalNumber=0;
 				if (point!=-1)
 				{
-					decimalNumber=((Stimulsoft.Report.Components.StiSimpleText) text).Text.Value.Substring(point+1).Length;
+					decimalNumber=text.Text.Value.Substring(point+1).Length;
 				}
-				((Stimulsoft.Report.Components.StiText) text).TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
+				text.TextFormat=new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalNumber," ",3,true,false," ");
 			}
 		}
 
