@@ -79,11 +79,11 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		// Balance and grand totals start from zero each time the Journaux band begins. This stops
 		// a second rendering from adding to the first one's figures.
-		Solde = (decimal)0;
+		Solde = 0;
 		// The totals are nullable, but they are set to 0 rather than null so later additions
 		// produce a number.
-		TotalCredit = (decimal?)(decimal)0;
-		TotalDebit = (decimal?)(decimal)0;
+		TotalCredit = 0;
+		TotalDebit = 0;
 	}
 
 	public void GroupHeader2__BeginRender(object sender, System.EventArgs e)
