@@ -9,8 +9,8 @@ namespace Reports
     public partial class Report : BandReport
     {
         /// <summary>
-        /// Runs when the JournauxWordsToEnd section finishes rendering, so the two fields are
-        /// filled only after that section's layout is complete.
+        /// Runs when the whole report has finished rendering, so the two page-number texts are
+        /// filled only once the total page count is known.
         /// </summary>
         public void JournauxWordsToEnd__EndRender(object sender, EventArgs e)
         {

@@ -77,8 +77,8 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
 
 	public void Journaux_BeginRender(object sender, System.EventArgs e)
 	{
-		// Balance and grand totals start from zero each time the Journaux band begins. This stops
-		// a second rendering from adding to the first one's figures.
+		// Balance and running totals start from zero each time the Journaux report begins to
+		// render. This stops a second rendering from adding to the first one's figures.
 		Solde = 0;
 		// The totals are nullable, but they are set to 0 rather than null so later additions
 		// produce a number.
