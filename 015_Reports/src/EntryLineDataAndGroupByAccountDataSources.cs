@@ -375,8 +375,8 @@ namespace Reports
         /// <summary>
         /// Typed view over the entry-line table that the journal bands iterate. Each property reads
         /// the column of the current row by name, so the string inside this["..."] must match the
-        /// column name in the registered data. The property name can change freely, but the string
-        /// cannot.
+        /// column name in the registered data. The property names are used by the report's handlers
+        /// and expressions, so a renamed property needs its uses renamed too.
         /// </summary>
         public class EntryLineDataDataSource : Stimulsoft.Report.Dictionary.StiDataTableSource
         {
