@@ -44,7 +44,7 @@ public void Texte23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValu
 	// The decimal count comes from the commitment's currency, not the home-currency setting. For a
 	// DecimalCount of 2 the format string is "{0:N2}", so 1234.5 prints as "1,234.50" with the
 	// current culture's separators.
-	e.Value = ((StiText)this.Texte23).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", this.ReminderCommitment.ReminderCommitment.CurrencyBalanceDue)));
+	e.Value = this.Texte23.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", this.ReminderCommitment.ReminderCommitment.CurrencyBalanceDue)));
     }
 private void Texte24_Conditions(object sender, System.EventArgs e)
 {
@@ -91,23 +91,23 @@ StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8f), StiCo
 public void Texte19__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
 	// Invoice amount in the invoice's currency, using the currency's own decimal count.
-	e.Value = ((StiText)this.Texte19).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", this.ReminderCommitment.ReminderCommitment.CurrencyAmount)));
+	e.Value = this.Texte19.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", this.ReminderCommitment.ReminderCommitment.CurrencyAmount)));
     }
 public void Texte6__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
 	// Home-currency columns use SettingsOptions_AmountDecimalNumber. Neither the currency checks
 	// nor the multi-currency check applies to them, so they always print.
-	e.Value = ((StiText)this.Texte6).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.CommitmentDueAmount)));
+	e.Value = this.Texte6.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.CommitmentDueAmount)));
     }
 public void Texte8__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
 	// Paid part in the home currency: the amount minus CommitmentDueAmount. For 1000 and 300, it
 	// shows 700.
-	e.Value = ((StiText)this.Texte8).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.ReminderCommitment.Amount-this.ReminderCommitment.CommitmentDueAmount)));
+	e.Value = this.Texte8.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.ReminderCommitment.Amount-this.ReminderCommitment.CommitmentDueAmount)));
     }
 public void Texte5__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
-	e.Value = ((StiText)this.Texte5).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.ReminderCommitment.Amount)));
+	e.Value = this.Texte5.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.InvoicingOptionsEntity.SettingsOptions_AmountDecimalNumber + "}", this.ReminderCommitment.ReminderCommitment.Amount)));
     }
 public void Texte9__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
@@ -145,7 +145,7 @@ public string Texte25_GetValue_End(StiComponent sender)
 	// Runs only after the group has finished rendering, so Texte25_Sum holds every row's currency
 	// balance due. ChangeType turns the aggregate's object result into a decimal before
 	// formatting.
-	return ((StiText)this.Texte25).TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", (decimal)StiReport.ChangeType(this.Texte25_Sum.GetValue(), typeof(decimal), true))));
+	return this.Texte25.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N" + this.ReminderCommitment.DecimalCount + "}", (decimal)StiReport.ChangeType(this.Texte25_Sum.GetValue(), typeof(decimal), true))));
 }
 private void Texte29_Conditions(object sender, System.EventArgs e)
 {
@@ -215,7 +215,7 @@ public string Texte13_GetValue_End(StiComponent sender)
 {
 	// No "{0:N…}" step here: the total goes straight from the aggregate into the component's
 	// TextFormat.
-	return ((StiText)this.Texte13).TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(this.Texte13_Sum.GetValue(), typeof(decimal), true)));
+	return this.Texte13.TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(this.Texte13_Sum.GetValue(), typeof(decimal), true)));
 }
 public void Texte26__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
     {
@@ -251,17 +251,17 @@ public void Texte12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValu
 public void En_têteDeGroupe4__BeginRender(object sender, System.EventArgs e)
 {
 	this.Texte25_Sum.Init();
-	((StiSimpleText)Texte25).TextValue = "";
+	Texte25.TextValue = "";
 	this.Texte29_Sum.Init();
-	((StiSimpleText)Texte29).TextValue = "";
+	Texte29.TextValue = "";
 	this.Texte28_Sum.Init();
-	((StiSimpleText)Texte28).TextValue = "";
+	Texte28.TextValue = "";
 	this.Texte13_Sum.Init();
-	((StiSimpleText)Texte13).TextValue = "";
+	Texte13.TextValue = "";
 	this.Texte26_Sum.Init();
-	((StiSimpleText)Texte26).TextValue = "";
+	Texte26.TextValue = "";
 	this.Texte27_Sum.Init();
-	((StiSimpleText)Texte27).TextValue = "";
+	Texte27.TextValue = "";
 }
 
 /// <summary>
@@ -270,12 +270,12 @@ public void En_têteDeGroupe4__BeginRender(object sender, System.EventArgs e)
 /// </summary>
 public void En_têteDeGroupe4__EndRender(object sender, System.EventArgs e)
 {
-	((StiSimpleText)Texte25).SetText(new StiGetValue(this.Texte25_GetValue_End));
-	((StiSimpleText)Texte27).SetText(new StiGetValue(this.Texte27_GetValue_End));
-	((StiSimpleText)Texte26).SetText(new StiGetValue(this.Texte26_GetValue_End));
-	((StiSimpleText)Texte13).SetText(new StiGetValue(this.Texte13_GetValue_End));
-	((StiSimpleText)Texte28).SetText(new StiGetValue(this.Texte28_GetValue_End));
-	((StiSimpleText)Texte29).SetText(new StiGetValue(this.Texte29_GetValue_End));
+	Texte25.SetText(new StiGetValue(this.Texte25_GetValue_End));
+	Texte27.SetText(new StiGetValue(this.Texte27_GetValue_End));
+	Texte26.SetText(new StiGetValue(this.Texte26_GetValue_End));
+	Texte13.SetText(new StiGetValue(this.Texte13_GetValue_End));
+	Texte28.SetText(new StiGetValue(this.Texte28_GetValue_End));
+	Texte29.SetText(new StiGetValue(this.Texte29_GetValue_End));
 }
 
 /// <summary>

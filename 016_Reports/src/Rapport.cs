@@ -553,7 +553,7 @@ InvoicingOptionsEntity.SettingsOptions_FolderCurrencyAbbreviation), true);		}
 		{
 			// The due date is formatted with the TextFormat set on this component in the designer.
 			// Changing that format changes the printed date.
-			e.Value = ((StiText)Texte1).TextFormat.Format(CheckExcelValue(sender,ReminderCommitment.ReminderCommitment.DueDate));		}
+			e.Value = Texte1.TextFormat.Format(CheckExcelValue(sender,ReminderCommitment.ReminderCommitment.DueDate));		}
 
 		
 		public void Texte2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -565,7 +565,7 @@ ReminderCommitment.ReminderCommitment.DocumentNumber, true);		}
 		public void Texte3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			// The document date uses Texte3's own TextFormat, separately from the due date column.
-			e.Value = ((StiText)Texte3).TextFormat.Format(CheckExcelValue(sender,ReminderCommitment.ReminderCommitment.DocumentDate));		}
+			e.Value = Texte3.TextFormat.Format(CheckExcelValue(sender,ReminderCommitment.ReminderCommitment.DocumentDate));		}
 
 		
 		public void CheckBox1__GetChecked(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
