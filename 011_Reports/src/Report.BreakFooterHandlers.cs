@@ -77,7 +77,7 @@ namespace Reports {
 
         
         /// <summary>
-        /// Label for the third break level, taken from the first four characters of the displayed
+        /// Label for the fourth break level, taken from the first four characters of the displayed
         /// account number. Substring throws if AccountNumberDisplay is shorter than four
         /// characters.
         /// </summary>
@@ -231,7 +231,7 @@ namespace Reports {
 
         
         /// <summary>
-        /// Label for the second break level, taken from the first three characters of the displayed
+        /// Label for the third break level, taken from the first three characters of the displayed
         /// account number. Substring throws if AccountNumberDisplay is shorter than three
         /// characters.
         /// </summary>
@@ -382,7 +382,7 @@ namespace Reports {
         }
         
         /// <summary>
-        /// The subclass footer depends only on its settings flag. Unlike the deeper levels, it has
+        /// The class footer depends only on its settings flag. Unlike the deeper levels, it has
         /// no check on the account number's length.
         /// </summary>
         private void RuptureFooter1_Conditions(object sender, System.EventArgs e) {
@@ -395,7 +395,7 @@ namespace Reports {
 
         
         /// <summary>
-        /// Same styling as Text72_Conditions, applied to the subclass footer.
+        /// Same styling as Text72_Conditions, applied to the class footer.
         /// </summary>
         private void Text74_Conditions(object sender, System.EventArgs e) {
             if ((((bool)(Stimulsoft.Report.StiReport.ChangeType(AccountingOptionsEntity.FeaturesAvailable_IsApplyingEnabled, typeof(bool), true))) 
@@ -411,7 +411,7 @@ namespace Reports {
 
         
         /// <summary>
-        /// Deferred subclass balance: debit sum minus credit sum.
+        /// Deferred class balance: debit sum minus credit sum.
         /// </summary>
         public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
             e.Value = ("#%#{Format(\"{0:N\"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+\"}\",Sum(Données_du_Grand_Livre.Debit)-Sum(Données_du_Grand_Livre.Credit))}");
@@ -419,7 +419,7 @@ namespace Reports {
         }
         
         /// <summary>
-        /// Subclass balance calculated at the end: Text49_Sum1 minus Text49_Sum2.
+        /// Class balance calculated at the end: Text49_Sum1 minus Text49_Sum2.
         /// </summary>
         public string Text49_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
             return ((Stimulsoft.Report.Components.StiText)(this.Text49)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text49_Sum1)).GetValue(), typeof(decimal), true)))) 
