@@ -62,8 +62,9 @@ namespace Reports
                 StiLogService.Write(this.GetType(), E);
                 this.WriteToReportRenderingMessages("Texte17_Sum " + E.Message);
             }
-            // Texte18_Sum gets the same debit minus credit value as Texte13_Sum, so both totals
-            // should match unless one of them fails.
+            // Texte18_Sum adds the same debit minus credit value as Texte13_Sum and gives the
+            // month's difference total. The Texte13 cell prints only its own row's difference, so
+            // no printed cell shows Texte13_Sum.
             try
             {
                 ((StiAggregateFunctionService)this.Texte18_Sum).CalcItem((object)(JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount));

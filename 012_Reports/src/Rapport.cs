@@ -334,9 +334,10 @@ namespace Reports
         }
 
         /// <summary>
-        /// The value is taken from Texte13_Sum after the rows of the group have been added. It is
-        /// converted to decimal before formatting, so the cast holds whatever numeric type the
-        /// aggregate returns.
+        /// Formats Texte13_Sum, the month's summed debit minus credit, converted to decimal before
+        /// formatting so the cast holds whatever numeric type the aggregate returns. Texte13 itself
+        /// prints each row's own debit minus credit (Texte13__GetValue) and keeps no placeholder,
+        /// so the binding in En_têteDeGroupe1__EndRender gives no printed cell this value.
         /// </summary>
         public string Texte13_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         { 
@@ -598,8 +599,9 @@ namespace Reports
         
         /// <summary>
         /// After the group is rendered, each total cell is bound to its _End delegate. This way the
-        /// text stored in the printed page is resolved from the finished sum. The order of the
-        /// calls does not matter, because each one touches a different cell.
+        /// text stored in the printed page is resolved from the finished sum. Texte13 is bound as
+        /// well, but it prints its row's own value and stores no text, so nothing changes for it.
+        /// The order of the calls does not matter, because each one touches a different cell.
         /// </summary>
         public void En_têteDeGroupe1__EndRender(object sender, System.EventArgs e)
         {
