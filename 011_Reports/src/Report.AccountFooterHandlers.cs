@@ -67,7 +67,7 @@ namespace Reports
             // This is called once the aggregate is complete. ChangeType with allowNull true turns
             // the raw sum into a decimal before formatting. The result then passes through
             // CheckExcelValue and the component's TextFormat.
-            return ((Stimulsoft.Report.Components.StiText)this.Text91).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text91_Sum.GetValue(), typeof(decimal), true))));
+            return this.Text91.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text91_Sum.GetValue(), typeof(decimal), true))));
         }
 
         public void Text91_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -194,7 +194,7 @@ namespace Reports
         {
             // Two separate sum components give the debit and credit totals. The order matters:
             // Sum1 is debit and Sum2 is credit, matching the deferred expression above.
-            return ((Stimulsoft.Report.Components.StiText)this.Text19).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text19_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text19_Sum2.GetValue(), typeof(decimal), true)))));
+            return this.Text19.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text19_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text19_Sum2.GetValue(), typeof(decimal), true)))));
         }
 
         public void Text19_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -221,7 +221,7 @@ namespace Reports
 
         public string DonnéesRequête_EntryLine_Crédit_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.DonnéesRequête_EntryLine_Crédit).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.DonnéesRequête_EntryLine_Crédit_Sum.GetValue(), typeof(decimal), true))));
+            return this.DonnéesRequête_EntryLine_Crédit.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.DonnéesRequête_EntryLine_Crédit_Sum.GetValue(), typeof(decimal), true))));
         }
 
 
@@ -249,7 +249,7 @@ namespace Reports
 
         public string DonnéesRequête_EntryLine_Débit_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.DonnéesRequête_EntryLine_Débit).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.DonnéesRequête_EntryLine_Débit_Sum.GetValue(), typeof(decimal), true))));
+            return this.DonnéesRequête_EntryLine_Débit.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.DonnéesRequête_EntryLine_Débit_Sum.GetValue(), typeof(decimal), true))));
         }
 
 
@@ -327,7 +327,7 @@ namespace Reports
 
         public string Text29_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.Text29).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text29_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text29_Sum2.GetValue(), typeof(decimal), true)))));
+            return this.Text29.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text29_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text29_Sum2.GetValue(), typeof(decimal), true)))));
         }
 
         public void Text29_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -353,7 +353,7 @@ namespace Reports
 
         public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.Text45).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text45_Sum.GetValue(), typeof(decimal), true))));
+            return this.Text45.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text45_Sum.GetValue(), typeof(decimal), true))));
         }
 
         public void Text45_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -379,7 +379,7 @@ namespace Reports
 
         public string Text41_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.Text41).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text41_Sum.GetValue(), typeof(decimal), true))));
+            return this.Text41.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text41_Sum.GetValue(), typeof(decimal), true))));
         }
 
         public void Text41_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -446,7 +446,7 @@ namespace Reports
 
         public string Text30_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)this.Text30).TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text30_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text30_Sum2.GetValue(), typeof(decimal), true)))));
+            return this.Text30.TextFormat.Format(base.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text30_Sum1.GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text30_Sum2.GetValue(), typeof(decimal), true)))));
         }
 
         public void Text30_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)

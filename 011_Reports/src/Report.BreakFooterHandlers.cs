@@ -10,7 +10,7 @@ namespace Reports {
         /// through CheckExcelValue and then through this component's own TextFormat.
         /// </summary>
         public string Text46_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text46)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text46_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text46.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text46_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace Reports {
         /// decimal count, as in Text46_GetValue_End.
         /// </summary>
         public string Text42_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text42)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text42_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text42.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text42_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace Reports {
         /// The result is formatted with the folder's decimal count.
         /// </summary>
         public string Text31_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text31)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text31_Sum1)).GetValue(), typeof(decimal), true)))) 
+            return this.Text31.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text31_Sum1)).GetValue(), typeof(decimal), true)))) 
                                 - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text31_Sum2)).GetValue(), typeof(decimal), true))))))));
         }
         
@@ -177,7 +177,7 @@ namespace Reports {
         /// Credit total calculated at the end from Text47_Sum.
         /// </summary>
         public string Text47_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text47)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text47_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text47.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text47_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace Reports {
         /// Debit total calculated at the end from Text43_Sum.
         /// </summary>
         public string Text43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text43)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text43_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text43.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text43_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -286,7 +286,7 @@ namespace Reports {
         /// Balance calculated at the end: Text48_Sum1 minus Text48_Sum2.
         /// </summary>
         public string Text48_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text48)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text48_Sum1)).GetValue(), typeof(decimal), true)))) 
+            return this.Text48.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text48_Sum1)).GetValue(), typeof(decimal), true)))) 
                                 - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text48_Sum2)).GetValue(), typeof(decimal), true))))))));
         }
         
@@ -319,7 +319,7 @@ namespace Reports {
         /// Credit total calculated at the end from Text24_Sum.
         /// </summary>
         public string Text24_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text24)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text24_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text24.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text24_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -352,7 +352,7 @@ namespace Reports {
         /// Debit total calculated at the end from Text23_Sum.
         /// </summary>
         public string Text23_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text23)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text23_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text23.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text23_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -422,7 +422,7 @@ namespace Reports {
         /// Class balance calculated at the end: Text49_Sum1 minus Text49_Sum2.
         /// </summary>
         public string Text49_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text49)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text49_Sum1)).GetValue(), typeof(decimal), true)))) 
+            return this.Text49.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)((((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text49_Sum1)).GetValue(), typeof(decimal), true)))) 
                                 - ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text49_Sum2)).GetValue(), typeof(decimal), true))))))));
         }
         
@@ -456,7 +456,7 @@ namespace Reports {
         /// Credit total calculated at the end from Text27_Sum.
         /// </summary>
         public string Text27_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text27)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text27_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text27.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text27_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>
@@ -489,7 +489,7 @@ namespace Reports {
         /// Debit total calculated at the end from Text26_Sum.
         /// </summary>
         public string Text26_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-            return ((Stimulsoft.Report.Components.StiText)(this.Text26)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text26_Sum)).GetValue(), typeof(decimal), true))))));
+            return this.Text26.TextFormat.Format(this.CheckExcelValue(sender, this.Format(((string)((Stimulsoft.Report.StiReport.ChangeType("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", typeof(string), true)))), ((decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(this.Text26_Sum)).GetValue(), typeof(decimal), true))))));
         }
         
         /// <summary>

@@ -285,7 +285,7 @@ namespace Reports {
 		/// page and total exists.
 		/// </summary>
 		public void Grand_Livre_généralWordsToEnd__EndRender(object sender, EventArgs e) {
-			((StiSimpleText)(Text14)).SetText(new StiGetValue(Text14_GetValue_End));
+			Text14.SetText(new StiGetValue(Text14_GetValue_End));
 		}
 		}
  	#endregion

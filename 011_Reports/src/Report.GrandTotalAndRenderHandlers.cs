@@ -63,7 +63,7 @@ namespace Reports
         /// must stay equal to the one used in the deferred expression above.
         /// </summary>
         public string Text50_GetValue_End(StiComponent sender)
-        { return ((Stimulsoft.Report.Components.StiText)Text50).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text50_Sum1.GetValue(), typeof(decimal), true) - (decimal) Stimulsoft.Report.StiReport.ChangeType(Text50_Sum2.GetValue(), typeof(decimal), true))));}
+        { return Text50.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text50_Sum1.GetValue(), typeof(decimal), true) - (decimal) Stimulsoft.Report.StiReport.ChangeType(Text50_Sum2.GetValue(), typeof(decimal), true))));}
 
         /// <summary>
         /// Turns the displayed amount into a numeric cell for spreadsheet export, keeping the
@@ -106,7 +106,7 @@ namespace Reports
         /// Uses Text7_Sum, which accumulates credits for the level opened by GroupHeader4.
         /// </summary>
         public string Text7_GetValue_End(StiComponent sender)
-        { return ((Stimulsoft.Report.Components.StiText)Text7).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text7_Sum.GetValue(), typeof(decimal), true)))); }
+        { return Text7.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text7_Sum.GetValue(), typeof(decimal), true)))); }
 
         /// <summary>
         /// Same export cleanup as Text50: strip non-breaking spaces and keep the shown decimal
@@ -142,7 +142,7 @@ namespace Reports
         /// Uses Text5_Sum, which accumulates debits for the level opened by GroupHeader4.
         /// </summary>
         public string Text5_GetValue_End(StiComponent sender)
-        { return ((Stimulsoft.Report.Components.StiText)Text5).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text5_Sum.GetValue(), typeof(decimal), true)))); }
+        { return Text5.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal) Stimulsoft.Report.StiReport.ChangeType(Text5_Sum.GetValue(), typeof(decimal), true)))); }
 
         /// <summary>
         /// Same export cleanup as Text50: strip non-breaking spaces and keep the shown decimal

@@ -261,7 +261,7 @@ namespace Reports {
                 // The current date goes through the component's own TextFormat, so its display
                 // format is set on the component rather than here. CheckExcelValue is applied
                 // first, before formatting.
-                e.Value = ((Stimulsoft.Report.Components.StiText)(Text9)).TextFormat.Format((object)base.CheckExcelValue(sender, Today));
+                e.Value = Text9.TextFormat.Format(base.CheckExcelValue(sender, Today));
             }
         }
 
