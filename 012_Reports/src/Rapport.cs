@@ -574,13 +574,13 @@ namespace Reports
         public void En_têteDeGroupe1__BeginRender(object sender, System.EventArgs e)
         {
             Texte13_Sum.Init();
-            ((StiSimpleText)(Texte13)).TextValue = "";
+            Texte13.TextValue = "";
             Texte16_Sum.Init();
-            ((StiSimpleText)(Texte16)).TextValue = "";
+            Texte16.TextValue = "";
             Texte17_Sum.Init();
-            ((StiSimpleText)(Texte17)).TextValue = "";
+            Texte17.TextValue = "";
             Texte18_Sum.Init();
-            ((StiSimpleText)(Texte18)).TextValue = "";
+            Texte18.TextValue = "";
         }
         
         /// <summary>
@@ -590,11 +590,11 @@ namespace Reports
         public void En_têteDeGroupe2__BeginRender(object sender, System.EventArgs e)
         {
             Texte20_Sum.Init();
-            ((StiSimpleText)(Texte20)).TextValue = "";
+            Texte20.TextValue = "";
             Texte21_Sum.Init();
-            ((StiSimpleText)(Texte21)).TextValue = "";
+            Texte21.TextValue = "";
             Texte22_Sum.Init();
-            ((StiSimpleText)(Texte22)).TextValue = "";
+            Texte22.TextValue = "";
         }
         
         /// <summary>
@@ -605,10 +605,10 @@ namespace Reports
         /// </summary>
         public void En_têteDeGroupe1__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)(Texte13)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte13_GetValue_End));
-            ((StiSimpleText)(Texte18)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte18_GetValue_End));
-            ((StiSimpleText)(Texte17)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte17_GetValue_End));
-            ((StiSimpleText)(Texte16)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte16_GetValue_End));
+            Texte13.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte13_GetValue_End));
+            Texte18.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte18_GetValue_End));
+            Texte17.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte17_GetValue_End));
+            Texte16.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte16_GetValue_End));
         }
         
         /// <summary>
@@ -616,9 +616,9 @@ namespace Reports
         /// </summary>
         public void En_têteDeGroupe2__EndRender(object sender, System.EventArgs e)
         {
-            ((StiSimpleText)(Texte20)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte20_GetValue_End));
-            ((StiSimpleText)(Texte22)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte22_GetValue_End));
-            ((StiSimpleText)(Texte21)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte21_GetValue_End));
+            Texte20.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte20_GetValue_End));
+            Texte22.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte22_GetValue_End));
+            Texte21.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte21_GetValue_End));
         }
     }
 }
