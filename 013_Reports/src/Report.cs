@@ -71,7 +71,7 @@ namespace Reports
         }
         public void Text10__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((Stimulsoft.Report.Components.StiText)(Text10)).TextFormat.Format(CheckExcelValue(sender, Today));
+            e.Value = Text10.TextFormat.Format(CheckExcelValue(sender, Today));
         }
         
         public void Text11__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -195,7 +195,7 @@ namespace Reports
         /// </summary>
         public string Text12_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (ToString(((object)(sender)), PageNumber, true) + ("/" + ToString(((object)(sender)), TotalPageCount, true)));
+            return (ToString(sender, PageNumber, true) + ("/" + ToString(sender, TotalPageCount, true)));
         }
         
         public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
@@ -231,7 +231,7 @@ namespace Reports
             // When payslips are merged, one group can cover several payslips. A single payslip's
             // pay period would then be misleading, so this line is disabled. The colour and font
             // changes before it have no visible effect once the component is disabled.
-            if ((bool)ChangeType(((object)(PayrollJournalSettingsEntity.CumulPaychecksOnSameLine)), typeof(bool), true))
+            if ((bool)ChangeType(PayrollJournalSettingsEntity.CumulPaychecksOnSameLine, typeof(bool), true))
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
 
@@ -256,7 +256,7 @@ namespace Reports
         {
             // This follows the same rule as the pay period line. Employment dates belong to one
             // payslip, so they are hidden when several payslips share a group.
-            if ((bool)ChangeType(((object)(PayrollJournalSettingsEntity.CumulPaychecksOnSameLine)), typeof(bool), true))
+            if ((bool)ChangeType(PayrollJournalSettingsEntity.CumulPaychecksOnSameLine, typeof(bool), true))
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
 
@@ -305,7 +305,7 @@ namespace Reports
             // The month heading only makes sense when each month is its own group. It is hidden
             // when the monthly page break is off, matching the constant key used by
             // GroupHeaderBand3.
-            if (!(bool)ChangeType(((object)(PayrollJournalSettingsEntity.PageJumpOnEachMonth)), typeof(bool), true))
+            if (!(bool)ChangeType(PayrollJournalSettingsEntity.PageJumpOnEachMonth, typeof(bool), true))
             {
                 ((Stimulsoft.Report.Components.IStiTextBrush)(sender)).TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Red);
 
@@ -339,7 +339,7 @@ namespace Reports
         {
             // Without the monthly page break, this group is only a pass-through wrapper around the
             // single constant key. Disabling it keeps an empty header band from printing.
-            if (!(bool)ChangeType(((object)(PayrollJournalSettingsEntity.PageJumpOnEachMonth)), typeof(bool), true))
+            if (!(bool)ChangeType(PayrollJournalSettingsEntity.PageJumpOnEachMonth, typeof(bool), true))
             {
                 ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 
@@ -413,7 +413,7 @@ namespace Reports
         /// </summary>
         public void Journal_de_paye___FicheWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(Text12)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text12_GetValue_End));
+            Text12.SetText(new Stimulsoft.Report.Components.StiGetValue(Text12_GetValue_End));
         }
         
     }
