@@ -25,16 +25,16 @@ namespace Reports {
                 // The decimal count is read from the original text. Removing the spaces above does
                 // not change anything after the comma, so the count comes out the same.
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
                     // Counts every character after the first comma. For "1234,56" that is 2. With
                     // no comma the count stays 0, so the value is treated as a whole number.
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
                 // Replaces the component's format with one that uses "." for decimals, the decimal
                 // count found above, and groups of 3 separated by a space. The component keeps
                 // this format after the export.
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -67,11 +67,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -156,11 +156,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -189,11 +189,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
         
@@ -221,11 +221,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -299,11 +299,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
         
@@ -331,11 +331,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -364,11 +364,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -435,11 +435,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -468,11 +468,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -501,11 +501,11 @@ namespace Reports {
                         && (string.IsNullOrWhiteSpace(real_sender.Text.Value) == false))) {
                 e.Value = real_sender.Text.Value.Replace("\u00A0", "");
                 int comma_index = real_sender.Text.Value.IndexOf(",");
-                int comma_pos = 0;
+                int decimalCount = 0;
                 if ((comma_index != -1)) {
-                    comma_pos = real_sender.Text.Value.Substring((comma_index + 1)).Length;
+                    decimalCount = real_sender.Text.Value.Substring((comma_index + 1)).Length;
                 }
-                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", comma_pos, " ", 3, true, false, " ");
+                real_sender.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
