@@ -38,12 +38,12 @@ namespace Reports
                 e.Value = text.Text.Value.Replace("\u00A0", "");
                 // The decimal count is taken from the displayed text itself, not from the folder
                 // settings. Everything after the first comma counts as decimals.
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
                 // When there is no comma, count stays 0 and the export format shows no decimals.
-                // For "1 234,56", idex is 5 and count is 2.
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                // For "1 234,56", commaIndex is 5 and count is 2.
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 // This replaces the component's own TextFormat on every export call. The decimal
                 // separator becomes ".", the decimal count comes from the text, and digits are
                 // grouped by 3 with a space.
@@ -76,10 +76,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -203,10 +203,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -231,10 +231,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -259,10 +259,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -336,10 +336,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -362,10 +362,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -388,10 +388,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
@@ -455,10 +455,10 @@ namespace Reports
             if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
-                int idex = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (idex != -1)
-                    count = text.Text.Value.Substring(idex + 1).Length;
+                if (commaIndex != -1)
+                    count = text.Text.Value.Substring(commaIndex + 1).Length;
                 text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true, false, " ");
             }
         }
