@@ -99,7 +99,9 @@ namespace Reports
 
         /// <summary>
         /// Aggregates behind the deferred total cells. Each one is reset in a group header's
-        /// BeginRender and read back in the matching _GetValue_End delegate.
+        /// BeginRender and read back in the matching _GetValue_End delegate. Texte13_Sum is still
+        /// summed and reset, but the Texte13 cell prints its row's own debit minus credit, so no
+        /// printed cell shows it.
         /// </summary>
         public StiSumDecimalFunctionService Texte13_Sum;
 
