@@ -408,7 +408,7 @@ namespace Reports
 		{
 			// This title and TITRE_PartPatronale2 test opposite states of
 			// CORPS_ColBasePat_Ligne1.Enabled, so exactly one employer header shows at a time.
-			if ((!((StiComponent)(this.CORPS_ColBasePat_Ligne1)).Enabled == true))
+			if ((!this.CORPS_ColBasePat_Ligne1.Enabled == true))
 			{
 				StiConditionHelper.Apply(sender, "Intitulés Titre G");
 				((StiComponent)(sender)).Enabled = false;
@@ -422,7 +422,7 @@ namespace Reports
 		
 		private void TITRE_PartPatronale2_Conditions(object sender, System.EventArgs e)
 		{
-			if ((((StiComponent)(this.CORPS_ColBasePat_Ligne1)).Enabled == true))
+			if ((this.CORPS_ColBasePat_Ligne1.Enabled == true))
 			{
 				StiConditionHelper.Apply(sender, "Intitulés Titre G");
 				((StiComponent)(sender)).Enabled = false;
@@ -490,14 +490,14 @@ namespace Reports
 			// enabled, or when both bases are equal; otherwise it is 0 here and printed on the
 			// second line instead. Example: employee base 2000, employer base 2500 with the column
 			// disabled gives 0 here, and CORPS_PatMontant_Ligne2 shows the employer amount.
-			e.Value = CORPS_MontantPatronale_.TextFormat.Format(this.CheckExcelValue(sender, ((((StiComponent)(this.CORPS_ColBasePat_Ligne1)).Enabled == true)?this.PaycheckLine.EmployerAmount:((this.PaycheckLine.EmployerBasis == this.PaycheckLine.EmployeeBasis)?this.PaycheckLine.EmployerAmount:0))));
+			e.Value = CORPS_MontantPatronale_.TextFormat.Format(this.CheckExcelValue(sender, ((this.CORPS_ColBasePat_Ligne1.Enabled == true)?this.PaycheckLine.EmployerAmount:((this.PaycheckLine.EmployerBasis == this.PaycheckLine.EmployeeBasis)?this.PaycheckLine.EmployerAmount:0))));
 		}
 		
 		public void CORPS_TauxPatronale_Ligne1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			// Follows the same rule as CORPS_MontantPatronale_, so rate and amount always move to
 			// the same line together.
-			e.Value = CORPS_TauxPatronale_Ligne1.TextFormat.Format(this.CheckExcelValue(sender, ((((StiComponent)(this.CORPS_ColBasePat_Ligne1)).Enabled == true)?this.PaycheckLine.EmployerRate:((this.PaycheckLine.EmployerBasis == this.PaycheckLine.EmployeeBasis)?this.PaycheckLine.EmployerRate:0))));
+			e.Value = CORPS_TauxPatronale_Ligne1.TextFormat.Format(this.CheckExcelValue(sender, ((this.CORPS_ColBasePat_Ligne1.Enabled == true)?this.PaycheckLine.EmployerRate:((this.PaycheckLine.EmployerBasis == this.PaycheckLine.EmployeeBasis)?this.PaycheckLine.EmployerRate:0))));
 		}
 		
 		public void CORPS_ColBasePat_Ligne1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -556,7 +556,7 @@ namespace Reports
 		{
 			// The employer-base panel is disabled when the base column is enabled, so it never
 			// draws over that column.
-			if ((((StiComponent)(this.CORPS_ColBasePat_Ligne1)).Enabled == true))
+			if ((this.CORPS_ColBasePat_Ligne1.Enabled == true))
 			{
 				((IStiBrush)(sender)).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 				((IStiBorder)(sender)).Border = ((StiBorder)(((IStiBorder)(sender)).Border.Clone()));

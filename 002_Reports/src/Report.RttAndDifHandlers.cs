@@ -12,7 +12,7 @@ namespace Reports
         {
             // The value goes through CheckExcelValue first, then through the component's own
             // TextFormat, so hours taken keep the format set on the cell.
-            e.Value = ((StiText)(this.RTT_Pris)).TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalRTTTaken));
+            e.Value = this.RTT_Pris.TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalRTTTaken));
         }
         
         private void RTT_Acquis_Conditions(object sender, System.EventArgs e)
@@ -60,7 +60,7 @@ namespace Reports
         {
             // Hours of RTT acquired go through CheckExcelValue, then through the RTT_Acquis text
             // format.
-            e.Value = ((StiText)(this.RTT_Acquis)).TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalRTTGot));
+            e.Value = this.RTT_Acquis.TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalRTTGot));
         }
         
         public void RTT__h___GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -111,7 +111,7 @@ namespace Reports
         {
             // The remaining DIF hours come from RestDif as stored on the paycheck. They are not
             // computed here from the acquired and taken figures.
-            e.Value = ((StiText)(this.DIF_Reste)).TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.RestDif));
+            e.Value = this.DIF_Reste.TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.RestDif));
         }
         
         private void DIF_Pris_Conditions(object sender, System.EventArgs e)
@@ -154,7 +154,7 @@ namespace Reports
         public void DIF_Pris__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // DIF hours taken go through CheckExcelValue, then through the DIF_Pris text format.
-            e.Value = ((StiText)(this.DIF_Pris)).TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalDifTaken));
+            e.Value = this.DIF_Pris.TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalDifTaken));
         }
         
         private void DIF_Acquis_Conditions(object sender, System.EventArgs e)
@@ -198,7 +198,7 @@ namespace Reports
         {
             // DIF hours acquired go through CheckExcelValue, then through the DIF_Acquis text
             // format.
-            e.Value = ((StiText)(this.DIF_Acquis)).TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalDifGot));
+            e.Value = this.DIF_Acquis.TextFormat.Format(this.CheckExcelValue(sender, this.Paycheck.TotalDifGot));
         }
         
         public void DIF__h___GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -237,7 +237,7 @@ namespace Reports
         /// </summary>
         public void Bulletin_de_paye_standard__affichage_à_deux_colonnes_WordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(this.PAYCHECK_NPage)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.PAYCHECK_NPage_GetValue_End));
+            this.PAYCHECK_NPage.SetText(new Stimulsoft.Report.Components.StiGetValue(this.PAYCHECK_NPage_GetValue_End));
         }
     }
 }
