@@ -37,7 +37,7 @@ namespace Reports
             // For example, 2000 and 2000 gives no second line, while 2000 and 2500 gives one. The
             // same test appears in every "_Ligne2" handler. All copies must match, or one column
             // of the row would print while the others stay empty.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -52,7 +52,7 @@ namespace Reports
             // This uses the same test as the row conditions, so a suppressed row yields 0 instead
             // of a stale basis. The value handler and the condition must agree; if they don't, a
             // visible row could show 0.
-            e.Value = CORPS_ColBasePat_Ligne2.TextFormat.Format(CheckExcelValue(sender, (object)(((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0) ? 0 : PaycheckLine.EmployerBasis)));
+            e.Value = CORPS_ColBasePat_Ligne2.TextFormat.Format(CheckExcelValue(sender, (object)((PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0) ? 0 : PaycheckLine.EmployerBasis)));
         }
         /// <summary>
         /// CORPS_ColRetSal_Ligne2_Conditions
@@ -60,7 +60,7 @@ namespace Reports
         private void CORPS_ColRetSal_Ligne2_Conditions(object sender, System.EventArgs e)
         {
             // This is the same employer-basis test as the other "_Ligne2" handlers.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -73,7 +73,7 @@ namespace Reports
         private void CORPS_ColGainSal_Ligne2_Conditions(object sender, System.EventArgs e)
         {
             // This is the same employer-basis test as the other "_Ligne2" handlers.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -86,7 +86,7 @@ namespace Reports
         private void CORPS_ColMtSal_Ligne2_Conditions(object sender, System.EventArgs e)
         {
             // This is the same employer-basis test as the other "_Ligne2" handlers.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -99,7 +99,7 @@ namespace Reports
         private void CORPS_TauxSalarial_Ligne2_Conditions(object sender, System.EventArgs e)
         {
             // This is the same employer-basis test as the other "_Ligne2" handlers.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -112,7 +112,7 @@ namespace Reports
         private void CORPS_SalBase_Ligne2_Conditions(object sender, System.EventArgs e)
         {
             // This is the same employer-basis test as the other "_Ligne2" handlers.
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 StiConditionHelper.Apply(sender, "Ligne Corps");
                 ((StiComponent)sender).Enabled = false;
@@ -126,14 +126,14 @@ namespace Reports
         {
             // This duplicates the basis value for the salary-side column, using the identical
             // suppression test.
-            e.Value = CORPS_SalBase_Ligne2.TextFormat.Format(CheckExcelValue(sender, (object)(((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0) ? 0 : PaycheckLine.EmployerBasis)));
+            e.Value = CORPS_SalBase_Ligne2.TextFormat.Format(CheckExcelValue(sender, (object)((PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0) ? 0 : PaycheckLine.EmployerBasis)));
         }
         /// <summary>
         /// CORPS_SalLibelle_Ligne2_Conditions
         /// </summary>
         private void CORPS_SalLibelle_Ligne2_Conditions(object sender, System.EventArgs e)
         {
-            if ((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0)
+            if (PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0)
             {
                 // The label column uses the right-aligned body style, while the amount columns use
                 // "Ligne Corps". The component is then disabled either way.
@@ -149,7 +149,7 @@ namespace Reports
         {
             // A suppressed row gets an empty label. This matches the "Ligne Corps Droite" style
             // applied by the label's condition.
-            e.Value = ToString(sender, (((decimal)(PaycheckLine.EmployerBasis) == (decimal)(PaycheckLine.EmployeeBasis) || (decimal)(PaycheckLine.EmployerBasis) == 0) ? "" : PaycheckLine.Label), true);
+            e.Value = ToString(sender, ((PaycheckLine.EmployerBasis == PaycheckLine.EmployeeBasis || PaycheckLine.EmployerBasis == 0) ? "" : PaycheckLine.Label), true);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace Reports
             // The note line is printed only when NotesClear is non-empty. The padding after the
             // label is part of the printed text and keeps the note aligned. A null NotesClear does
             // not equal "", so it takes the prefixed branch.
-            e.Value = ToString(sender, (((string)(Paycheck.NotesClear) == "") ? "" : ("Commentaire :               " + Paycheck.NotesClear)), true);
+            e.Value = ToString(sender, ((Paycheck.NotesClear == "") ? "" : ("Commentaire :               " + Paycheck.NotesClear)), true);
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace Reports
             // of the period also hides it. This same test is repeated in the three other
             // leave-amount conditions and must stay identical in all four, or one amount would
             // show alone.
-            if (((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && (decimal)(Paycheck.EmployeeContractStatus) == 1) || ((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
+            if ((PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && (decimal)(Paycheck.EmployeeContractStatus) == 1) || (PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.LightSeaGreen);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -231,7 +231,7 @@ namespace Reports
             // This total must use the same three N-1 acquired terms that the remainder subtracts
             // from. If a term is added here but not there, "Acquis N-1" minus "Pris N-1" will no
             // longer equal "Reste N-1".
-            e.Value = CONGES_RECAP_MONTANT_AcquisN_1.TextFormat.Format(CheckExcelValue(sender, (object)(((decimal)(Paycheck.TotalCpGotN1) + (decimal)(Paycheck.TotalCpSuppGotN1)) + (decimal)(Paycheck.TotalCpSeniorityGot))));
+            e.Value = CONGES_RECAP_MONTANT_AcquisN_1.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.TotalCpGotN1 + Paycheck.TotalCpSuppGotN1) + Paycheck.TotalCpSeniorityGot)));
         }
         /// <summary>
         /// CONGES_RECAP_MONTANT_AcquisN_Conditions
@@ -241,7 +241,7 @@ namespace Reports
             // This is the same visibility test as for the N-1 acquired amount; keep the four
             // copies in step. The colour, font and border set here have no visible effect, because
             // the component is disabled in the same branch.
-            if (((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && (decimal)(Paycheck.EmployeeContractStatus) == 1) || ((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
+            if ((PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && (decimal)(Paycheck.EmployeeContractStatus) == 1) || (PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -259,7 +259,7 @@ namespace Reports
         {
             // The current-period acquired figure sums only base and supplementary days. Seniority
             // days are counted only in the N-1 line above.
-            e.Value = CONGES_RECAP_MONTANT_AcquisN.TextFormat.Format(CheckExcelValue(sender, (object)((decimal)(Paycheck.TotalCpGot) + (decimal)(Paycheck.TotalCpSuppGot))));
+            e.Value = CONGES_RECAP_MONTANT_AcquisN.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.TotalCpGot + Paycheck.TotalCpSuppGot)));
         }
         /// <summary>
         /// CONGES_RECAP_MONTANT_PrisN_1_Conditions
@@ -268,7 +268,7 @@ namespace Reports
         {
             // This is the same visibility test as the other leave amounts; keep the four copies in
             // step.
-            if (((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && (decimal)(Paycheck.EmployeeContractStatus) == 1) || ((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
+            if ((PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && (decimal)(Paycheck.EmployeeContractStatus) == 1) || (PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -296,7 +296,7 @@ namespace Reports
         {
             // This is the same visibility test as the other leave amounts; keep the four copies in
             // step. Hiding this line also hides the derived remainder.
-            if (((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && (decimal)(Paycheck.EmployeeContractStatus) == 1) || ((bool)(PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee) && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
+            if ((PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && (decimal)(Paycheck.EmployeeContractStatus) == 1) || (PaycheckSettingsEntity.DontDisplayCPOnLeavingEmployee && Paycheck.LeaveDate >= Paycheck.PeriodStartDate && Paycheck.LeaveDate <= Paycheck.PeriodEndDate))
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -318,7 +318,7 @@ namespace Reports
             // "17.00". The result is preformatted with "0.00" before TextFormat runs, so the
             // component receives a string, not a decimal. A negative remainder is shown as is,
             // such as "-3.00".
-            e.Value = CONGES_RECAP_MONTANT_ResteN_1.TextFormat.Format(CheckExcelValue(sender, (object)string.Format(@"{0:0.00}", ((((decimal)(Paycheck.TotalCpGotN1) + (decimal)(Paycheck.TotalCpSuppGotN1)) + (decimal)(Paycheck.TotalCpSeniorityGot)) - ((decimal)(Paycheck.TotalCpTakenN1) + (decimal)(Paycheck.TotalCpSeniorityTaken))))));
+            e.Value = CONGES_RECAP_MONTANT_ResteN_1.TextFormat.Format(CheckExcelValue(sender, (object)string.Format(@"{0:0.00}", (((Paycheck.TotalCpGotN1 + Paycheck.TotalCpSuppGotN1) + Paycheck.TotalCpSeniorityGot) - (Paycheck.TotalCpTakenN1 + Paycheck.TotalCpSeniorityTaken)))));
         }
         /// <summary>
         /// CHARGES_TITRE__GetValue
@@ -495,7 +495,7 @@ namespace Reports
         {
             // When BasicContributionLump is true, gross pay SGAIN is shown as the social-security
             // gross. Otherwise the assessment base ABTASS_SS is shown.
-            e.Value = RECAP_MOIS_MONTANT_BrutSS.TextFormat.Format(CheckExcelValue(sender, (object)((bool)(Paycheck.BasicContributionLump) ? Paycheck.Cumuls_Bulletin.SGAIN : Paycheck.Cumuls_Bulletin.ABTASS_SS)));
+            e.Value = RECAP_MOIS_MONTANT_BrutSS.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.BasicContributionLump ? Paycheck.Cumuls_Bulletin.SGAIN : Paycheck.Cumuls_Bulletin.ABTASS_SS)));
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace Reports
             // with padding or different spelling fall to the second branch. The title handlers
             // choose "Tranche B" or "Tranche 2" with the same test, and they must stay aligned
             // with this one.
-            e.Value = RECAP_MOIS_MONTANT_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)(((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? Paycheck.Tranches_Bulletin.AGIRC_TB : Paycheck.Tranches_Bulletin.ARRCONC_T2)));
+            e.Value = RECAP_MOIS_MONTANT_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? Paycheck.Tranches_Bulletin.AGIRC_TB : Paycheck.Tranches_Bulletin.ARRCONC_T2)));
         }
 
         /// <summary>
@@ -549,7 +549,7 @@ namespace Reports
         {
             // This uses the same BasicContributionLump switch as the monthly figure, applied to
             // the cumulative values.
-            e.Value = RECAP_CUMUL_MONTANT_BrutSS.TextFormat.Format(CheckExcelValue(sender, (object)((bool)(Paycheck.BasicContributionLump) ? Paycheck.Cumuls__valeurs_cumulées__Bulletin._SGAIN : Paycheck.Cumuls__valeurs_cumulées__Bulletin._ABTASS_SS)));
+            e.Value = RECAP_CUMUL_MONTANT_BrutSS.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.BasicContributionLump ? Paycheck.Cumuls__valeurs_cumulées__Bulletin._SGAIN : Paycheck.Cumuls__valeurs_cumulées__Bulletin._ABTASS_SS)));
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace Reports
         {
             // This is the cumulative counterpart of the monthly bracket. It uses the same
             // CategoryStatus test, so the month and cumul columns always show the same bracket.
-            e.Value = RECAP_CUMUL_MONTANT_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)(((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? Paycheck.Tranches__valeurs_cumulées__Bulletin._AGIRC_TB : Paycheck.Tranches__valeurs_cumulées__Bulletin._ARRCONC_T2)));
+            e.Value = RECAP_CUMUL_MONTANT_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? Paycheck.Tranches__valeurs_cumulées__Bulletin._AGIRC_TB : Paycheck.Tranches__valeurs_cumulées__Bulletin._ARRCONC_T2)));
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace Reports
         {
             // This heading must use the same CategoryStatus test as the bracket amounts. Otherwise
             // the heading would name one bracket while the figure comes from the other.
-            e.Value = RECAP_TITRE_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)(((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? "Tranche B" : "Tranche 2")));
+            e.Value = RECAP_TITRE_TrancheB.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? "Tranche B" : "Tranche 2")));
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace Reports
         public void RECAP_TITRE_TrancheB2__GetValue(object sender, StiGetValueEventArgs e)
         {
             // This is the second-layout copy of the bracket heading, with the identical test.
-            e.Value = ToString(sender, (((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? "Tranche B" : "Tranche 2"), true);
+            e.Value = ToString(sender, ((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? "Tranche B" : "Tranche 2"), true);
         }
         /// <summary>
         /// RECAP_MOIS_MONTANT_Heures2__GetValue

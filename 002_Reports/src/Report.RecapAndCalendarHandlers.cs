@@ -21,7 +21,7 @@ namespace Reports
         /// </summary>
         public void RECAP_MOIS_MONTANT_BrutSS2__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = RECAP_MOIS_MONTANT_BrutSS2.TextFormat.Format(CheckExcelValue(sender, (object)((bool)(Paycheck.BasicContributionLump) ? Paycheck.Cumuls_Bulletin.SGAIN : Paycheck.Cumuls_Bulletin.ABTASS_SS)));
+            e.Value = RECAP_MOIS_MONTANT_BrutSS2.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.BasicContributionLump ? Paycheck.Cumuls_Bulletin.SGAIN : Paycheck.Cumuls_Bulletin.ABTASS_SS)));
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Reports
         /// </summary>
         public void RECAP_MOIS_MONTANT_TrancheB2__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = RECAP_MOIS_MONTANT_TrancheB2.TextFormat.Format(CheckExcelValue(sender, (object)(((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? Paycheck.Tranches_Bulletin.AGIRC_TB : Paycheck.Tranches_Bulletin.ARRCONC_T2)));
+            e.Value = RECAP_MOIS_MONTANT_TrancheB2.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? Paycheck.Tranches_Bulletin.AGIRC_TB : Paycheck.Tranches_Bulletin.ARRCONC_T2)));
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Reports
         /// </summary>
         public void RECAP_CUMUL_MONTANT_BrutSS2__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = RECAP_CUMUL_MONTANT_BrutSS2.TextFormat.Format(CheckExcelValue(sender, (object)((bool)(Paycheck.BasicContributionLump) ? Paycheck.Cumuls__valeurs_cumulées__Bulletin._SGAIN : Paycheck.Cumuls__valeurs_cumulées__Bulletin._ABTASS_SS)));
+            e.Value = RECAP_CUMUL_MONTANT_BrutSS2.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.BasicContributionLump ? Paycheck.Cumuls__valeurs_cumulées__Bulletin._SGAIN : Paycheck.Cumuls__valeurs_cumulées__Bulletin._ABTASS_SS)));
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace Reports
         /// </summary>
         public void RECAP_CUMUL_MONTANT_TrancheB2__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = RECAP_CUMUL_MONTANT_TrancheB2.TextFormat.Format(CheckExcelValue(sender, (object)(((string)(Paycheck.CategoryStatus) == "01" || (string)(Paycheck.CategoryStatus) == "02") ? Paycheck.Tranches__valeurs_cumulées__Bulletin._AGIRC_TB : Paycheck.Tranches__valeurs_cumulées__Bulletin._ARRCONC_T2)));
+            e.Value = RECAP_CUMUL_MONTANT_TrancheB2.TextFormat.Format(CheckExcelValue(sender, (object)((Paycheck.CategoryStatus == "01" || Paycheck.CategoryStatus == "02") ? Paycheck.Tranches__valeurs_cumulées__Bulletin._AGIRC_TB : Paycheck.Tranches__valeurs_cumulées__Bulletin._ARRCONC_T2)));
         }
 
         /// <summary>
