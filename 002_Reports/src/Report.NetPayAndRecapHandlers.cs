@@ -379,7 +379,7 @@ namespace Reports
         public void CHARGES_MONTANT_Totales__GetValue(object sender, StiGetValueEventArgs e)
         {
             // Total contributions are employer plus employee. For example, 1250 + 700 gives 1950.
-            e.Value = CHARGES_MONTANT_Totales.TextFormat.Format(CheckExcelValue(sender, (object)((decimal)(Paycheck.Cumuls_Bulletin.SCOTPAT) + (decimal)(Paycheck.Cumuls_Bulletin.SCOTSAL))));
+            e.Value = CHARGES_MONTANT_Totales.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.Cumuls_Bulletin.SCOTPAT + Paycheck.Cumuls_Bulletin.SCOTSAL)));
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace Reports
             // Total employer cost is gross pay plus employer contributions. For example, 3000 +
             // 1250 gives 4250. Employee contributions are excluded, because they come out of gross
             // pay.
-            e.Value = CHARGES_MONTANT_CoutGlobal.TextFormat.Format(CheckExcelValue(sender, (object)((decimal)(Paycheck.Cumuls_Bulletin.SGAIN) + (decimal)(Paycheck.Cumuls_Bulletin.SCOTPAT))));
+            e.Value = CHARGES_MONTANT_CoutGlobal.TextFormat.Format(CheckExcelValue(sender, (object)(Paycheck.Cumuls_Bulletin.SGAIN + Paycheck.Cumuls_Bulletin.SCOTPAT)));
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace Reports
         {
             // varCP is only ever set to true here, never reset in this class, so it records that
             // the dates panel was printed at least once.
-            if (((StiComponent)Panel_DatesCp).Enabled)
+            if (Panel_DatesCp.Enabled)
             {
                 varCP = true;
             }

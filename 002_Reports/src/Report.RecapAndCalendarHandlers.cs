@@ -173,7 +173,7 @@ namespace Reports
         /// </summary>
         public void Panel_Calendrier_BeforePrint(object sender, System.EventArgs e)
         {
-            if (((StiComponent)Panel_Calendrier).Enabled)
+            if (Panel_Calendrier.Enabled)
             {
                 varCalendar = true;
             }
