@@ -323,7 +323,7 @@ namespace Reports
                 get
                 {
                     // The relation name is the line-complement table name followed by "_Calender".
-                    // The target table is written first, unlike the Bulletin relation above.
+                    // The target table is written first, as in the Bulletin relation above.
                     return new Report.ParentComplément_de_ligne__Depuis_Identifiant_de_la_ligne__CalenderRelation(this.GetParentData("bad4de6c-3661-4351-a032-e297200050a9.Complément de ligne (Depuis Identifiant de la ligne)_Calender"));
                 }
             }
