@@ -286,7 +286,7 @@ namespace Reports
 		{
 			// Dates are shown as month name and year in the report culture, e.g. "Date d'écritures
 			// : janvier 2024".
-			e.Value = ((StiText)Text18).TextFormat.Format(this.CheckExcelValue(sender, "Date d'écritures : " + Ecriture.Date.ToString("MMMM yyyy")));
+			e.Value = Text18.TextFormat.Format(this.CheckExcelValue(sender, "Date d'écritures : " + Ecriture.Date.ToString("MMMM yyyy")));
 		}
 
 		/// <summary>
@@ -378,7 +378,7 @@ namespace Reports
 		/// </summary>
 		public void Text9__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Text9).TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Date));
+			e.Value = Text9.TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Date));
 		}
 
 		/// <summary>
@@ -426,7 +426,7 @@ namespace Reports
 		/// </summary>
 		public void Text13__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Text13).TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Credit));
+			e.Value = Text13.TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Credit));
 		}
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace Reports
 		/// </summary>
 		public void Text14__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Text14).TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Debit));
+			e.Value = Text14.TextFormat.Format(this.CheckExcelValue(sender, Ligne_d_écriture2.Debit));
 		}
 
 		/// <summary>
@@ -495,7 +495,7 @@ namespace Reports
 		{
 			// The aggregate result is converted to decimal before formatting; a non-numeric sum
 			// would fail in the cast.
-			return ((StiText)Text15).TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text15_Sum.GetValue(), typeof(decimal), true)));
+			return Text15.TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text15_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		/// <summary>
@@ -513,7 +513,7 @@ namespace Reports
 		/// </summary>
 		public string Text16_GetValue_End(StiComponent sender)
 		{
-			return ((StiText)Text16).TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text16_Sum.GetValue(), typeof(decimal), true)));
+			return Text16.TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text16_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		/// <summary>
@@ -600,7 +600,7 @@ namespace Reports
 			// 1234.5 becomes "1,234.50" depending on culture; otherwise the designed text stays.
 			if ((decimal)StiReport.ChangeType(Ligne_d_écriture2.Debit, typeof(decimal), true) != 0.00M)
 			{
-				((StiSimpleText)(StiText)sender).TextValue = this.ToString(sender, this.Format("{0:N2}", Lignes_de_ventilation_analytique2.Amount), true);
+				((StiText)sender).TextValue = this.ToString(sender, this.Format("{0:N2}", Lignes_de_ventilation_analytique2.Amount), true);
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace Reports
 			// carrying both debit and credit would show the amount in both.
 			if ((decimal)StiReport.ChangeType(Ligne_d_écriture2.Credit, typeof(decimal), true) != 0.00M)
 			{
-				((StiSimpleText)(StiText)sender).TextValue = this.ToString(sender, this.Format("{0:N2}", Lignes_de_ventilation_analytique2.Amount), true);
+				((StiText)sender).TextValue = this.ToString(sender, this.Format("{0:N2}", Lignes_de_ventilation_analytique2.Amount), true);
 			}
 		}
 
@@ -644,7 +644,7 @@ namespace Reports
 		/// </summary>
 		public void DataExplication_de_la_ligne_de_ventilation_analytique_Amount__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)DataExplication_de_la_ligne_de_ventilation_analytique_Amount).TextFormat.Format(this.CheckExcelValue(sender, Explication_de_la_ligne_de_ventilation_analytique2.Amount));
+			e.Value = DataExplication_de_la_ligne_de_ventilation_analytique_Amount.TextFormat.Format(this.CheckExcelValue(sender, Explication_de_la_ligne_de_ventilation_analytique2.Amount));
 		}
 
 		/// <summary>
@@ -681,7 +681,7 @@ namespace Reports
 		/// </summary>
 		public string Text50_GetValue_End(StiComponent sender)
 		{
-			return ((StiText)Text50).TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text50_Sum.GetValue(), typeof(decimal), true)));
+			return Text50.TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text50_Sum.GetValue(), typeof(decimal), true)));
 		}
 
 		/// <summary>
@@ -700,7 +700,7 @@ namespace Reports
 		/// </summary>
 		public string Text51_GetValue_End(StiComponent sender)
 		{
-			return ((StiText)Text51).TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text51_Sum.GetValue(), typeof(decimal), true)));
+			return Text51.TextFormat.Format(this.CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text51_Sum.GetValue(), typeof(decimal), true)));
 		}
 	}
 }
