@@ -28,8 +28,7 @@ namespace Reports
 		private void CheckBox2_Conditions(object sender, System.EventArgs e)
 		{
 			// Settings flag is compared as lowercased text against the report's own rendering of
-			// "true", so a null flag would throw on ToString and any value other than true leaves
-			// the checkbox in its designed state. When annual CP provisioning is on, the box is
+			// "true", so any value other than true leaves the checkbox in its designed state. When annual CP provisioning is on, the box is
 			// greyed out in red with no border and disabled; the border is cloned first so the
 			// shared designer border object is not edited for every component.
 			if (AccountingTransferSettingsEntity.Filter_AnnualProvisionCP.ToString().ToLower() == this.ToString("true").ToLower())
