@@ -24,7 +24,7 @@ namespace Reports
 			// is simply missing from the total that failed.
 			try
 			{
-				((StiAggregateFunctionService)Text48_Sum).CalcItem(this.Table1.Montant_Sal_);
+				Text48_Sum.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -40,7 +40,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text49_Sum).CalcItem(this.Table1.Montant_Pat_);
+				Text49_Sum.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -52,7 +52,7 @@ namespace Reports
 			// share. With rows (100, 45) and (20, 5), Sum1 reaches 120 and Sum2 reaches 50.
 			try
 			{
-				((StiAggregateFunctionService)Text50_Sum1).CalcItem(this.Table1.Montant_Sal_);
+				Text50_Sum1.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -62,7 +62,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text50_Sum2).CalcItem(this.Table1.Montant_Pat_);
+				Text50_Sum2.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -72,7 +72,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text25_Sum).CalcItem(this.Table1.Montant_Sal_);
+				Text25_Sum.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -82,7 +82,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text26_Sum).CalcItem(this.Table1.Montant_Pat_);
+				Text26_Sum.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace Reports
 			// the employer share.
 			try
 			{
-				((StiAggregateFunctionService)Text27_Sum1).CalcItem(this.Table1.Montant_Sal_);
+				Text27_Sum1.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -104,7 +104,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text27_Sum2).CalcItem(this.Table1.Montant_Pat_);
+				Text27_Sum2.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -114,7 +114,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text89_Sum).CalcItem(this.Table1.Montant_Sal_);
+				Text89_Sum.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -124,7 +124,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text90_Sum).CalcItem(this.Table1.Montant_Pat_);
+				Text90_Sum.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -136,7 +136,7 @@ namespace Reports
 			// the employer share.
 			try
 			{
-				((StiAggregateFunctionService)Text91_Sum1).CalcItem(this.Table1.Montant_Sal_);
+				Text91_Sum1.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -146,7 +146,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text91_Sum2).CalcItem(this.Table1.Montant_Pat_);
+				Text91_Sum2.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -156,7 +156,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text29_Sum).CalcItem(this.Table1.Montant_Sal_);
+				Text29_Sum.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -166,7 +166,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text30_Sum).CalcItem(this.Table1.Montant_Pat_);
+				Text30_Sum.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
@@ -178,7 +178,7 @@ namespace Reports
 			// the employer share.
 			try
 			{
-				((StiAggregateFunctionService)Text31_Sum1).CalcItem(this.Table1.Montant_Sal_);
+				Text31_Sum1.CalcItem(this.Table1.Montant_Sal_);
             }
             catch (Exception ex)
             {
@@ -188,7 +188,7 @@ namespace Reports
             }
 			try
 			{
-				((StiAggregateFunctionService)Text31_Sum2).CalcItem(this.Table1.Montant_Pat_);
+				Text31_Sum2.CalcItem(this.Table1.Montant_Pat_);
             }
             catch (Exception ex)
             {
