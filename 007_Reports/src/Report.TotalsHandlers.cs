@@ -23,43 +23,43 @@ namespace Reports
         public void GroupHeaderBand1__BeginRender(object sender, EventArgs e)
         {
             this.Text32_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text32).TextValue = "";
+            this.Text32.TextValue = "";
             this.Text33_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text33).TextValue = "";
+            this.Text33.TextValue = "";
             this.Text35_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text35).TextValue = "";
+            this.Text35.TextValue = "";
             this.Text37_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text37).TextValue = "";
+            this.Text37.TextValue = "";
             this.Text39_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text39).TextValue = "";
+            this.Text39.TextValue = "";
             this.Text41_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text41).TextValue = "";
+            this.Text41.TextValue = "";
             this.Text43_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text43).TextValue = "";
+            this.Text43.TextValue = "";
             this.Text45_Sum.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text45).TextValue = "";
+            this.Text45.TextValue = "";
             // Text47 has two accumulators: seniority leave earned and seniority leave taken, the
             // same two fields that feed Text33 and Text35.
             this.Text47_Sum1.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text47).TextValue = "";
+            this.Text47.TextValue = "";
             this.Text47_Sum2.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text47).TextValue = "";
+            this.Text47.TextValue = "";
             // Text49 has three accumulators over previous-period values: leave earned, extra leave
             // earned and leave taken, the same fields that feed Text43, Text39 and Text45.
             this.Text49_Sum1.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text49).TextValue = "";
+            this.Text49.TextValue = "";
             this.Text49_Sum2.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text49).TextValue = "";
+            this.Text49.TextValue = "";
             this.Text49_Sum3.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text49).TextValue = "";
+            this.Text49.TextValue = "";
             // Text50 has three accumulators over current-period values: leave earned, extra leave
             // earned and leave taken, the same fields that feed Text32, Text37 and Text41.
             this.Text50_Sum1.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).TextValue = "";
+            this.Text50.TextValue = "";
             this.Text50_Sum2.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).TextValue = "";
+            this.Text50.TextValue = "";
             this.Text50_Sum3.Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).TextValue = "";
+            this.Text50.TextValue = "";
         }
 
         /// <summary>
@@ -70,17 +70,17 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__EndRender(object sender, EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text32).SetText(new StiGetValue(this.Text32_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).SetText(new StiGetValue(this.Text50_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text49).SetText(new StiGetValue(this.Text49_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text47).SetText(new StiGetValue(this.Text47_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text45).SetText(new StiGetValue(this.Text45_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text43).SetText(new StiGetValue(this.Text43_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text41).SetText(new StiGetValue(this.Text41_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text39).SetText(new StiGetValue(this.Text39_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text37).SetText(new StiGetValue(this.Text37_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text35).SetText(new StiGetValue(this.Text35_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text33).SetText(new StiGetValue(this.Text33_GetValue_End));
+            this.Text32.SetText(new StiGetValue(this.Text32_GetValue_End));
+            this.Text50.SetText(new StiGetValue(this.Text50_GetValue_End));
+            this.Text49.SetText(new StiGetValue(this.Text49_GetValue_End));
+            this.Text47.SetText(new StiGetValue(this.Text47_GetValue_End));
+            this.Text45.SetText(new StiGetValue(this.Text45_GetValue_End));
+            this.Text43.SetText(new StiGetValue(this.Text43_GetValue_End));
+            this.Text41.SetText(new StiGetValue(this.Text41_GetValue_End));
+            this.Text39.SetText(new StiGetValue(this.Text39_GetValue_End));
+            this.Text37.SetText(new StiGetValue(this.Text37_GetValue_End));
+            this.Text35.SetText(new StiGetValue(this.Text35_GetValue_End));
+            this.Text33.SetText(new StiGetValue(this.Text33_GetValue_End));
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace Reports
         /// </summary>
         public void Etat_des_congés_payésWordsToEnd__EndRender(object sender, EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text10).SetText(new StiGetValue(this.Text10_GetValue_End));
+            this.Text10.SetText(new StiGetValue(this.Text10_GetValue_End));
         }
 
 		#endregion

@@ -170,7 +170,7 @@ namespace Reports
 											// formatting. Every numeric cell in this report passes
 											// through it, so export handling stays the same for
 											// all of them.
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text5).TextFormat.Format(CheckExcelValue(sender, Today));
+											e.Value = Text5.TextFormat.Format(CheckExcelValue(sender, Today));
 										}
 									public void Text26__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
@@ -325,42 +325,42 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 											// directly. The footer aggregators must sum these same
 											// fields, or a column total will no longer match its
 											// rows.
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text34).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGot));
+											e.Value = Text34.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGot));
 										}
 		public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text38).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityGot));
+											e.Value = Text38.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityGot));
 										}
 		public void Text40__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text40).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityTaken));
+											e.Value = Text40.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityTaken));
 										}
 		public void Text42__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text42).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSuppGot));
+											e.Value = Text42.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSuppGot));
 										}
 		public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text44).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSuppGotN1));
+											e.Value = Text44.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSuppGotN1));
 										}
 		public void Text46__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text46).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpTaken));
+											e.Value = Text46.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpTaken));
 										}
 		public void Text36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text36).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGotN1));
+											e.Value = Text36.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGotN1));
 										}
 		public void Text48__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text48).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpTakenN1));
+											e.Value = Text48.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpTakenN1));
 										}
 		public void Text3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
 											// Remaining seniority leave is earned minus taken. No
 											// supplementary term is added for seniority. Example:
 											// 3 earned and 1 taken gives 2.
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text3).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityGot-Paycheck.TotalCpSeniorityTaken));
+											e.Value = Text3.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpSeniorityGot-Paycheck.TotalCpSeniorityTaken));
 										}
 		public void Text25__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
@@ -368,14 +368,14 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 											// earned. Example: 25 earned, 2 supplementary and 20
 											// taken gives 7. The result is negative when more days
 											// were taken than earned.
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text25).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGotN1+Paycheck.TotalCpSuppGotN1-Paycheck.TotalCpTakenN1));
+											e.Value = Text25.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGotN1+Paycheck.TotalCpSuppGotN1-Paycheck.TotalCpTakenN1));
 										}
 		public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
 											// Remaining current-period leave uses the same formula
 											// on the N fields. Example: 10 earned, 1 supplementary
 											// and 4 taken gives 7.
-											e.Value = ((Stimulsoft.Report.Components.StiText)Text29).TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGot+Paycheck.TotalCpSuppGot-Paycheck.TotalCpTaken));
+											e.Value = Text29.TextFormat.Format(CheckExcelValue(sender, Paycheck.TotalCpGot+Paycheck.TotalCpSuppGot-Paycheck.TotalCpTaken));
 										}
 								public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 										{
@@ -396,7 +396,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 									// ChangeType converts the aggregator result to decimal before
 									// formatting, so the footer is formatted the same way as the
 									// row values it sums.
-									return ((Stimulsoft.Report.Components.StiText)Text32).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text32_Sum.GetValue(), typeof(decimal), true)));
+									return Text32.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text32_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -405,7 +405,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text33_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text33).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text33_Sum.GetValue(), typeof(decimal), true)));
+									return Text33.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text33_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text35__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -414,7 +414,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text35_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text35).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text35_Sum.GetValue(), typeof(decimal), true)));
+									return Text35.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text35_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -423,7 +423,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text37_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text37).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text37_Sum.GetValue(), typeof(decimal), true)));
+									return Text37.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text37_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -432,7 +432,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text39_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text39).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text39_Sum.GetValue(), typeof(decimal), true)));
+									return Text39.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text39_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text41__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -441,7 +441,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text41_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text41).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text41_Sum.GetValue(), typeof(decimal), true)));
+									return Text41.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text41_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text43__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -450,7 +450,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text43).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text43_Sum.GetValue(), typeof(decimal), true)));
+									return Text43.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text43_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -459,7 +459,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 								}
 	public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 								{
-									return ((Stimulsoft.Report.Components.StiText)Text45).TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text45_Sum.GetValue(), typeof(decimal), true)));
+									return Text45.TextFormat.Format(CheckExcelValue(sender, Stimulsoft.Report.StiReport.ChangeType(Text45_Sum.GetValue(), typeof(decimal), true)));
 								}
 										public void Text47__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -476,7 +476,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 									// Text47_Sum1 must aggregate TotalCpSeniorityGot and
 									// Text47_Sum2 TotalCpSeniorityTaken. Swapping their bindings
 									// flips the sign of the total without any error.
-									return ((Stimulsoft.Report.Components.StiText)Text47).TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text47_Sum1.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text47_Sum2.GetValue(), typeof(decimal), true)));
+									return Text47.TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text47_Sum1.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text47_Sum2.GetValue(), typeof(decimal), true)));
 								}
 										public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -491,7 +491,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 									// The operand order must match the expression above. Sum1 is
 									// earned N-1, Sum2 is supplementary N-1 and Sum3 is taken N-1.
 									// Only Sum3 is subtracted.
-									return ((Stimulsoft.Report.Components.StiText)Text49).TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum1.GetValue(), typeof(decimal), true)+(decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum2.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum3.GetValue(), typeof(decimal), true)));
+									return Text49.TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum1.GetValue(), typeof(decimal), true)+(decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum2.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text49_Sum3.GetValue(), typeof(decimal), true)));
 								}
 										public void Text50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 								{
@@ -506,7 +506,7 @@ public void GroupHeaderBand1__GetValue(object sender, Stimulsoft.Report.Events.S
 									// Sum1 and Sum2 are added and Sum3 is subtracted. Each
 									// aggregator must stay bound to the field at the same position
 									// in the expression above.
-									return ((Stimulsoft.Report.Components.StiText)Text50).TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum1.GetValue(), typeof(decimal), true)+(decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum2.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum3.GetValue(), typeof(decimal), true)));
+									return Text50.TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum1.GetValue(), typeof(decimal), true)+(decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum2.GetValue(), typeof(decimal), true)-(decimal)Stimulsoft.Report.StiReport.ChangeType(Text50_Sum3.GetValue(), typeof(decimal), true)));
 								}
 
 }
