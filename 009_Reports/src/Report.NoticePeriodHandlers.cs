@@ -17,7 +17,7 @@ namespace Reports
 		public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text49.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text49).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text49.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.UndoneAndUnpaidAdvanceNoticeStartDate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " + FullSettlment.UndoneAndUnpaidAdvanceNoticeEndDate.ToString("dd/MM/yyyy"))))));
 		}
@@ -49,7 +49,7 @@ namespace Reports
 		public void Text53__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text53.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text53).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text53.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.DoneAndPaidAdvanceNoticeStartdate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " + FullSettlment.DoneAndPaidAdvanceNoticeEnddate.ToString("dd/MM/yyyy"))))));
 		}
@@ -79,7 +79,7 @@ namespace Reports
 		public void Text57__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text57.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text57).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text57.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.UndoneAndPaidAdvanceNoticeStartDate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " 
 						+ (FullSettlment.UndoneAndPaidAdvanceNoticeEndDate.ToString("dd/MM/yyyy") + "\r\n"))))));
@@ -151,7 +151,7 @@ namespace Reports
 		public void Text75__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text75.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text75).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text75.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.ReclassementNoticeStartDate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " + FullSettlment.ReclassementNoticeEndDate.ToString("dd/MM/yyyy"))))));
 		}
@@ -176,7 +176,7 @@ namespace Reports
 		public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text31.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text31).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text31.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.MobilityNoticeStartDate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " + FullSettlment.MobilityNoticeEndDate.ToString("dd/MM/yyyy"))))));
 		}
@@ -201,7 +201,7 @@ namespace Reports
 		public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			//Code for the event Text44.GetValue
-			e.Value =((Stimulsoft.Report.Components.StiText)this.Text44).TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
+			e.Value =this.Text44.TextFormat.Format(this.CheckExcelValue(sender, ("Du  " 
 						+ (FullSettlment.PrevenanceNoticeStartDate.ToString("dd/MM/yyyy") 
 						+ ("  Au  " + FullSettlment.PrevenanceNoticeEndDate.ToString("dd/MM/yyyy"))))));
 		}
@@ -214,7 +214,7 @@ namespace Reports
 		public void Fiche___Fin_de_contrat_STCWordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
 			//Code for the event Fiche___Fin_de_contrat_STCWordsToEnd.EndRender
-			((Stimulsoft.Report.Components.StiSimpleText)this.Text46).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text46_GetValue_End));
+			this.Text46.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text46_GetValue_End));
 		}
 	}
 }

@@ -123,7 +123,7 @@ namespace Reports
 		/// </summary>
 		public void Text40__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text40).TextFormat.Format(CheckExcelValue(sender, this.Today));
+			e.Value = this.Text40.TextFormat.Format(CheckExcelValue(sender, this.Today));
 		}
 
 		public void Text20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -259,7 +259,7 @@ namespace Reports
 
 		public void Text26__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text26).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ResumptionScheduledDate));
+			e.Value = this.Text26.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ResumptionScheduledDate));
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace Reports
 
 		public void Text27__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text27).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.IndemnisationStartDate));
+			e.Value = this.Text27.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.IndemnisationStartDate));
 		}
 
 		/// <summary>
@@ -308,17 +308,17 @@ namespace Reports
 
 		public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text28).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.IndemnisationEndDate));
+			e.Value = this.Text28.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.IndemnisationEndDate));
 		}
 
 		public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text29).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfCPWorkingDays));
+			e.Value = this.Text29.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfCPWorkingDays));
 		}
 
 		public void Text30__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text30).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.AdvanceNoticeIndemnities));
+			e.Value = this.Text30.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.AdvanceNoticeIndemnities));
 		}
 
 		public void CheckBox7__GetChecked(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
@@ -328,27 +328,27 @@ namespace Reports
 
 		public void Text32__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text32).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ConventionalTerminationSignatureDate));
+			e.Value = this.Text32.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ConventionalTerminationSignatureDate));
 		}
 
 		public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text33).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.BreachOfContractNotificationDate));
+			e.Value = this.Text33.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.BreachOfContractNotificationDate));
 		}
 
 		public void Text34__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text34).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.EngagementDateOfTheLayoff));
+			e.Value = this.Text34.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.EngagementDateOfTheLayoff));
 		}
 
 		public void Text36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text36).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ContractEndDate));
+			e.Value = this.Text36.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.ContractEndDate));
 		}
 
 		public void Text37__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text37).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.LeaveDate));
+			e.Value = this.Text37.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.LeaveDate));
 		}
 
 		public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -445,7 +445,7 @@ namespace Reports
 
 		public void Text59__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text59).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfMonthsCSP));
+			e.Value = this.Text59.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfMonthsCSP));
 		}
 
 		public void Text61__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -496,7 +496,7 @@ namespace Reports
 
 		public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = ((Stimulsoft.Report.Components.StiText)this.Text51).TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfDifHours));
+			e.Value = this.Text51.TextFormat.Format(CheckExcelValue(sender, this.FullSettlment.NumberOfDifHours));
 		}
 
 		public void Text50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -543,11 +543,11 @@ namespace Reports
 		{
 			if (this.FullSettlment.PrevPortability.ToString().ToLower() == ToString("02").ToLower())
 			{
-				((Stimulsoft.Report.Components.StiSimpleText)((Stimulsoft.Report.Components.StiText)sender)).TextValue = ToString(sender, "Non", true);
+				((Stimulsoft.Report.Components.StiText)sender).TextValue = ToString(sender, "Non", true);
 			}
 			else if (this.FullSettlment.PrevPortability.ToString().ToLower() == ToString("01").ToLower())
 			{
-				((Stimulsoft.Report.Components.StiSimpleText)((Stimulsoft.Report.Components.StiText)sender)).TextValue = ToString(sender, "Oui", true);
+				((Stimulsoft.Report.Components.StiText)sender).TextValue = ToString(sender, "Oui", true);
 			}
 		}
 
