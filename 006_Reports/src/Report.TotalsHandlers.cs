@@ -28,7 +28,7 @@ namespace Reports
             }
             catch (Exception ex)
             {
-                // The log line names the aggregate that failed, because all sixteen handlers here
+                // The log line names the aggregate that failed, because all sixteen try blocks here
                 // share the same shape and would be indistinguishable otherwise.
                 StiLogService.Write(this.GetType(), "DataTable1 RenderingEvent Text48_Sum ...ERROR");
                 // The exception is logged separately so the full details are kept in the log, not
