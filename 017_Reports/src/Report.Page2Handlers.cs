@@ -67,7 +67,7 @@ namespace Reports
 		/// </summary>
 		public string Text29_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return "Page : " + ToString((object)sender, PageNumber+PayrollBookSettingsEntity.NbPages-1, true) + " / " + ToString((object)sender, TotalPageCount, true);
+			return "Page : " + ToString(sender, PageNumber+PayrollBookSettingsEntity.NbPages-1, true) + " / " + ToString(sender, TotalPageCount, true);
 		}
 
 		public void CrossTitle3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -220,8 +220,8 @@ namespace Reports
 		/// </summary>
 		public void Livre_de_payeWordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
-			((Stimulsoft.Report.Components.StiSimpleText)Texte34).SetText(new Stimulsoft.Report.Components.StiGetValue(Texte34_GetValue_End));
-			((Stimulsoft.Report.Components.StiSimpleText)Text29).SetText(new Stimulsoft.Report.Components.StiGetValue(Text29_GetValue_End));
+			Texte34.SetText(new Stimulsoft.Report.Components.StiGetValue(Texte34_GetValue_End));
+			Text29.SetText(new Stimulsoft.Report.Components.StiGetValue(Text29_GetValue_End));
 		}
 	}
 }

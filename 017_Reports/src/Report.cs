@@ -170,7 +170,7 @@ namespace Reports
         {
             // Today is formatted with this component's own TextFormat, and CheckExcelValue is
             // applied to the date first.
-            e.Value = ((StiText)this.Text10).TextFormat.Format(this.CheckExcelValue(sender, this.Today));
+            e.Value = this.Text10.TextFormat.Format(this.CheckExcelValue(sender, this.Today));
         }
 
         public void Text1__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -337,9 +337,9 @@ namespace Reports
         public System.String Texte34_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             return ("Page : " 
-                        + (this.ToString(((StiComponent)sender), (this.PageNumber 
+                        + (this.ToString(sender, (this.PageNumber 
                         + (this.PayrollBookSettingsEntity.NbPages - 1)), true) 
-                        + (" / " + this.ToString(((StiComponent)sender), this.TotalPageCount, true))));
+                        + (" / " + this.ToString(sender, this.TotalPageCount, true))));
         }
 
         public void CrossTab1_RowTotal2__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -534,7 +534,7 @@ namespace Reports
         
         public void Page1_BeforePrint(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiPage)this.Page1).SegmentPerHeight = this.PayrollBookSettingsEntity.NbPages;
+            this.Page1.SegmentPerHeight = this.PayrollBookSettingsEntity.NbPages;
         }
         
         private void Page2_Conditions(System.Object sender, System.EventArgs e)
@@ -559,7 +559,7 @@ namespace Reports
         public void Text3__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // This is the Page2 copy of Text10__GetValue, and it uses Text3's own format.
-            e.Value = ((StiText)this.Text3).TextFormat.Format(this.CheckExcelValue(sender, this.Today));
+            e.Value = this.Text3.TextFormat.Format(this.CheckExcelValue(sender, this.Today));
         }
 
         public void Text11__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
