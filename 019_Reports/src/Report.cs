@@ -781,7 +781,7 @@ namespace Reports
 		/// </summary>
 		public void Registre_du_personnelWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(Text10)).SetText(new Stimulsoft.Report.Components.StiGetValue(Text10_GetValue_End));
+            Text10.SetText(new Stimulsoft.Report.Components.StiGetValue(Text10_GetValue_End));
         }
         #endregion ComponentEvents
     }
