@@ -9,9 +9,10 @@ using System.ComponentModel;
 namespace Reports
 {
     /// <summary>
-    /// Payroll report template built on BandReport. The part shown here fills the report
-    /// dictionary: the column lists of the two data sources and the query set that feeds the
-    /// report.
+    /// Payroll report template built on BandReport. The part shown here builds the report:
+    /// InitializeComponent creates the data sources, relations, pages and components, and
+    /// InitializeComponent3 fills the column lists of the last two data sources and adds the
+    /// query set that feeds the report.
     /// </summary>
     public partial class Report : BandReport
     {

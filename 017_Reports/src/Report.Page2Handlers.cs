@@ -107,8 +107,8 @@ namespace Reports
 
 		public void CrossTab2_ColTotal2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// The second column total carries the running cumulative amounts, not a per-period
-			// total.
+			// The second column total sums the paycheck (or employee) columns of each
+			// establishment.
 			e.Value ="Cumuls";
 		}
 

@@ -65,7 +65,7 @@ namespace Reports {
         
         /// <summary>
         /// Query-backed source for the company list; the last constructor argument is the same
-        /// identifier as in ItemIndexDataSource, tying both queries to one source.
+        /// identifier as in ItemIndexDataSource, tying both queries to one database.
         /// </summary>
         public class SocietyDataSource : EBP.Framework.Windows.Report.BandReportDictionary.BandReportQuerySource {
             

@@ -573,8 +573,8 @@ namespace Reports
         }
         
         /// <summary>
-        /// CheckBox1 to CheckBox12 on Page2 mirror CheckBox2 to CheckBox7 on Page1 and read the
-        /// same settings.
+        /// CheckBox1 and CheckBox8 to CheckBox12 on Page2 mirror CheckBox2 to CheckBox7 on Page1
+        /// and read the same settings.
         /// </summary>
         public void CheckBox1__GetChecked(System.Object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
         {
