@@ -1379,8 +1379,8 @@ namespace  Reports
             }
             
             /// <summary>
-            /// Only the accountant's civility and last name are read here; no first name column is
-            /// mapped.
+            /// Only the accountant's civility and last name are read here; the first name and the
+            /// accountant's other columns follow in Report.PayrollOptionsEdiAndPreferences.cs.
             /// </summary>
             public virtual string Expert_Accountant_Civility
             {
