@@ -78,7 +78,7 @@ namespace Stimulsoft.Report.Dictionary
             parent == null ? new List<DataRow>() : ChildSource.Rows.Where(c => SameKeys(parent, ParentColumns, c, ChildColumns)).ToList();
     }
 
-    /// <summary>A row of a data source, read by column name; a missing column or a null reads null.</summary>
+    /// <summary>A row of a data source, read by column name; a missing column reads null, a null cell DBNull.</summary>
     public class StiDataRow
     {
         internal StiDataSource Source;
