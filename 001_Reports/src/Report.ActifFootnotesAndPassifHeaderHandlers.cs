@@ -22,25 +22,25 @@ namespace Reports {
         /// print, so it is turned back into a number here.
         /// </summary>
         public void Text413_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_13 = ((Text)(sender));
-            if (((r_13.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_13.Text.Value))) {
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
                 // Drops non-breaking spaces, which are the printed thousands separators, so the
                 // spreadsheet gets bare digits. For example, "1 234,56" becomes "1234,56".
-                e.Value = r_13.Text.Value.Replace("\u00A0", "");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
                 // The first comma marks the decimal part of the printed amount. When there is no
                 // comma, the value stays at -1 and the amount is taken as having no decimals.
-                int v_0 = r_13.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
                     // The decimal count is everything after the comma. For "1 234,56" that is
                     // "56", so 2 decimals. For "12,5" it is 1. The count keeps the exported cell
                     // at the same precision as the printed one.
-                    v_1 = r_13.Text.Value.Substring((v_0 + 1)).Length;
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
                 // The format is rebuilt on every export, so it always follows the decimals of the
                 // text just read, not a fixed setting.
-                r_13.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -56,16 +56,16 @@ namespace Reports {
         /// the decimal count from the digits after the comma.
         /// </summary>
         public void Text414_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_14 = ((Text)(sender));
-            if (((r_14.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_14.Text.Value))) {
-                e.Value = r_14.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_14.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_14.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_14.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -74,16 +74,16 @@ namespace Reports {
         }
         
         public void Text415_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_15 = ((Text)(sender));
-            if (((r_15.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_15.Text.Value))) {
-                e.Value = r_15.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_15.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_15.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -94,16 +94,16 @@ namespace Reports {
         }
         
         public void Text416_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_16 = ((Text)(sender));
-            if (((r_16.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_16.Text.Value))) {
-                e.Value = r_16.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_16.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_16.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -112,16 +112,16 @@ namespace Reports {
         }
         
         public void Text417_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_17 = ((Text)(sender));
-            if (((r_17.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_17.Text.Value))) {
-                e.Value = r_17.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_17.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_17.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_17.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -132,16 +132,16 @@ namespace Reports {
         }
         
         public void Text418_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_18 = ((Text)(sender));
-            if (((r_18.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_18.Text.Value))) {
-                e.Value = r_18.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_18.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_18.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -151,16 +151,16 @@ namespace Reports {
         }
         
         public void Text411_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_19 = ((Text)(sender));
-            if (((r_19.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_19.Text.Value))) {
-                e.Value = r_19.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_19.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_19.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -174,16 +174,16 @@ namespace Reports {
         }
         
         public void Text420_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_20 = ((Text)(sender));
-            if (((r_20.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_20.Text.Value))) {
-                e.Value = r_20.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_20.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_20.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -194,16 +194,16 @@ namespace Reports {
         }
         
         public void Text421_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_21 = ((Text)(sender));
-            if (((r_21.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_21.Text.Value))) {
-                e.Value = r_21.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_21.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_21.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_21.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -214,16 +214,16 @@ namespace Reports {
         }
         
         public void Text422_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_22 = ((Text)(sender));
-            if (((r_22.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_22.Text.Value))) {
-                e.Value = r_22.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_22.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_22.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_22.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -233,16 +233,16 @@ namespace Reports {
         }
         
         public void Text423_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_23 = ((Text)(sender));
-            if (((r_23.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_23.Text.Value))) {
-                e.Value = r_23.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_23.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_23.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_23.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -252,16 +252,16 @@ namespace Reports {
         }
         
         public void Text424_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_24 = ((Text)(sender));
-            if (((r_24.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_24.Text.Value))) {
-                e.Value = r_24.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_24.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_24.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_24.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -271,16 +271,16 @@ namespace Reports {
         }
         
         public void Text425_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_25 = ((Text)(sender));
-            if (((r_25.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_25.Text.Value))) {
-                e.Value = r_25.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_25.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_25.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -378,16 +378,16 @@ namespace Reports {
         }
         
         public void Text171_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_171 = ((Text)(sender));
-            if (((r_171.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_171.Text.Value))) {
-                e.Value = r_171.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_171.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_171.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_171.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -411,16 +411,16 @@ namespace Reports {
         }
         
         public void Text172_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_172 = ((Text)(sender));
-            if (((r_172.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_172.Text.Value))) {
-                e.Value = r_172.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_172.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_172.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_172.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         
@@ -447,16 +447,16 @@ namespace Reports {
         /// exports with the same rules.
         /// </summary>
         public void Text176_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
-            Text r_176 = ((Text)(sender));
-            if (((r_176.Text != null) 
-                        && !string.IsNullOrWhiteSpace(r_176.Text.Value))) {
-                e.Value = r_176.Text.Value.Replace("\u00A0", "");
-                int v_0 = r_176.Text.Value.IndexOf(",");
-                int v_1 = 0;
-                if ((v_0 != -1)) {
-                    v_1 = r_176.Text.Value.Substring((v_0 + 1)).Length;
+            Text text = ((Text)(sender));
+            if (((text.Text != null) 
+                        && !string.IsNullOrWhiteSpace(text.Text.Value))) {
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int commaIndex = text.Text.Value.IndexOf(",");
+                int decimals = 0;
+                if ((commaIndex != -1)) {
+                    decimals = text.Text.Value.Substring((commaIndex + 1)).Length;
                 }
-                r_176.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", v_1, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
     }
