@@ -36,7 +36,7 @@ namespace Reports
             // The decimal count comes from the folder's currency options at print time: with 2 the
             // pattern is "{0:N2}" and 1234.5 prints as "1 234,50" in a French culture.
             // CheckExcelValue sees that string before TextFormat formats it again.
-            e.Value = ((StiText)Text75).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AE)));
+            e.Value = Text75.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AE)));
         }
 
         public void Text75_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -84,7 +84,7 @@ namespace Reports
         public void Text76__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AG.
-            e.Value = ((StiText)Text76).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AG)));
+            e.Value = Text76.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AG)));
         }
 
         public void Text76_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -118,7 +118,7 @@ namespace Reports
         public void Text77__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AI.
-            e.Value = ((StiText)Text77).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AI)));
+            e.Value = Text77.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AI)));
         }
 
         public void Text77_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -151,7 +151,7 @@ namespace Reports
         public void Text78__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AK.
-            e.Value = ((StiText)Text78).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AK)));
+            e.Value = Text78.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AK)));
         }
 
         public void Text78_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -184,7 +184,7 @@ namespace Reports
         public void Text79__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AM.
-            e.Value = ((StiText)Text79).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AM)));
+            e.Value = Text79.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AM)));
         }
 
         public void Text79_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -217,7 +217,7 @@ namespace Reports
         public void Text92__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AO.
-            e.Value = ((StiText)Text92).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AO)));
+            e.Value = Text92.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AO)));
         }
 
         public void Text92_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -250,7 +250,7 @@ namespace Reports
         public void Text93__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AQ.
-            e.Value = ((StiText)Text93).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AQ)));
+            e.Value = Text93.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AQ)));
         }
 
         public void Text93_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -283,7 +283,7 @@ namespace Reports
         public void Text94__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AS.
-            e.Value = ((StiText)Text94).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AS)));
+            e.Value = Text94.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AS)));
         }
 
         public void Text94_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -316,7 +316,7 @@ namespace Reports
         public void Text95__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AU.
-            e.Value = ((StiText)Text95).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AU)));
+            e.Value = Text95.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AU)));
         }
 
         public void Text95_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -349,7 +349,7 @@ namespace Reports
         public void Text96__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AW.
-            e.Value = ((StiText)Text96).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AW)));
+            e.Value = Text96.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AW)));
         }
 
         public void Text96_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -382,7 +382,7 @@ namespace Reports
         public void Text97__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_AY.
-            e.Value = ((StiText)Text97).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AY)));
+            e.Value = Text97.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_AY)));
         }
 
         public void Text97_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -416,7 +416,7 @@ namespace Reports
         public void Text110__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Same as Text75, reading Actif_BACT.
-            e.Value = ((StiText)Text110).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_BACT)));
+            e.Value = Text110.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_BACT)));
         }
 
         public void Text110_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -451,7 +451,7 @@ namespace Reports
         {
             // Same as Text75, reading Actif_BACV. No export handler follows it here, so this cell
             // goes through no GetExcelValue below.
-            e.Value = ((StiText)Text111).TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_BACV)));
+            e.Value = Text111.TextFormat.Format(this.CheckExcelValue(sender, base.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Actif_BACV)));
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Reports {
     public partial class Report : BandReport {
         
         public void Text413__GetValue(object sender, StiGetValueEventArgs e) {
-            e.Value = ((StiText)(this.Text413)).TextFormat.Format(this.CheckExcelValue(sender, "Créances :"));
+            e.Value = this.Text413.TextFormat.Format(this.CheckExcelValue(sender, "Créances :"));
         }
         
         /// <summary>
@@ -48,7 +48,7 @@ namespace Reports {
             // The pattern is built from the folder's decimal setting. For example, 2 gives
             // "{0:N2}", so every amount on the page uses the folder's precision rather than a
             // fixed one.
-            e.Value = ((StiText)(this.Text414)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CT)));
+            e.Value = this.Text414.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CT)));
         }
         
         /// <summary>
@@ -70,7 +70,7 @@ namespace Reports {
         }
         
         public void Text415__GetValue(object sender, StiGetValueEventArgs e) {
-            e.Value = ((StiText)(this.Text415)).TextFormat.Format(this.CheckExcelValue(sender, "Stocks :"));
+            e.Value = this.Text415.TextFormat.Format(this.CheckExcelValue(sender, "Stocks :"));
         }
         
         public void Text415_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -90,7 +90,7 @@ namespace Reports {
         public void Text416__GetValue(object sender, StiGetValueEventArgs e) {
             // Uses the same folder-driven "{0:N…}" pattern as the other amounts, so changing the
             // folder decimals changes every line at once.
-            e.Value = ((StiText)(this.Text416)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CS)));
+            e.Value = this.Text416.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CS)));
         }
         
         public void Text416_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -108,7 +108,7 @@ namespace Reports {
         }
         
         public void Text417__GetValue(object sender, StiGetValueEventArgs e) {
-            e.Value = ((StiText)(this.Text417)).TextFormat.Format(this.CheckExcelValue(sender, "Immobilisations :"));
+            e.Value = this.Text417.TextFormat.Format(this.CheckExcelValue(sender, "Immobilisations :"));
         }
         
         public void Text417_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -128,7 +128,7 @@ namespace Reports {
         public void Text418__GetValue(object sender, StiGetValueEventArgs e) {
             // The label holds a line break and an asterisk that points to a footnote, so the cell
             // must be tall enough for two lines.
-            e.Value = ((StiText)(this.Text418)).TextFormat.Format(this.CheckExcelValue(sender, "Clause de réserve\r\nde propriété :*"));
+            e.Value = this.Text418.TextFormat.Format(this.CheckExcelValue(sender, "Clause de réserve\r\nde propriété :*"));
         }
         
         public void Text418_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -147,7 +147,7 @@ namespace Reports {
         
         public void Text411__GetValue(object sender, StiGetValueEventArgs e) {
             // Amount line for Actif_CP, shown with the folder's decimals like the other amounts.
-            e.Value = ((StiText)(this.Text411)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CP)));
+            e.Value = this.Text411.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CP)));
         }
         
         public void Text411_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -170,7 +170,7 @@ namespace Reports {
         }
         
         public void Text420__GetValue(object sender, StiGetValueEventArgs e) {
-            e.Value = ((StiText)(this.Text420)).TextFormat.Format(this.CheckExcelValue(sender, "Créances :"));
+            e.Value = this.Text420.TextFormat.Format(this.CheckExcelValue(sender, "Créances :"));
         }
         
         public void Text420_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -190,7 +190,7 @@ namespace Reports {
         public void Text421__GetValue(object sender, StiGetValueEventArgs e) {
             // The "(3)" matches a footnote reference elsewhere on the page, so keep the numbering
             // in step if labels change.
-            e.Value = ((StiText)(this.Text421)).TextFormat.Format(this.CheckExcelValue(sender, "(3) Part à plus d\'un an :"));
+            e.Value = this.Text421.TextFormat.Format(this.CheckExcelValue(sender, "(3) Part à plus d\'un an :"));
         }
         
         public void Text421_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -209,7 +209,7 @@ namespace Reports {
         
         public void Text422__GetValue(object sender, StiGetValueEventArgs e) {
             // The "(2)" footnote label is split across two lines with an explicit line break.
-            e.Value = ((StiText)(this.Text422)).TextFormat.Format(this.CheckExcelValue(sender, "(2) Part à moins d\'un an des \r\n" +
+            e.Value = this.Text422.TextFormat.Format(this.CheckExcelValue(sender, "(2) Part à moins d\'un an des \r\n" +
                         "immobilisations financières nettes :"));
         }
         
@@ -229,7 +229,7 @@ namespace Reports {
         
         public void Text423__GetValue(object sender, StiGetValueEventArgs e) {
             // Amount line for Actif_CO4, using the folder-driven number pattern.
-            e.Value = ((StiText)(this.Text423)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CO4)));
+            e.Value = this.Text423.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CO4)));
         }
         
         public void Text423_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -248,7 +248,7 @@ namespace Reports {
         
         public void Text424__GetValue(object sender, StiGetValueEventArgs e) {
             // Opens the footnote block. The "(1)" here is the first of the numbered references.
-            e.Value = ((StiText)(this.Text424)).TextFormat.Format(this.CheckExcelValue(sender, "Renvois : (1) Dont droit au bail :"));
+            e.Value = this.Text424.TextFormat.Format(this.CheckExcelValue(sender, "Renvois : (1) Dont droit au bail :"));
         }
         
         public void Text424_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -267,7 +267,7 @@ namespace Reports {
         
         public void Text425__GetValue(object sender, StiGetValueEventArgs e) {
             // Amount line for Actif_CR, using the same folder decimals as the rest of the page.
-            e.Value = ((StiText)(this.Text425)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CR)));
+            e.Value = this.Text425.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Actif_CR)));
         }
         
         public void Text425_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -292,7 +292,7 @@ namespace Reports {
         public void Text201__GetValue(object sender, StiGetValueEventArgs e) {
             // Print date of the report. It goes through CheckExcelValue like the other cells so it
             // exports consistently.
-            e.Value = ((StiText)(this.Text201)).TextFormat.Format(this.CheckExcelValue(sender, this.Today));
+            e.Value = this.Text201.TextFormat.Format(this.CheckExcelValue(sender, this.Today));
         }
         
         public void Texte2__GetValue(object sender, StiGetValueEventArgs e) {
@@ -347,13 +347,13 @@ namespace Reports {
         
         public void Text43b__GetValue(object sender, StiGetValueEventArgs e) {
             // Column header for the prior-period figures.
-            e.Value = ((StiText)(this.Text43b)).TextFormat.Format(this.CheckExcelValue(sender, "N-1"));
+            e.Value = this.Text43b.TextFormat.Format(this.CheckExcelValue(sender, "N-1"));
         }
         
         public void Text45b__GetValue(object sender, StiGetValueEventArgs e) {
             // Column header showing the closing date of the period. It is formatted by the
             // component's own text format.
-            e.Value = ((StiText)(this.Text45b)).TextFormat.Format(this.CheckExcelValue(sender, this.BilanSettingsEntity.PeriodRange_LastDate));
+            e.Value = this.Text45b.TextFormat.Format(this.CheckExcelValue(sender, this.BilanSettingsEntity.PeriodRange_LastDate));
         }
         
         /// <summary>
@@ -374,7 +374,7 @@ namespace Reports {
         public void Text171__GetValue(object sender, StiGetValueEventArgs e) {
             // Passif_DA amount, formatted with the folder's decimals. It is only shown when the
             // condition above leaves the cell enabled.
-            e.Value = ((StiText)(this.Text171)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DA)));
+            e.Value = this.Text171.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DA)));
         }
         
         public void Text171_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -407,7 +407,7 @@ namespace Reports {
         
         public void Text172__GetValue(object sender, StiGetValueEventArgs e) {
             // Passif_DB amount, using the folder's decimal setting.
-            e.Value = ((StiText)(this.Text172)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DB)));
+            e.Value = this.Text172.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DB)));
         }
         
         public void Text172_GetExcelValue(object sender, StiGetExcelValueEventArgs e) {
@@ -439,7 +439,7 @@ namespace Reports {
         
         public void Text176__GetValue(object sender, StiGetValueEventArgs e) {
             // Passif_DC amount, using the folder's decimal setting.
-            e.Value = ((StiText)(this.Text176)).TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DC)));
+            e.Value = this.Text176.TextFormat.Format(this.CheckExcelValue(sender, this.Format(string.Concat("{0:N", this.AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber, "}"), this.PrintingVariableEntity.Passif_DC)));
         }
         
         /// <summary>

@@ -86,7 +86,7 @@ public System.String Text344_GetValue_End(
 // The decimal count comes from the folder options, so a DecimalNumber of 2 builds "{0:N2}" and a
 // total of 1234.5 prints as 1 234,50 under a French culture. The same pattern is used by every
 // total in this band.
-return ((StiText)(Text344)).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((System.Decimal)(ChangeType(Text344_Sum.GetValue(), typeof(System.Decimal), true))))));
+return Text344.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((System.Decimal)(ChangeType(Text344_Sum.GetValue(), typeof(System.Decimal), true))))));
 }
 
 public void Text344_GetExcelValue(
@@ -131,7 +131,7 @@ e.StoreToPrinted = true;
 public System.String Text345_GetValue_End(
     StiComponent sender)
 {
-return ((StiText)(Text345)).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), (-((System.Decimal)(ChangeType(Text345_Sum.GetValue(), typeof(System.Decimal), true)))))));
+return Text345.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), (-((System.Decimal)(ChangeType(Text345_Sum.GetValue(), typeof(System.Decimal), true)))))));
 }
 
 public void Text345_GetExcelValue(
@@ -166,7 +166,7 @@ e.StoreToPrinted = true;
 public System.String Text346_GetValue_End(
     StiComponent sender)
 {
-return ((StiText)(Text346)).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((((System.Decimal)(ChangeType(Text346_Sum1.GetValue(), typeof(System.Decimal), true))) 
+return Text346.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((((System.Decimal)(ChangeType(Text346_Sum1.GetValue(), typeof(System.Decimal), true))) 
                 + ((System.Decimal)(ChangeType(Text346_Sum2.GetValue(), typeof(System.Decimal), true))))))));
 }
 
@@ -202,7 +202,7 @@ e.StoreToPrinted = true;
 public System.String Text347_GetValue_End(
     StiComponent sender)
 {
-return ((StiText)(Text347)).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((System.Decimal)(ChangeType(Text347_Sum.GetValue(), typeof(System.Decimal), true))))));
+return Text347.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + (AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}")), ((System.Decimal)(ChangeType(Text347_Sum.GetValue(), typeof(System.Decimal), true))))));
 }
 
 public void Text347_GetExcelValue(
@@ -242,7 +242,7 @@ public void Text354__GetValue(
 {
 // Today is passed through CheckExcelValue so the printed date keeps the component's format in
 // export.
-e.Value = ((StiText)(Text354)).TextFormat.Format(CheckExcelValue(sender, Today));
+e.Value = Text354.TextFormat.Format(CheckExcelValue(sender, Today));
 }
 
 public void Text355__GetValue(
@@ -308,7 +308,7 @@ public void Text361__GetValue(
 {
 // The current-year column is titled with the last date of the period, formatted by the component's
 // own text format.
-e.Value = ((StiText)(Text361)).TextFormat.Format(CheckExcelValue(sender, BilanSettingsEntity.PeriodRange_LastDate));
+e.Value = Text361.TextFormat.Format(CheckExcelValue(sender, BilanSettingsEntity.PeriodRange_LastDate));
 }
 
 public void Text362__GetValue(

@@ -79,7 +79,7 @@ namespace Reports
         /// </summary>
         public void Text318__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((Stimulsoft.Report.Components.StiText)Text318).TextFormat.Format(CheckExcelValue(sender, Today));
+            e.Value = Text318.TextFormat.Format(CheckExcelValue(sender, Today));
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Reports
         /// </summary>
         public void Text370__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ((Stimulsoft.Report.Components.StiText)Text370).TextFormat.Format(CheckExcelValue(sender, BilanSettingsEntity.PeriodRange_LastDate));
+            e.Value = Text370.TextFormat.Format(CheckExcelValue(sender, BilanSettingsEntity.PeriodRange_LastDate));
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace Reports
             // example, 1000 - 1000 + 0 gives " ". Otherwise it shows the negated depreciation
             // total: 250 prints as -250 with the folder's decimal count. The decimal count is
             // built into the "N" format at run time, so "N2" gives two decimals.
-            return  ((Stimulsoft.Report.Components.StiText)Text403).TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text403_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text403_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text403_Sum3.GetValue(), typeof(decimal), true) == 0 ?
+            return  Text403.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text403_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text403_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text403_Sum3.GetValue(), typeof(decimal), true) == 0 ?
 " "
 :
 Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",(-(decimal)ChangeType(Text403_Sum4.GetValue(), typeof(decimal), true)))));
@@ -345,7 +345,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
         public string Text404_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             // Shows the PreviousNet total unless the three-sum test gives 0.
-            return  ((Stimulsoft.Report.Components.StiText)Text404).TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text404_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text404_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text404_Sum3.GetValue(), typeof(decimal), true) == 0 ?
+            return  Text404.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text404_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text404_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text404_Sum3.GetValue(), typeof(decimal), true) == 0 ?
 " "
 :
 Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",(decimal)ChangeType(Text404_Sum4.GetValue(), typeof(decimal), true))));
@@ -447,7 +447,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
         public string Text406_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             // Shows the Gross total unless Gross - DepreciationAndProvisions + PreviousNet is 0.
-            return  ((Stimulsoft.Report.Components.StiText)Text406).TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text406_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text406_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text406_Sum3.GetValue(), typeof(decimal), true) == 0 ?
+            return  Text406.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text406_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text406_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text406_Sum3.GetValue(), typeof(decimal), true) == 0 ?
 " "
 :
 Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",(decimal)ChangeType(Text406_Sum4.GetValue(), typeof(decimal), true))));
@@ -544,7 +544,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
         {
             // Blank when the three sums net to 0. Otherwise it shows the negated
             // DepreciationAndProvisions total for the Level2 group.
-            return  ((Stimulsoft.Report.Components.StiText)Text336).TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text336_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text336_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text336_Sum3.GetValue(), typeof(decimal), true) == 0 ?
+            return  Text336.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text336_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text336_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text336_Sum3.GetValue(), typeof(decimal), true) == 0 ?
 " "
 :
 Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",(-(decimal)ChangeType(Text336_Sum4.GetValue(), typeof(decimal), true)))));
@@ -593,7 +593,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
         public string Text337_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             // Shows the Level2 PreviousNet total unless the three-sum test gives 0.
-            return  ((Stimulsoft.Report.Components.StiText)Text337).TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text337_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text337_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text337_Sum3.GetValue(), typeof(decimal), true) == 0 ?
+            return  Text337.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(Text337_Sum1.GetValue(), typeof(decimal), true)-(decimal)ChangeType(Text337_Sum2.GetValue(), typeof(decimal), true)+(decimal)ChangeType(Text337_Sum3.GetValue(), typeof(decimal), true) == 0 ?
 " "
 :
 Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",(decimal)ChangeType(Text337_Sum4.GetValue(), typeof(decimal), true))));

@@ -51,7 +51,7 @@ namespace Reports
             // through CheckExcelValue and then through the TextFormat of the Text177 field, not of
             // sender. If both are the same component, a format set by Text177_GetExcelValue is the
             // one used here.
-            e.Value = (((StiText)Text177).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DD))));
+            e.Value = (Text177.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DD))));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace Reports
         /// </summary>
         public void Text178__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text178).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DE))));
+            e.Value = (Text178.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DE))));
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Reports
         {
             // With DecimalNumber = 0 the pattern is "{0:N0}", so the DF amount prints as a grouped
             // whole number.
-            e.Value = (((StiText)Text179).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DF))));
+            e.Value = (Text179.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DF))));
         }
 
         public void Text179_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -237,7 +237,7 @@ namespace Reports
 
         public void Text180__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text180).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DG))));
+            e.Value = (Text180.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DG))));
         }
 
         public void Text180_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -290,7 +290,7 @@ namespace Reports
 
         public void Text181__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text181).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DH))));
+            e.Value = (Text181.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DH))));
         }
 
         public void Text181_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -345,7 +345,7 @@ namespace Reports
 
         public void Text182__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text182).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DJ))));
+            e.Value = (Text182.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DJ))));
         }
 
         public void Text182_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -398,7 +398,7 @@ namespace Reports
 
         public void Text183__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text183).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DK))));
+            e.Value = (Text183.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DK))));
         }
 
         public void Text183_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -450,7 +450,7 @@ namespace Reports
 
         public void Text184__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Text184).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DI))));
+            e.Value = (Text184.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DI))));
         }
 
         public void Text184_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -620,7 +620,7 @@ namespace Reports
         /// </summary>
         public void Texte40__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Texte40).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DA_PV))));
+            e.Value = (Texte40.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DA_PV))));
         }
 
         /// <summary>
@@ -677,7 +677,7 @@ namespace Reports
 
         public void Texte41__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Texte41).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DB_PV))));
+            e.Value = (Texte41.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DB_PV))));
         }
 
         public void Texte41_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -730,7 +730,7 @@ namespace Reports
 
         public void Texte42__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Texte42).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DC_PV))));
+            e.Value = (Texte42.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DC_PV))));
         }
 
         public void Texte42_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -783,7 +783,7 @@ namespace Reports
 
         public void Texte43__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = (((StiText)Texte43).TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DD_PV))));
+            e.Value = (Texte43.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.Passif_DD_PV))));
         }
 
         public void Texte43_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
