@@ -27,7 +27,7 @@ namespace Reports
 		// The permission mask lets the condition set font, size, every style flag, text colour and
 		// back colour together; dropping a flag leaves that attribute as designed.
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -77,7 +77,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -111,7 +111,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -144,7 +144,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -177,7 +177,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -210,7 +210,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -243,7 +243,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -309,7 +309,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -342,7 +342,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -375,7 +375,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -409,7 +409,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 
@@ -443,7 +443,7 @@ namespace Reports
                   	 ((IStiTextBrush)(sender)).TextBrush = new StiSolidBrush(Color.Red);
 		   ((IStiBrush)(sender)).Brush = new StiSolidBrush(Color.Transparent);
 		StiConditionHelper.ApplyFont(sender, new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular), StiConditionPermissions.Font|StiConditionPermissions.FontSize|StiConditionPermissions.FontStyleBold|StiConditionPermissions.FontStyleItalic|StiConditionPermissions.FontStyleUnderline|StiConditionPermissions.FontStyleStrikeout|StiConditionPermissions.TextColor|StiConditionPermissions.BackColor);
-   	 ((StiComponent)(sender)).Enabled = (bool)(false);
+   	 ((StiComponent)(sender)).Enabled = false;
             }
         }
 

@@ -22,10 +22,10 @@ namespace Reports
 		/// </summary>
 		public void DataBand1__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text344).SetText(new StiGetValue(this.Text344_GetValue_End));
-			((StiSimpleText)this.Text347).SetText(new StiGetValue(this.Text347_GetValue_End));
-			((StiSimpleText)this.Text346).SetText(new StiGetValue(this.Text346_GetValue_End));
-			((StiSimpleText)this.Text345).SetText(new StiGetValue(this.Text345_GetValue_End));
+			this.Text344.SetText(new StiGetValue(this.Text344_GetValue_End));
+			this.Text347.SetText(new StiGetValue(this.Text347_GetValue_End));
+			this.Text346.SetText(new StiGetValue(this.Text346_GetValue_End));
+			this.Text345.SetText(new StiGetValue(this.Text345_GetValue_End));
 		}
 		#endregion
 
@@ -35,8 +35,8 @@ namespace Reports
 		/// </summary>
 		public void GroupHeaderBand4__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text366).SetText(new StiGetValue(this.Text366_GetValue_End));
-			((StiSimpleText)this.Text367).SetText(new StiGetValue(this.Text367_GetValue_End));
+			this.Text366.SetText(new StiGetValue(this.Text366_GetValue_End));
+			this.Text367.SetText(new StiGetValue(this.Text367_GetValue_End));
 		}
 		#endregion
 
@@ -46,8 +46,8 @@ namespace Reports
 		/// </summary>
 		public void GroupHeaderBand5__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text371).SetText(new StiGetValue(this.Text371_GetValue_End));
-			((StiSimpleText)this.Text372).SetText(new StiGetValue(this.Text372_GetValue_End));
+			this.Text371.SetText(new StiGetValue(this.Text371_GetValue_End));
+			this.Text372.SetText(new StiGetValue(this.Text372_GetValue_End));
 		}
 		#endregion
 
@@ -58,8 +58,8 @@ namespace Reports
 		/// </summary>
 		public void GroupHeaderBand6__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text359).SetText(new StiGetValue(this.Text359_GetValue_End));
-			((StiSimpleText)this.Text378).SetText(new StiGetValue(this.Text378_GetValue_End));
+			this.Text359.SetText(new StiGetValue(this.Text359_GetValue_End));
+			this.Text378.SetText(new StiGetValue(this.Text378_GetValue_End));
 		}
 		#endregion
 
@@ -69,8 +69,8 @@ namespace Reports
 		/// </summary>
 		public void DataBand3__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text394).SetText(new StiGetValue(this.Text394_GetValue_End));
-			((StiSimpleText)this.Text395).SetText(new StiGetValue(this.Text395_GetValue_End));
+			this.Text394.SetText(new StiGetValue(this.Text394_GetValue_End));
+			this.Text395.SetText(new StiGetValue(this.Text395_GetValue_End));
 		}
 		#endregion
 
@@ -89,7 +89,7 @@ namespace Reports
 			// Text406_Sum4 still receive their values.
 			try
 			{
-				((StiAggregateFunctionService)this.Text403_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text403_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -105,7 +105,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text403_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text403_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -116,7 +116,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text403_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text403_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -130,7 +130,7 @@ namespace Reports
 			// check which entity property each SumN receives before reordering or copying blocks.
 			try
 			{
-				((StiAggregateFunctionService)this.Text403_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text403_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -141,7 +141,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text404_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text404_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -152,7 +152,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text404_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text404_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -163,7 +163,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text404_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text404_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -175,7 +175,7 @@ namespace Reports
 			// Text404_Sum4 is fed PreviousNet, the same value as Text404_Sum3.
 			try
 			{
-				((StiAggregateFunctionService)this.Text404_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text404_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -186,7 +186,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text405_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text405_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -197,7 +197,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text405_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text405_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -208,7 +208,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text405_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text405_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -222,7 +222,7 @@ namespace Reports
 			// in the other two handlers.
 			try
 			{
-				((StiAggregateFunctionService)this.Text405_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text405_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -233,7 +233,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text405_Sum5).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text405_Sum5.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -244,7 +244,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text406_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text406_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -255,7 +255,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text406_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text406_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -266,7 +266,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text406_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text406_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -277,7 +277,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text406_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text406_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -300,7 +300,7 @@ namespace Reports
 			// reported without stopping the remaining aggregates of this band.
 			try
 			{
-				((StiAggregateFunctionService)this.Text336_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text336_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -313,7 +313,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text336_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text336_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -324,7 +324,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text336_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text336_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -335,7 +335,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text336_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text336_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -346,7 +346,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text337_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text337_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -357,7 +357,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text337_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text337_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -368,7 +368,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text337_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text337_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -379,7 +379,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text337_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text337_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -390,7 +390,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text338_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text338_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -401,7 +401,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text338_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text338_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -412,7 +412,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text338_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text338_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -423,7 +423,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text338_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text338_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -434,7 +434,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text338_Sum5).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text338_Sum5.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -445,7 +445,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text397_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text397_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -456,7 +456,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text397_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text397_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -467,7 +467,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text397_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text397_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -478,7 +478,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text397_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text397_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -500,7 +500,7 @@ namespace Reports
 			// does not stop the other fields from totalling.
 			try
 			{
-				((StiAggregateFunctionService)this.Text364_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text364_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -511,7 +511,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text364_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text364_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -522,7 +522,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text364_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text364_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -533,7 +533,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text364_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text364_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -544,7 +544,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text369_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text369_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -555,7 +555,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text369_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text369_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -566,7 +566,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text369_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text369_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -577,7 +577,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text369_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text369_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -588,7 +588,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text312_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text312_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -599,7 +599,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text312_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text312_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -610,7 +610,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text312_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text312_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -621,7 +621,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text312_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text312_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -632,7 +632,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text312_Sum5).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text312_Sum5.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -643,7 +643,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text365_Sum1).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text365_Sum1.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{
@@ -654,7 +654,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text365_Sum2).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
+				this.Text365_Sum2.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.DepreciationAndProvisions);
 			}
 			catch(Exception Ex)
 			{
@@ -665,7 +665,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text365_Sum3).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
+				this.Text365_Sum3.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet);
 			}
 			catch(Exception Ex)
 			{
@@ -676,7 +676,7 @@ namespace Reports
 
 			try
 			{
-				((StiAggregateFunctionService)this.Text365_Sum4).CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
+				this.Text365_Sum4.CalcItem(this.PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross);
 			}
 			catch(Exception Ex)
 			{

@@ -32,24 +32,24 @@ namespace Reports
             Text text = (Text)sender;
             // Runs only when the cell holds non-blank text; an empty or whitespace cell keeps its
             // default export value and format.
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 // Strips the non-breaking spaces that the N format inserts as group separators, so
                 // the spreadsheet receives a bare number. For example "1 234,56" with non-breaking
                 // spaces becomes "1234,56".
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
                 // The decimal count is read from the text, so it follows whatever precision the
                 // folder currency produced. The search runs on the original text, but removing the
                 // spaces does not change the number of characters after the comma.
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
                     // Counts every character after the first comma as a decimal: "1234,56" gives
                     // 2, and text with no comma gives 0.
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -156,16 +156,16 @@ namespace Reports
         public void Text359_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -219,16 +219,16 @@ namespace Reports
         public void Text378_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -295,16 +295,16 @@ namespace Reports
         public void Text382_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -323,16 +323,16 @@ namespace Reports
         public void Text383_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -403,16 +403,16 @@ namespace Reports
         public void Text387_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -430,16 +430,16 @@ namespace Reports
         public void Text388_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             Text text = (Text)sender;
-            if (((StiSimpleText) text).Text != null && !string.IsNullOrWhiteSpace(((StiSimpleText) text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((StiSimpleText) text).Text.Value.Replace("\u00A0", "");
-                int num = ((StiSimpleText) text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int num = text.Text.Value.IndexOf(",");
                 int decimals = 0;
                 if (num != -1)
                 {
-                    decimals = ((StiSimpleText) text).Text.Value.Substring(num + 1).Length;
+                    decimals = text.Text.Value.Substring(num + 1).Length;
                 }
-                ((StiText) text).TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 

@@ -31,7 +31,7 @@ namespace Reports
                 {((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);}
                 {((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 }
-                {((IStiBorder)sender).Border.Side = (StiBorderSides)StiBorderSides.None;
+                {((IStiBorder)sender).Border.Side = StiBorderSides.None;
                 }
                 {((StiComponent)sender).Enabled = false;
                 }
@@ -40,7 +40,7 @@ namespace Reports
                 {((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);}
                 {((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 }
-                {((IStiBorder)sender).Border.Side = (StiBorderSides)StiBorderSides.None;
+                {((IStiBorder)sender).Border.Side = StiBorderSides.None;
                 }
                 {((StiComponent)sender).Enabled = false;
                 }
@@ -56,7 +56,7 @@ namespace Reports
                 {((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);}
                 {((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 }
-                {((IStiBorder)sender).Border.Side = (StiBorderSides)StiBorderSides.None;
+                {((IStiBorder)sender).Border.Side = StiBorderSides.None;
                 }
                 {((StiComponent)sender).Enabled = false;
                 }
@@ -65,7 +65,7 @@ namespace Reports
                 {((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);}
                 {((IStiBorder)sender).Border = (StiBorder)((IStiBorder)sender).Border.Clone();
                 }
-                {((IStiBorder)sender).Border.Side = (StiBorderSides)StiBorderSides.None;
+                {((IStiBorder)sender).Border.Side = StiBorderSides.None;
                 }
                 {((StiComponent)sender).Enabled = false;
                 }

@@ -63,7 +63,7 @@ namespace Reports
         {
             // When detail is off, the band is made transparent, borderless and disabled, so it
             // neither prints nor leaves a frame.
-            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
+            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==false)
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -101,7 +101,7 @@ namespace Reports
         {
             // Same hiding rule as PageHeaderBand1. Both page headers must follow ShowDetail
             // together.
-            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
+            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==false)
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -140,7 +140,7 @@ namespace Reports
         private void HeaderBand1_Conditions(object sender, System.EventArgs e)
         {
             // Hides the column header row under the same ShowDetail rule as the page headers.
-            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
+            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==false)
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -241,7 +241,7 @@ namespace Reports
         {
             // ShowDetail is tested first. When detail is on, a group whose Level1 is "0" is
             // still hidden, so rows without a level-1 value get no header.
-            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
+            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==false)
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
@@ -496,7 +496,7 @@ Format(@"{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+@"}",
         {
             // Same rule as GroupHeaderBand1, applied to Level2. A Level2 value of 0 hides only
             // this inner header.
-            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==(bool)false)
+            if((bool)ChangeType(BilanSettingsEntity.ShowDetail, typeof(bool), true)==false)
             {
                 ((Stimulsoft.Report.Components.IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
                 ((Stimulsoft.Report.Components.IStiBorder)sender).Border = ((Stimulsoft.Report.Components.IStiBorder)sender).Border.Clone();
