@@ -60,23 +60,23 @@ namespace Reports
 
                 // The comma is treated as the displayed decimal separator. Only its first
                 // occurrence is used.
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
+                int decimals = 0;
                 // With no comma, the amount is an integer and the export format uses 0 decimals.
-                if (decimalStr != -1)
+                if (commaIndex != -1)
                 {
                     // Counts every character after the comma: "1234,56" gives 2 and "10,5" gives
                     // 1. The count is taken from the original text, but removing U+00A0 never
                     // changes what follows the comma.
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
                 // The export format uses "." as decimal separator, the counted number of decimals,
                 // and groups of 3 digits separated by a space. This format replaces the
                 // component's TextFormat, so it also affects later formatting in
                 // Text173__GetValue.
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -110,15 +110,15 @@ namespace Reports
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -151,15 +151,15 @@ namespace Reports
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -193,15 +193,15 @@ namespace Reports
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -234,15 +234,15 @@ namespace Reports
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -275,15 +275,15 @@ namespace Reports
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -346,15 +346,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -372,15 +372,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -398,15 +398,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -424,15 +424,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -449,15 +449,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -474,15 +474,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -499,15 +499,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -524,15 +524,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
 
@@ -572,15 +572,15 @@ REGULARISATION";
             {
                 e.Value = text.Text.Value.Replace("\u00A0", "");
 
-                int decimalStr = text.Text.Value.IndexOf(",");
+                int commaIndex = text.Text.Value.IndexOf(",");
 
-                int decimalValue = 0;
-                if (decimalStr != -1)
+                int decimals = 0;
+                if (commaIndex != -1)
                 {
-                    decimalValue = text.Text.Value.Substring(decimalStr + 1).Length;
+                    decimals = text.Text.Value.Substring(commaIndex + 1).Length;
                 }
 
-                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalValue, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimals, " ", 3, true, false, " ");
             }
         }
         #endregion

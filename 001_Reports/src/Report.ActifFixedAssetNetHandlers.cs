@@ -57,20 +57,20 @@ namespace Reports
         /// </summary>
         public void Text98_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
 	              // Only a non-blank text is rewritten; a null or whitespace value leaves the
 	              // export value and the format unchanged.
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
 	            		// Non-breaking spaces (U+00A0) used as thousands separators would make the
 	            		// spreadsheet treat the cell as text; stripping them lets "1 234,56"
 	            		// export as a number.
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
 	            		// The decimal count is read from the text shown on screen, taking the
 	            		// first comma as the decimal separator, so the export keeps exactly as
 	            		// many decimals as the printed value. For "1 234,56", pos is 5 and
 	            		// decimalPart is 2.
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		// With no comma, as for a currency with zero decimals, decimalPart stays 0
 	            		// and the export format shows whole numbers.
@@ -79,11 +79,11 @@ namespace Reports
 	            			 // Everything after the comma is counted, so the count assumes the
 	            			 // displayed text ends with its digits; a trailing currency sign or
 	            			 // space after the decimals would add to the count.
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
 	            		// This replaces the component's format object, so the format used by its
 	            		// value handler afterwards is this one, not the one set in the designer.
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -113,17 +113,17 @@ namespace Reports
         /// </summary>
         public void Text99_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -153,17 +153,17 @@ namespace Reports
         /// </summary>
         public void Text100_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -193,17 +193,17 @@ namespace Reports
         /// </summary>
         public void Text101_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -233,17 +233,17 @@ namespace Reports
         /// </summary>
         public void Text102_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -273,17 +273,17 @@ namespace Reports
         /// </summary>
         public void Text103_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -313,17 +313,17 @@ namespace Reports
         /// </summary>
         public void Text116_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -353,17 +353,17 @@ namespace Reports
         /// </summary>
         public void Text117_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -393,17 +393,17 @@ namespace Reports
         /// </summary>
         public void Text118_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -433,17 +433,17 @@ namespace Reports
         /// </summary>
         public void Text119_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -473,17 +473,17 @@ namespace Reports
         /// </summary>
         public void Text120_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>
@@ -513,17 +513,17 @@ namespace Reports
         /// </summary>
         public void Text121_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
-              EBP.Framework.Windows.Report.BandReportServices.Components.Text t = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-	              if(t.Text != null && !(String.IsNullOrWhiteSpace(t.Text.Value)))
+              EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+	              if(text.Text != null && !(String.IsNullOrWhiteSpace(text.Text.Value)))
 	              {
-	            		e.Value = t.Text.Value.Replace("\u00A0", "");
-	            		int pos = t.Text.Value.IndexOf(",");
+	            		e.Value = text.Text.Value.Replace("\u00A0", "");
+	            		int pos = text.Text.Value.IndexOf(",");
                         int decimalPart = 0;
 	            		if (pos != -1)
 	            		{
-	            			 decimalPart = t.Text.Value.Substring(pos + 1).Length;
+	            			 decimalPart = text.Text.Value.Substring(pos + 1).Length;
 	            		}
-	            		t.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
+	            		text.TextFormat = new StiNumberFormatService(1, ".", decimalPart, " ", 3, true, false, " ");
 	              }
         }
         /// <summary>

@@ -420,29 +420,29 @@ namespace Reports
             // Runs only for Excel export. It takes the text already produced by GetValue and turns
             // it back into a number Excel can read. It also rebuilds the format to match the
             // decimals shown.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             // Empty or blank cells are skipped. Their export value and format stay as they are, so
             // a hidden zero amount exports as nothing.
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 // Non-breaking spaces are the thousands separators from the N format. Removing
                 // them leaves one numeric token. Example: "1\xA0234,50" exports as "1234,50".
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
                 // The comma is taken as the decimal separator, matching the text built by Format
                 // in GetValue. If there is no comma, length stays 0 and the number is treated as
                 // an integer.
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
                 // Counts every character after the first comma. Example: "1\xA0234,50" gives start
                 // 5 and length 2, so Excel shows two decimals, the same as the printed amount.
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
                 // This replaces the component's format with a number format using the decimal
                 // count just measured. The grouping size is 3 and the separator is a space. The
                 // Excel cell keeps the precision set by the folder's currency options.
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -478,17 +478,17 @@ namespace Reports
         {
             // Same Excel conversion as Text66: remove the non-breaking spaces, then count the
             // decimals after the comma.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -523,17 +523,17 @@ namespace Reports
         public void Text70_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AD cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -568,17 +568,17 @@ namespace Reports
         public void Text71_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AF cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -613,17 +613,17 @@ namespace Reports
         public void Text72_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AH cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -658,17 +658,17 @@ namespace Reports
         public void Text73_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AJ cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -703,17 +703,17 @@ namespace Reports
         public void Text74_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AL cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 
@@ -748,17 +748,17 @@ namespace Reports
         public void Text86_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             // Same Excel conversion as Text66, applied to the Actif_AN cell.
-            var tmp = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (tmp.Text != null && !string.IsNullOrWhiteSpace(tmp.Text.Value))
+            var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = tmp.Text.Value.Replace("\xA0", "");
+                e.Value = text.Text.Value.Replace("\xA0", "");
 
-                int start = tmp.Text.Value.IndexOf(",");
+                int start = text.Text.Value.IndexOf(",");
                 int length = 0;
 
-                if (start != -1) length = tmp.Text.Value.Substring(start + 1).Length;
+                if (start != -1) length = text.Text.Value.Substring(start + 1).Length;
 
-                tmp.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
 

@@ -42,25 +42,25 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text195_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
             // Export is skipped when the text is null or blank. This happens when the line's
             // amount is zero, because the Conditions handler has hidden the component.
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // The non-breaking space is stripped from e.Value only; the comma search and digit
                 // count below still read the unstripped displayed text.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
                 // Everything after the first comma counts as decimals, so "1 234,50" gives count 2
                 // and a value with no comma gives 0. This assumes the comma is the only decimal
                 // separator in the displayed text.
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
                 // Rebuilds this component's format with "." as the decimal separator and count
                 // decimals, so the exported cell keeps the printed precision. The format stays on
                 // the component after export, and later GetValue calls format through it too.
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text195
@@ -106,17 +106,17 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text196_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195. Count equals the number of
                 // characters after the first comma in the displayed text.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text196
@@ -159,17 +159,17 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text197_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // The decimal count comes from the displayed text, which keeps its non-breaking
                 // spaces here.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text197
@@ -212,16 +212,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text198_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text198
@@ -264,16 +264,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text199_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text199
@@ -316,16 +316,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Text200_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Text200
@@ -498,16 +498,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte58_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte58
@@ -550,16 +550,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte59_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte59
@@ -602,16 +602,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte60_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte60
@@ -654,16 +654,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte61_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte61
@@ -706,16 +706,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte62_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte62
@@ -758,16 +758,16 @@ namespace Reports
         /// <param name="e">The e<see cref="Stimulsoft.Report.Events.StiGetExcelValueEventArgs"/>.</param>
         public void Texte63_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {    
-            EBP.Framework.Windows.Report.BandReportServices.Components.Text Text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
-            if (Text.Text != null && !string.IsNullOrWhiteSpace(Text.Text.Value))
+            EBP.Framework.Windows.Report.BandReportServices.Components.Text text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)sender;
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 //spécifier que le premier caractére ( c'est  un meujeur sur une espace insécable qui ne se remplace pas avec un remove
-                e.Value = Text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
+                e.Value = text.Text.Value.Replace(Convert.ToChar(160).ToString(), "");
                 // This is the same decimal-count rule as Text195.
-                int index = Text.Text.Value.IndexOf(",");
+                int index = text.Text.Value.IndexOf(",");
                 int count = 0;
-                if (index != -1) count = Text.Text.Value.Substring(index + 1).Length;
-                Text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
+                if (index != -1) count = text.Text.Value.Substring(index + 1).Length;
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", count, " ", 3, true,false," ");
             }
         }
         #endregion Texte63
