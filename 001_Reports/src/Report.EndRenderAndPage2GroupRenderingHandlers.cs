@@ -76,7 +76,7 @@ namespace Reports
 
 		#region GroupHeaderBand1
 		/// <summary>
-		/// Runs once each time GroupHeaderBand1 renders and feeds that row's values into fourteen
+		/// Runs once each time GroupHeaderBand1 renders and feeds that row's values into seventeen
 		/// aggregates. Gross, DepreciationAndProvisions and PreviousNet are all read from the same
 		/// PrintingVariableEntity_ReportPrintingStateSettingsEntity. The entity must already hold
 		/// the current row when this event fires, or every total takes the previous row's figures.
