@@ -14,7 +14,7 @@ namespace Reports
 {
   public partial class Report: BandReport
   {
-    #region Bilan5S73i3.Methods
+    #region Methods
 
     #region Composants
 
