@@ -380,7 +380,7 @@ namespace Reports
         }
 
         /// <summary>
-        /// Sort key for the allowance band: payments are listed in ascending PaymentDate order.
+        /// Sort key for the allowance band: payments are listed in descending PaymentDate order.
         /// </summary>
         public object GetDonnéesAllowance_Sort1()
         {
