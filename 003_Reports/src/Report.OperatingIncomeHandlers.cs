@@ -20,7 +20,7 @@ namespace Reports
 	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		/// <summary>
-		/// Current-period amount for c2052_FF_PV. The text is formatted here, and the sibling
+		/// Previous-year (N-1) amount for c2052_FF_PV. The text is formatted here, and the sibling
 		/// GetExcelValue handler turns it back into a number for export.
 		/// </summary>
 		public void Texte4__GetValue(object sender, StiGetValueEventArgs e)
