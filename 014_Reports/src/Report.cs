@@ -66,7 +66,7 @@ namespace Reports
 		{
 			// The date goes through CheckExcelValue before the component's own format is applied,
 			// so the same format is used whatever the export target.
-			e.Value =((Stimulsoft.Report.Components.StiText) Text10).TextFormat.Format(CheckExcelValue(sender, Today));
+			e.Value =Text10.TextFormat.Format(CheckExcelValue(sender, Today));
 		}
 		public void Text1__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
