@@ -28,7 +28,7 @@ namespace Reports
 			// Builds a composite format from the folder's decimal setting. With 2 decimals the
 			// format is "{0:N2}", so 1234.5 prints as "1 234,50" under French culture. The Excel
 			// handler later reads the decimal count back from this text.
-			e.Value = ((StiText)Texte4).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FF_PV)));
+			e.Value = Texte4.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FF_PV)));
 		}
 
 		public void Texte4_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -54,7 +54,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace Reports
 
 		public void Texte5__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte5).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FI_PV)));
+			e.Value = Texte5.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FI_PV)));
 		}
 
 		public void Texte5_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -100,7 +100,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace Reports
 
 		public void Texte6__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte6).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FL_PV)));
+			e.Value = Texte6.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FL_PV)));
 		}
 
 		public void Texte6_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -139,7 +139,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace Reports
 
 		public void Texte7__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte7).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FM_PV)));
+			e.Value = Texte7.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FM_PV)));
 		}
 
 		public void Texte7_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -178,7 +178,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace Reports
 
 		public void Texte8__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte8).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FN_PV)));
+			e.Value = Texte8.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FN_PV)));
 		}
 
 		public void Texte8_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -217,7 +217,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace Reports
 
 		public void Texte9__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte9).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FO_PV)));
+			e.Value = Texte9.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FO_PV)));
 		}
 
 		public void Texte9_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -256,7 +256,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace Reports
 
 		public void Texte10__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte10).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FP_PV)));
+			e.Value = Texte10.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FP_PV)));
 		}
 
 		public void Texte10_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -296,7 +296,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace Reports
 
 		public void Texte11__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte11).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FQ_PV)));
+			e.Value = Texte11.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FQ_PV)));
 		}
 
 		public void Texte11_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -335,7 +335,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace Reports
 		/// </summary>
 		public void Texte12__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Texte12).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FR_PV)));
+			e.Value = Texte12.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FR_PV)));
 		}
 
 		public void Texte12_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -364,7 +364,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -378,14 +378,14 @@ namespace Reports
 		{
 			// Column heading for the prior-year amounts. It is still passed through
 			// CheckExcelValue and the component's format like the data cells.
-			e.Value = ((StiText)Text61).TextFormat.Format(CheckExcelValue(sender, "N-1"));
+			e.Value = Text61.TextFormat.Format(CheckExcelValue(sender, "N-1"));
 		}
 
 		public void Text62__GetValue(object sender, StiGetValueEventArgs e)
 		{
 			// Column heading showing the last date of the reported period, formatted by the
 			// component's TextFormat.
-			e.Value = ((StiText)Text62).TextFormat.Format(CheckExcelValue(sender, ResultSettingsEntity.PeriodRange_LastDate));
+			e.Value = Text62.TextFormat.Format(CheckExcelValue(sender, ResultSettingsEntity.PeriodRange_LastDate));
 		}
 
 		public void Text66__GetValue(object sender, StiGetValueEventArgs e)
@@ -463,7 +463,7 @@ namespace Reports
 		{
 			// Amount c2052_FA, using the same "{0:N<decimals>}" formatting as the other amount
 			// columns.
-			e.Value = ((StiText)Text39).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FA)));
+			e.Value = Text39.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FA)));
 		}
 
 		public void Text39_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -482,7 +482,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace Reports
 
 		public void Text93__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			e.Value = ((StiText)Text93).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FD)));
+			e.Value = Text93.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FD)));
 		}
 
 		public void Text93_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -521,7 +521,7 @@ namespace Reports
 					decimalCount = text.Text.Value.Substring(commaIndex + 1).Length;
 				}
 
-				((StiText)text).TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
+				text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1,".",decimalCount," ",3,true,false," ");
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace Reports
 		public void Text107__GetValue(object sender, StiGetValueEventArgs e)
 		{
 			// Amount c2052_FG, printed with the folder's decimal count.
-			e.Value = ((StiText)Text107).TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FG)));
+			e.Value = Text107.TextFormat.Format(CheckExcelValue(sender, Format(("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber) + "}",PrintingVariableEntity.c2052_FG)));
 		}
 	}
 }
