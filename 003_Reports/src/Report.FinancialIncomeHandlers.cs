@@ -40,7 +40,7 @@ namespace Reports {
                     // 2; any trailing characters after the digits would also be counted.
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -86,7 +86,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -120,7 +120,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -154,7 +154,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -188,7 +188,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -211,7 +211,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -291,7 +291,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -322,7 +322,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -353,7 +353,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -384,7 +384,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -407,7 +407,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
@@ -465,7 +465,7 @@ namespace Reports {
                 if ((index != -1)) {
                     length = ((StiSimpleText)(text)).Text.Value.Substring((index + 1)).Length;
                 }
-                ((StiText)(text)).TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
+                text.TextFormat = new StiNumberFormatService(1, ".", length, " ", 3, true, false, " ");
             }
         }
         
