@@ -212,7 +212,7 @@ namespace Reports
         /// </summary>
         public void Text82__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = ((Stimulsoft.Report.Components.StiText)this.Text82).TextFormat.Format(this.CheckExcelValue(sender, this.Today));
+            e.Value = this.Text82.TextFormat.Format(this.CheckExcelValue(sender, this.Today));
         }
 
         public void Text83__GetValue(object sender, StiGetValueEventArgs e)
@@ -261,7 +261,7 @@ namespace Reports
         public void Text361__GetValue(object sender, StiGetValueEventArgs e)
         {
             // The period end date uses the component's TextFormat, like Text82.
-            e.Value = ((Stimulsoft.Report.Components.StiText)this.Text361).TextFormat.Format(this.CheckExcelValue(sender, this.ResultSettingsEntity.PeriodRange_LastDate));
+            e.Value = this.Text361.TextFormat.Format(this.CheckExcelValue(sender, this.ResultSettingsEntity.PeriodRange_LastDate));
         }
 
         public void Text362__GetValue(object sender, StiGetValueEventArgs e)
