@@ -24,7 +24,7 @@ namespace Reports
         {
             // The period's last date is passed through CheckExcelValue before the text format is
             // applied. It labels the current-year column.
-            e.Value = ((Stimulsoft.Report.Components.StiText)((Text391))).TextFormat.Format((object)CheckExcelValue(sender, ResultSettingsEntity.PeriodRange_LastDate));
+            e.Value = Text391.TextFormat.Format(CheckExcelValue(sender, ResultSettingsEntity.PeriodRange_LastDate));
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Reports
             // The format string is built from the folder's decimal count, so DecimalNumber 2 gives
             // "{0:N2}" and 0 gives "{0:N0}". The amount is converted to text first, then passed
             // through CheckExcelValue, and then through the component's format.
-            e.Value = ((Stimulsoft.Report.Components.StiText)((Text386))).TextFormat.Format((object)CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross)));
+            e.Value = Text386.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity_ReportPrintingStateSettingsEntity.Gross)));
         }
 
         /// <summary>
@@ -113,23 +113,23 @@ namespace Reports
             // This handler turns the displayed text back into a plain number for spreadsheet
             // export, and it runs only when the text is present and not blank. The same block is
             // repeated for Text389, Text394 and Text395, and all four copies must change together.
-            if (((Stimulsoft.Report.Components.StiSimpleText)((sender))).Text != null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
                 // Non-breaking spaces are removed because they act as thousands separators in the
                 // formatted text. For example, "1 234,56" exports as "1234,56".
-                e.Value = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Replace("\u00A0", "");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
                 // The decimal count is taken from the characters after the first comma. With "1
                 // 234,56", indexOfComa points at the comma and decimalCount is 2. With no comma,
                 // decimalCount stays 0, and the number is exported with no decimals.
-                int indexOfComa = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.IndexOf(",");
+                int indexOfComa = text.Text.Value.IndexOf(",");
                 int decimalCount = 0;
                 if (indexOfComa != -1)
                 {
                     // Everything after the comma is counted, including any trailing characters, so
                     // the text must end with the decimal digits for the count to be right.
-                    decimalCount = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Substring(indexOfComa + 1).Length;
+                    decimalCount = text.Text.Value.Substring(indexOfComa + 1).Length;
                 }
-                ((Stimulsoft.Report.Components.StiText)((((Stimulsoft.Report.Components.StiSimpleText)((text)))))).TextFormat = (Stimulsoft.Report.Components.TextFormats.StiFormatService)new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -140,7 +140,7 @@ namespace Reports
         {
             // This is the prior-year counterpart of Text386. It uses PreviousNet with the same
             // decimal rule, so both columns align.
-            e.Value = ((Stimulsoft.Report.Components.StiText)((Text389))).TextFormat.Format((object)CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet)));
+            e.Value = Text389.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity_ReportPrintingStateSettingsEntity.PreviousNet)));
         }
 
         /// <summary>
@@ -149,16 +149,16 @@ namespace Reports
         public void Text389_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender);
-            if (((Stimulsoft.Report.Components.StiSimpleText)((sender))).Text != null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Replace("\u00A0", "");
-                int indexOfComa = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int indexOfComa = text.Text.Value.IndexOf(",");
                 int decimalCount = 0;
                 if (indexOfComa != -1)
                 {
-                    decimalCount = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Substring(indexOfComa + 1).Length;
+                    decimalCount = text.Text.Value.Substring(indexOfComa + 1).Length;
                 }
-                ((Stimulsoft.Report.Components.StiText)((((Stimulsoft.Report.Components.StiSimpleText)((text)))))).TextFormat = (Stimulsoft.Report.Components.TextFormats.StiFormatService)new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -213,7 +213,7 @@ namespace Reports
             // passed through it. It is converted to decimal and formatted with the folder's
             // decimal count. With DecimalNumber 2 and a sum of 1234.5, the format string is
             // "{0:N2}", giving 1 234,50 in a French culture.
-            return ((Stimulsoft.Report.Components.StiText)((Text394))).TextFormat.Format((object)CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)((object)Stimulsoft.Report.StiReport.ChangeType((object)((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)((Text394_Sum))).GetValue(), typeof(decimal), (bool)(true))))));
+            return Text394.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)((object)Stimulsoft.Report.StiReport.ChangeType((object)((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)((Text394_Sum))).GetValue(), typeof(decimal), (bool)(true))))));
         }
 
         /// <summary>
@@ -222,16 +222,16 @@ namespace Reports
         public void Text394_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender);
-            if (((Stimulsoft.Report.Components.StiSimpleText)((sender))).Text != null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Replace("\u00A0", "");
-                int indexOfComa = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int indexOfComa = text.Text.Value.IndexOf(",");
                 int decimalCount = 0;
                 if (indexOfComa != -1)
                 {
-                    decimalCount = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Substring(indexOfComa + 1).Length;
+                    decimalCount = text.Text.Value.Substring(indexOfComa + 1).Length;
                 }
-                ((Stimulsoft.Report.Components.StiText)((((Stimulsoft.Report.Components.StiSimpleText)((text)))))).TextFormat = (Stimulsoft.Report.Components.TextFormats.StiFormatService)new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
@@ -253,7 +253,7 @@ namespace Reports
         {
             // The sum is read from Text395_Sum only after the band has ended, so its value covers
             // every row of that DataBand3 pass.
-            return ((Stimulsoft.Report.Components.StiText)((Text395))).TextFormat.Format((object)CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)((object)Stimulsoft.Report.StiReport.ChangeType((object)((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)((Text395_Sum))).GetValue(), typeof(decimal), (bool)(true))))));
+            return Text395.TextFormat.Format(CheckExcelValue(sender, Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", (decimal)((object)Stimulsoft.Report.StiReport.ChangeType((object)((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)((Text395_Sum))).GetValue(), typeof(decimal), (bool)(true))))));
         }
 
         /// <summary>
@@ -262,16 +262,16 @@ namespace Reports
         public void Text395_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
         {
             var text = (EBP.Framework.Windows.Report.BandReportServices.Components.Text)(sender);
-            if (((Stimulsoft.Report.Components.StiSimpleText)((sender))).Text != null && !string.IsNullOrWhiteSpace(((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value))
+            if (text.Text != null && !string.IsNullOrWhiteSpace(text.Text.Value))
             {
-                e.Value = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Replace("\u00A0", "");
-                int indexOfComa = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.IndexOf(",");
+                e.Value = text.Text.Value.Replace("\u00A0", "");
+                int indexOfComa = text.Text.Value.IndexOf(",");
                 int decimalCount = 0;
                 if (indexOfComa != -1)
                 {
-                    decimalCount = ((Stimulsoft.Report.Components.StiSimpleText)text).Text.Value.Substring(indexOfComa + 1).Length;
+                    decimalCount = text.Text.Value.Substring(indexOfComa + 1).Length;
                 }
-                ((Stimulsoft.Report.Components.StiText)((((Stimulsoft.Report.Components.StiSimpleText)((text)))))).TextFormat = (Stimulsoft.Report.Components.TextFormats.StiFormatService)new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
+                text.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", decimalCount, " ", 3, true, false, " ");
             }
         }
 
