@@ -75,10 +75,9 @@ namespace Reports
 		/// </summary>
 		public void Texte47__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText47 = (Stimulsoft.Report.Components.StiText)this.Texte47;
 			// The format string is built at run time, so the decimal option has to be a
 			// non-negative integer for "N" to parse.
-			e.Value = styText47.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HC_PV)));
+			e.Value = this.Texte47.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HC_PV)));
 		}
 
 		public void Texte47_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -108,8 +107,7 @@ namespace Reports
 		/// </summary>
 		public void Texte48__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText48 = (Stimulsoft.Report.Components.StiText)this.Texte48;
-			e.Value = styText48.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HD_PV)));
+			e.Value = this.Texte48.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HD_PV)));
 		}
 
 		public void Texte48_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -183,8 +181,7 @@ namespace Reports
 		/// </summary>
 		public void Text155__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText155 = (Stimulsoft.Report.Components.StiText)this.Text155;
-			e.Value = styText155.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HE)));
+			e.Value = this.Text155.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HE)));
 		}
 
 		public void Text155_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -222,8 +219,7 @@ namespace Reports
 
 		public void Text156__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText156 = (Stimulsoft.Report.Components.StiText)this.Text156;
-			e.Value = styText156.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HF)));
+			e.Value = this.Text156.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HF)));
 		}
 
 		public void Text156_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -261,8 +257,7 @@ namespace Reports
 
 		public void Text157__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText157 = (Stimulsoft.Report.Components.StiText)this.Text157;
-			e.Value = styText157.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HG)));
+			e.Value = this.Text157.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HG)));
 		}
 
 		public void Text157_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -292,8 +287,7 @@ namespace Reports
 		/// </summary>
 		public void Text163__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText163 = (Stimulsoft.Report.Components.StiText)this.Text163;
-			e.Value = styText163.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HH)));
+			e.Value = this.Text163.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HH)));
 		}
 
 		public void Text163_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -358,8 +352,7 @@ namespace Reports
 
 		public void Texte49__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText49 = (Stimulsoft.Report.Components.StiText)this.Texte49;
-			e.Value = styText49.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HE_PV)));
+			e.Value = this.Texte49.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HE_PV)));
 		}
 
 		public void Texte49_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -397,8 +390,7 @@ namespace Reports
 
 		public void Texte50__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText50 = (Stimulsoft.Report.Components.StiText)this.Texte50;
-			e.Value = styText50.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HF_PV)));
+			e.Value = this.Texte50.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HF_PV)));
 		}
 
 		public void Texte50_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -436,8 +428,7 @@ namespace Reports
 
 		public void Texte51__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText51 = (Stimulsoft.Report.Components.StiText)this.Texte51;
-			e.Value = styText51.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HG_PV)));
+			e.Value = this.Texte51.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HG_PV)));
 		}
 
 		public void Texte51_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -467,8 +458,7 @@ namespace Reports
 		/// </summary>
 		public void Texte52__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText52 = (Stimulsoft.Report.Components.StiText)this.Texte52;
-			e.Value = styText52.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HH_PV)));
+			e.Value = this.Texte52.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HH_PV)));
 		}
 
 		public void Texte52_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -557,8 +547,7 @@ namespace Reports
 
 		public void Text165__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText165 = (Stimulsoft.Report.Components.StiText)this.Text165;
-			e.Value = styText165.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HJ)));
+			e.Value = this.Text165.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HJ)));
 		}
 
 		public void Text165_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
@@ -596,8 +585,7 @@ namespace Reports
 
 		public void Text166__GetValue(object sender, StiGetValueEventArgs e)
 		{
-			var styText166 = (Stimulsoft.Report.Components.StiText)this.Text166;
-			e.Value = styText166.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HK)));
+			e.Value = this.Text166.TextFormat.Format(CheckExcelValue(sender, Format("{0:N"+ AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", PrintingVariableEntity.c2053_HK)));
 		}
 
 		public void Text166_GetExcelValue(object sender, StiGetExcelValueEventArgs e)
