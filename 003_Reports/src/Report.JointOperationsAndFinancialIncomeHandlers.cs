@@ -45,15 +45,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -103,15 +103,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -185,15 +185,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -243,15 +243,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -337,15 +337,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -395,15 +395,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -453,15 +453,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -511,15 +511,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -569,15 +569,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -627,15 +627,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -670,15 +670,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
@@ -812,15 +812,15 @@ if (((Text)sender).Text != null && !string.IsNullOrWhiteSpace(((Text)sender).Tex
 {
   e.Value = ((Text)sender).Text.Value.Replace("\u00A0", "");
   int nSepDecPosition = ((Text)sender).Text.Value.IndexOf(",");
-  int nFormat = 0;
+  int decimalCount = 0;
   if (nSepDecPosition != -1)
     {
-      nFormat = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
+      decimalCount = ((Text)sender).Text.Value.Substring(nSepDecPosition + 1).Length;
     }
   StiNumberFormatService format = new StiNumberFormatService(
         1,
         ".",
-        nFormat,
+        decimalCount,
         " ",
         3,
         true,
