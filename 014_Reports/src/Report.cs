@@ -283,7 +283,7 @@ namespace Reports
 		/// </summary>
 		public void Journal_de_paye___ListeWordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
-			((Stimulsoft.Report.Components.StiSimpleText) Text12).SetText(new Stimulsoft.Report.Components.StiGetValue(Text12_GetValue_End));
+			Text12.SetText(new Stimulsoft.Report.Components.StiGetValue(Text12_GetValue_End));
 		}
 		#endregion
 	}
