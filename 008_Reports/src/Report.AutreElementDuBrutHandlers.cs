@@ -139,9 +139,9 @@ namespace Reports
         
         private void DataAutreElementDuBrut_Label_Conditions(object sender, EventArgs e)
         {
-            // A row whose first four label columns are all empty has nothing to head, so it is
-            // hidden whatever the settings say. Columns 4 to 9 are not part of this test, so text
-            // in those alone does not keep the row visible.
+            // When the data row's columns Colonne0 to Colonne3 are all empty, the heading row has
+            // nothing to head, so it is hidden whatever the settings say. Columns 4 to 9 are not
+            // part of this test, so text in those alone does not keep the row visible.
             if (AutreElementDuBrut.Colonne3.ToString().ToLower() == ToString("").ToLower()
                    && AutreElementDuBrut.Colonne2.ToString().ToLower() == ToString("").ToLower()
                    && AutreElementDuBrut.Colonne1.ToString().ToLower() == ToString("").ToLower()

@@ -21,8 +21,8 @@ namespace Reports
     #region Methods
     public void Text327__GetValue(object sender, StiGetValueEventArgs e)
     {
-      // The heading shows the label itself, so a renamed column prints its new name. Text327 has
-      // no condition here and is always shown while its band is.
+      // The heading shows the label itself, so a renamed column prints its new name. Text327 is
+      // hidden by Text327_Conditions while the label still holds its default name "colonne2".
       e.Value = this.ToString(sender, Remuneration_Label.Colonne2, true);
     }
     private void Text328_Conditions(object sender, EventArgs e)
