@@ -51,7 +51,7 @@ e.StoreToPrinted = true;
 /// decimal, so the cell never prints an empty or failed conversion.
 /// </summary>
 public string Text503_GetValue_End(StiComponent sender)
-		{return ((StiText)Text503).TextFormat.Format(CheckExcelValue(sender,CotisationIndiv_Label.Colonne8Sum ? (StiReport.ChangeType(Text503_Sum.GetValue(), typeof(decimal), true) as decimal?) ?? 0 : 0));
+		{return Text503.TextFormat.Format(CheckExcelValue(sender,CotisationIndiv_Label.Colonne8Sum ? (StiReport.ChangeType(Text503_Sum.GetValue(), typeof(decimal), true) as decimal?) ?? 0 : 0));
 }
         private void Text633_Conditions(object sender, EventArgs e)
         {
@@ -80,7 +80,7 @@ e.StoreToPrinted = true;
 /// Returns 0 when Colonne9Sum is off or when the sum does not convert to decimal.
 /// </summary>
 public string Text633_GetValue_End(StiComponent sender)
-		{return ((StiText)Text633).TextFormat.Format(CheckExcelValue(sender,CotisationIndiv_Label.Colonne9Sum ? (StiReport.ChangeType(Text633_Sum.GetValue(), typeof(decimal), true) as decimal?) ?? 0 : 0));
+		{return Text633.TextFormat.Format(CheckExcelValue(sender,CotisationIndiv_Label.Colonne9Sum ? (StiReport.ChangeType(Text633_Sum.GetValue(), typeof(decimal), true) as decimal?) ?? 0 : 0));
 }
         private void Page2_Conditions(object sender, EventArgs e)
         {
@@ -108,7 +108,7 @@ e.Value = this.ToString(sender, TimelessSociety.CompanyName, true);
         {
 // CheckExcelValue is applied before formatting, the same as for the column totals, so today's date
 // goes through the same handling.
-e.Value = ((StiText)Text644).TextFormat.Format(CheckExcelValue(sender,this.Today));
+e.Value = Text644.TextFormat.Format(CheckExcelValue(sender,this.Today));
         }
 
         

@@ -171,7 +171,7 @@ namespace Reports
 			// Runs once the totals are known and replaces the placeholder set in
 			// Text441__GetValue. When Colonne3Sum is false it formats 0.00 rather than the running
 			// sum, so the printed total always matches the expression's :0 branch.
-			return ((StiText) Text441).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne3Sum ? StiReport.ChangeType(Text441_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text441.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne3Sum ? StiReport.ChangeType(Text441_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text442_Conditions(object sender, System.EventArgs e)
@@ -196,7 +196,7 @@ namespace Reports
 		public string Text442_GetValue_End(StiComponent sender)
 		{
 			// Same deferred total as Text441_GetValue_End, for Colonne4, gated by Colonne4Sum.
-			return ((StiText) Text442).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne4Sum ? StiReport.ChangeType(Text442_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text442.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne4Sum ? StiReport.ChangeType(Text442_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text443_Conditions(object sender, System.EventArgs e)
@@ -221,7 +221,7 @@ namespace Reports
 		public string Text443_GetValue_End(StiComponent sender)
 		{
 			// Deferred total for Colonne5, gated by Colonne5Sum.
-			return ((StiText) Text443).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne5Sum ? StiReport.ChangeType(Text443_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text443.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne5Sum ? StiReport.ChangeType(Text443_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text444_Conditions(object sender, System.EventArgs e)
@@ -246,7 +246,7 @@ namespace Reports
 		public string Text444_GetValue_End(StiComponent sender)
 		{
 			// Deferred total for Colonne6, gated by Colonne6Sum.
-			return ((StiText) Text444).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne6Sum ? StiReport.ChangeType(Text444_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text444.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne6Sum ? StiReport.ChangeType(Text444_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text445_Conditions(object sender, System.EventArgs e)
@@ -271,7 +271,7 @@ namespace Reports
 		public string Text445_GetValue_End(StiComponent sender)
 		{
 			// Deferred total for Colonne7, gated by Colonne7Sum.
-			return ((StiText) Text445).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne7Sum ? StiReport.ChangeType(Text445_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text445.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne7Sum ? StiReport.ChangeType(Text445_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text446_Conditions(object sender, System.EventArgs e)
@@ -296,7 +296,7 @@ namespace Reports
 		public string Text446_GetValue_End(StiComponent sender)
 		{
 			// Deferred total for Colonne8, gated by Colonne8Sum.
-			return ((StiText) Text446).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne8Sum ? StiReport.ChangeType(Text446_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text446.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne8Sum ? StiReport.ChangeType(Text446_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		private void Text447_Conditions(object sender, System.EventArgs e)
@@ -321,7 +321,7 @@ namespace Reports
 		public string Text447_GetValue_End(StiComponent sender)
 		{
 			// Deferred total for Colonne9, gated by Colonne9Sum.
-			return ((StiText) Text447).TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne9Sum ? StiReport.ChangeType(Text447_Sum.GetValue(), typeof(decimal), true) : 0.00M));
+			return Text447.TextFormat.Format (CheckExcelValue(sender, BaseAssujettie_Label.Colonne9Sum ? StiReport.ChangeType(Text447_Sum.GetValue(), typeof(decimal), true) : 0.00M));
 		}
 
 		public void Text586__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

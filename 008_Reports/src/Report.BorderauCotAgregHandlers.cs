@@ -872,7 +872,7 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
         // Formatting goes through Text547's TextFormat, so the total uses the same number format
         // as the designer set for that cell. CheckExcelValue receives the sender so the value can
         // be adjusted per export target before formatting.
-        return ((StiText)Text547).TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne3Sum) ? (decimal)StiReport.ChangeType(Text547_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
+        return Text547.TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne3Sum) ? (decimal)StiReport.ChangeType(Text547_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
     }
 
 	#endregion
@@ -935,7 +935,7 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
     /// </summary>
     public string Text548_GetValue_End(StiComponent sender)
     {
-        return ((StiText)Text548).TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne4Sum) ? (decimal)StiReport.ChangeType(Text548_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
+        return Text548.TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne4Sum) ? (decimal)StiReport.ChangeType(Text548_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
     }
 
 	#endregion
@@ -997,7 +997,7 @@ public partial class Report : EBP.Framework.Windows.Report.BandReport
     /// </summary>
     public string Text549_GetValue_End(StiComponent sender)
     {
-        return ((StiText)Text549).TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne5Sum) ? (decimal)StiReport.ChangeType(Text549_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
+        return Text549.TextFormat.Format(this.CheckExcelValue(sender,(BorderauCotAgreg_Label.Colonne5Sum) ? (decimal)StiReport.ChangeType(Text549_Sum.GetValue(), typeof(decimal), true) : (decimal)(0)));
     }
 
 	#endregion

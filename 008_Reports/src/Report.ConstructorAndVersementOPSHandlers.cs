@@ -34,7 +34,7 @@ namespace Reports
             // Today goes through CheckExcelValue and is then formatted with this component's own
             // TextFormat. Changing the format in the designer therefore changes how the print date
             // is shown.
-            e.Value = ((StiText)Text272).TextFormat.Format(CheckExcelValue(sender, Today));
+            e.Value = Text272.TextFormat.Format(CheckExcelValue(sender, Today));
         }
         public void Text618__GetValue(object sender, StiGetValueEventArgs e)
         {

@@ -321,7 +321,7 @@ namespace Reports
             // 0, so a column whose sum is switched off prints a formatted zero rather than being
             // left blank. Text497_Sum is read back as an object and converted with ChangeType,
             // which lets an aggregate whose result type is not decimal still reach the formatter.
-            return ((Stimulsoft.Report.Components.StiText)Text497).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne2Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text497_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text497.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne2Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text497_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
 
         private void Text498_Conditions(object sender, System.EventArgs e)
@@ -346,7 +346,7 @@ namespace Reports
 
         public string Text498_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)Text498).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne3Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text498_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text498.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne3Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text498_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
 
         private void Text499_Conditions(object sender, System.EventArgs e)
@@ -371,7 +371,7 @@ namespace Reports
 
         public string Text499_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)Text499).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne4Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text499_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text499.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne4Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text499_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
 
         private void Text500_Conditions(object sender, System.EventArgs e)
@@ -396,7 +396,7 @@ namespace Reports
 
         public string Text500_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)Text500).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne5Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text500_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text500.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne5Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text500_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
 
         private void Text501_Conditions(object sender, System.EventArgs e)
@@ -421,7 +421,7 @@ namespace Reports
 
         public string Text501_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)Text501).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne6Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text501_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text501.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne6Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text501_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
 
         private void Text502_Conditions(object sender, System.EventArgs e)
@@ -446,7 +446,7 @@ namespace Reports
 
         public string Text502_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return ((Stimulsoft.Report.Components.StiText)Text502).TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne7Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text502_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
+            return Text502.TextFormat.Format(CheckExcelValue(sender, (CotisationIndiv_Label.Colonne7Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text502_Sum.GetValue(), typeof(decimal), true) : ((decimal)(0)))));
         }
     }
 }

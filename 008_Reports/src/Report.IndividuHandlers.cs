@@ -26,7 +26,7 @@ namespace Reports
             // Text550__GetValue. When BorderauCotAgreg_Label.Colonne6Sum is false the column has
             // no total and 0 is formatted instead. ChangeType turns the aggregate into a decimal
             // first, so the formatter always gets a number.
-            return ((Stimulsoft.Report.Components.StiText)Text550).TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne6Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text550_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
+            return Text550.TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne6Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text550_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Reports
             // Same rule as the column 6 total: Colonne7Sum selects the running sum from
             // Text551_Sum, otherwise 0. The result goes through CheckExcelValue and Text551's own
             // TextFormat, so changing that format changes how this total prints.
-            return ((Stimulsoft.Report.Components.StiText)Text551).TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne7Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text551_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
+            return Text551.TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne7Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text551_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Reports
         {
             // Column 8 total. It is only taken from Text552_Sum when Colonne8Sum is set, otherwise
             // 0. It must stay paired with the expression built in Text552__GetValue.
-            return ((Stimulsoft.Report.Components.StiText)Text552).TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne8Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text552_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
+            return Text552.TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne8Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text552_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Reports
             // Column 9 total. It is taken from Text553_Sum when Colonne9Sum is set, otherwise a
             // decimal 0, so a column without totals still prints a formatted zero rather than
             // nothing.
-            return ((Stimulsoft.Report.Components.StiText)Text553).TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne9Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text553_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
+            return Text553.TextFormat.Format(this.CheckExcelValue(sender, (BorderauCotAgreg_Label.Colonne9Sum ? (decimal)Stimulsoft.Report.StiReport.ChangeType(Text553_Sum.GetValue(), typeof(decimal), true) : (decimal)0M)));
         }
 
         #region Events
