@@ -21,7 +21,7 @@ namespace Reports
         public string Text363_GetValue_End(StiComponent sender)
         {
             // Code exécuté à la fin de la génération
-            return Text363.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne6Sum) ? ((decimal) StiReport.ChangeType(((StiAggregateFunctionService) Text363_Sum).GetValue(), typeof(decimal), true)) : ((decimal) 0)));
+            return Text363.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne6Sum) ? ((decimal) StiReport.ChangeType(Text363_Sum.GetValue(), typeof(decimal), true)) : ((decimal) 0)));
         }
         
         private void Text364_Conditions(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace Reports
         public string Text364_GetValue_End(StiComponent sender)
         {
             // Code exécuté à la fin de la génération
-            return Text364.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne7Sum) ? ((decimal) StiReport.ChangeType(((StiAggregateFunctionService) Text364_Sum).GetValue(), typeof(decimal), true)) : ((decimal) 0)));
+            return Text364.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne7Sum) ? ((decimal) StiReport.ChangeType(Text364_Sum.GetValue(), typeof(decimal), true)) : ((decimal) 0)));
         }
         
         private void Text365_Conditions(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace Reports
         public string Text365_GetValue_End(StiComponent sender)
         {
             // Code exécuté à la fin de la génération
-            return Text365.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne8Sum) ? ((decimal) StiReport.ChangeType(((StiAggregateFunctionService) Text365_Sum).GetValue(), typeof(decimal), true)) : ((decimal) 0)));
+            return Text365.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne8Sum) ? ((decimal) StiReport.ChangeType(Text365_Sum.GetValue(), typeof(decimal), true)) : ((decimal) 0)));
         }
         
         private void Text366_Conditions(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace Reports
         public string Text366_GetValue_End(StiComponent sender)
         {
             // Code exécuté à la fin de la génération
-            return Text366.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne9Sum) ? ((decimal) StiReport.ChangeType(((StiAggregateFunctionService) Text366_Sum).GetValue(), typeof(decimal), true)) : ((decimal) 0)));
+            return Text366.TextFormat.Format(this.CheckExcelValue(sender, (Prime_Label.Colonne9Sum) ? ((decimal) StiReport.ChangeType(Text366_Sum.GetValue(), typeof(decimal), true)) : ((decimal) 0)));
         }
         
         public void Text598__GetValue(object sender, StiGetValueEventArgs e)

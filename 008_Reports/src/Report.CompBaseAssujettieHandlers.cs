@@ -395,7 +395,7 @@ namespace Reports
             // TextFormat sees a number. When Colonne3Sum is false the value is a literal 0, and
             // that still passes through CheckExcelValue and the format, so it prints like any
             // other total.
-            return Text470.TextFormat.Format(CheckExcelValue(sender, CompBaseAssujettie_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text470_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text470.TextFormat.Format(CheckExcelValue(sender, CompBaseAssujettie_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(Text470_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
 	}
 }

@@ -365,7 +365,7 @@ namespace Reports
           // ChangeType turns the aggregate result into a boxed decimal before the unboxing cast.
           // Without it, a sum returned as another numeric type, such as an int 12, would make the
           // (decimal) cast throw instead of formatting 12.
-          return base.ToString(sender,(decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text8_Sum).GetValue(), typeof(decimal), true),true);
+          return base.ToString(sender,(decimal)StiReport.ChangeType(Text8_Sum.GetValue(), typeof(decimal), true),true);
     }
     private void DataChangementsContrat_Label_Conditions(object sender, EventArgs e)
     {

@@ -121,7 +121,7 @@ namespace Reports
         }
         public string Text287_GetValue_End(StiComponent sender)
         {
-            return Text287.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text287_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text287.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(Text287_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text288_Conditions(object sender, System.EventArgs e)
         {
@@ -142,7 +142,7 @@ namespace Reports
         }
         public string Text288_GetValue_End(StiComponent sender)
         {
-            return Text288.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text288_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text288.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(Text288_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text289_Conditions(object sender, System.EventArgs e)
         {
@@ -163,7 +163,7 @@ namespace Reports
         }
         public string Text289_GetValue_End(StiComponent sender)
         {
-            return Text289.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text289_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text289.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(Text289_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text290_Conditions(object sender, System.EventArgs e)
         {
@@ -184,7 +184,7 @@ namespace Reports
         }
         public string Text290_GetValue_End(StiComponent sender)
         {
-            return Text290.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text290_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text290.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(Text290_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text291_Conditions(object sender, System.EventArgs e)
         {
@@ -205,7 +205,7 @@ namespace Reports
         }
         public string Text291_GetValue_End(StiComponent sender)
         {
-            return Text291.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text291_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text291.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(Text291_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text292_Conditions(object sender, System.EventArgs e)
         {
@@ -226,7 +226,7 @@ namespace Reports
         }
         public string Text292_GetValue_End(StiComponent sender)
         {
-            return Text292.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text292_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text292.TextFormat.Format(CheckExcelValue(sender, VersementOPS_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(Text292_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         public void Text283__GetValue(object sender, StiGetValueEventArgs e)
         {
@@ -365,7 +365,7 @@ namespace Reports
         }
         public string Text316_GetValue_End(StiComponent sender)
         {
-            return Text316.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text316_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text316.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(Text316_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text317_Conditions(object sender, System.EventArgs e)
         {
@@ -386,7 +386,7 @@ namespace Reports
         }
         public string Text317_GetValue_End(StiComponent sender)
         {
-            return Text317.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text317_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text317.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(Text317_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text318_Conditions(object sender, System.EventArgs e)
         {
@@ -407,7 +407,7 @@ namespace Reports
         }
         public string Text318_GetValue_End(StiComponent sender)
         {
-            return Text318.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text318_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text318.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(Text318_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text319_Conditions(object sender, System.EventArgs e)
         {
@@ -428,7 +428,7 @@ namespace Reports
         }
         public string Text319_GetValue_End(StiComponent sender)
         {
-            return Text319.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text319_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text319.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(Text319_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text320_Conditions(object sender, System.EventArgs e)
         {
@@ -449,7 +449,7 @@ namespace Reports
         }
         public string Text320_GetValue_End(StiComponent sender)
         {
-            return Text320.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text320_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text320.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(Text320_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text321_Conditions(object sender, System.EventArgs e)
         {
@@ -470,7 +470,7 @@ namespace Reports
         }
         public string Text321_GetValue_End(StiComponent sender)
         {
-            return Text321.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text321_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text321.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(Text321_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text322_Conditions(object sender, System.EventArgs e)
         {
@@ -491,7 +491,7 @@ namespace Reports
         }
         public string Text322_GetValue_End(StiComponent sender)
         {
-            return Text322.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text322_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text322.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(Text322_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         public void Text544__GetValue(object sender, StiGetValueEventArgs e)
         {
@@ -516,7 +516,7 @@ namespace Reports
         }
         public string Text599_GetValue_End(StiComponent sender)
         {
-            return Text599.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne0Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text599_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text599.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne0Sum ? (decimal)StiReport.ChangeType(Text599_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void DataRemuneration_Label_Conditions(object sender, System.EventArgs e)
         {
@@ -627,7 +627,7 @@ namespace Reports
         }
         public string Text412_GetValue_End(StiComponent sender)
         {
-            return Text412.TextFormat.Format(CheckExcelValue(sender, Remuneration_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text412_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text412.TextFormat.Format(CheckExcelValue(sender, Remuneration_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(Text412_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void DataRemunerationDetail2_Conditions(object sender, System.EventArgs e)
         {
@@ -1152,7 +1152,7 @@ namespace Reports
         }
         public string Text358_GetValue_End(StiComponent sender)
         {
-            return Text358.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text358_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text358.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(Text358_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text359_Conditions(object sender, System.EventArgs e)
         {
@@ -1173,7 +1173,7 @@ namespace Reports
         }
         public string Text359_GetValue_End(StiComponent sender)
         {
-            return Text359.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text359_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text359.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(Text359_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text360_Conditions(object sender, System.EventArgs e)
         {
@@ -1194,7 +1194,7 @@ namespace Reports
         }
         public string Text360_GetValue_End(StiComponent sender)
         {
-            return Text360.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text360_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text360.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(Text360_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text361_Conditions(object sender, System.EventArgs e)
         {
@@ -1215,7 +1215,7 @@ namespace Reports
         }
         public string Text361_GetValue_End(StiComponent sender)
         {
-            return Text361.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text361_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text361.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(Text361_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text362_Conditions(object sender, System.EventArgs e)
         {
@@ -1236,7 +1236,7 @@ namespace Reports
         }
         public string Text362_GetValue_End(StiComponent sender)
         {
-            return Text362.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text362_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text362.TextFormat.Format(CheckExcelValue(sender, Prime_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(Text362_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text363_Conditions(object sender, System.EventArgs e)
         {
@@ -1408,7 +1408,7 @@ namespace Reports
         }
         public string Text389_GetValue_End(StiComponent sender)
         {
-            return Text389.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text389_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text389.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(Text389_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text390_Conditions(object sender, System.EventArgs e)
         {
@@ -1429,7 +1429,7 @@ namespace Reports
         }
         public string Text390_GetValue_End(StiComponent sender)
         {
-            return Text390.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text390_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text390.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(Text390_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text391_Conditions(object sender, System.EventArgs e)
         {
@@ -1450,7 +1450,7 @@ namespace Reports
         }
         public string Text391_GetValue_End(StiComponent sender)
         {
-            return Text391.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text391_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text391.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne3Sum ? (decimal)StiReport.ChangeType(Text391_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text392_Conditions(object sender, System.EventArgs e)
         {
@@ -1471,7 +1471,7 @@ namespace Reports
         }
         public string Text392_GetValue_End(StiComponent sender)
         {
-            return Text392.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text392_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text392.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne4Sum ? (decimal)StiReport.ChangeType(Text392_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text393_Conditions(object sender, System.EventArgs e)
         {
@@ -1492,7 +1492,7 @@ namespace Reports
         }
         public string Text393_GetValue_End(StiComponent sender)
         {
-            return Text393.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text393_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text393.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne5Sum ? (decimal)StiReport.ChangeType(Text393_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text394_Conditions(object sender, System.EventArgs e)
         {
@@ -1513,7 +1513,7 @@ namespace Reports
         }
         public string Text394_GetValue_End(StiComponent sender)
         {
-            return Text394.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text394_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text394.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne6Sum ? (decimal)StiReport.ChangeType(Text394_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text395_Conditions(object sender, System.EventArgs e)
         {
@@ -1534,7 +1534,7 @@ namespace Reports
         }
         public string Text395_GetValue_End(StiComponent sender)
         {
-            return Text395.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text395_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text395.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne7Sum ? (decimal)StiReport.ChangeType(Text395_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text396_Conditions(object sender, System.EventArgs e)
         {
@@ -1555,7 +1555,7 @@ namespace Reports
         }
         public string Text396_GetValue_End(StiComponent sender)
         {
-            return Text396.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text396_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text396.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne8Sum ? (decimal)StiReport.ChangeType(Text396_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text397_Conditions(object sender, System.EventArgs e)
         {
@@ -1576,7 +1576,7 @@ namespace Reports
         }
         public string Text397_GetValue_End(StiComponent sender)
         {
-            return Text397.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text397_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text397.TextFormat.Format(CheckExcelValue(sender, AutreElementDuBrut_Label.Colonne9Sum ? (decimal)StiReport.ChangeType(Text397_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         public void Text545__GetValue(object sender, StiGetValueEventArgs e)
         {
@@ -1639,7 +1639,7 @@ namespace Reports
         }
         public string Text314_GetValue_End(StiComponent sender)
         {
-            return Text314.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text314_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text314.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne1Sum ? (decimal)StiReport.ChangeType(Text314_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text315_Conditions(object sender, System.EventArgs e)
         {
@@ -1660,7 +1660,7 @@ namespace Reports
         }
         public string Text315_GetValue_End(StiComponent sender)
         {
-            return Text315.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(((StiAggregateFunctionService)Text315_Sum).GetValue(), typeof(decimal), true) : (decimal)0));
+            return Text315.TextFormat.Format(CheckExcelValue(sender, Versement_Label.Colonne2Sum ? (decimal)StiReport.ChangeType(Text315_Sum.GetValue(), typeof(decimal), true) : (decimal)0));
         }
         private void Text54_Conditions(object sender, System.EventArgs e)
         {
