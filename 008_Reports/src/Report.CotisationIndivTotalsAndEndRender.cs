@@ -21,7 +21,7 @@ namespace Reports {
             // Each total sits in its own try block, so a failure on one column is logged and
             // reported while the remaining columns of the same row are still accumulated.
             try {
-                ((StiAggregateFunctionService)(Text497_Sum)).CalcItem(CotisationIndiv.Colonne2);
+                Text497_Sum.CalcItem(CotisationIndiv.Colonne2);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text497_Sum ...ERROR");
@@ -31,7 +31,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text497_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text498_Sum)).CalcItem(CotisationIndiv.Colonne3);
+                Text498_Sum.CalcItem(CotisationIndiv.Colonne3);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text498_Sum ...ERROR");
@@ -39,7 +39,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text498_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text499_Sum)).CalcItem(CotisationIndiv.Colonne4);
+                Text499_Sum.CalcItem(CotisationIndiv.Colonne4);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text499_Sum ...ERROR");
@@ -47,7 +47,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text499_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text500_Sum)).CalcItem(CotisationIndiv.Colonne5);
+                Text500_Sum.CalcItem(CotisationIndiv.Colonne5);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text500_Sum ...ERROR");
@@ -55,7 +55,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text500_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text501_Sum)).CalcItem(CotisationIndiv.Colonne6);
+                Text501_Sum.CalcItem(CotisationIndiv.Colonne6);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text501_Sum ...ERROR");
@@ -63,7 +63,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text501_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text502_Sum)).CalcItem(CotisationIndiv.Colonne7);
+                Text502_Sum.CalcItem(CotisationIndiv.Colonne7);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text502_Sum ...ERROR");
@@ -71,7 +71,7 @@ namespace Reports {
                 this.WriteToReportRenderingMessages(("Text502_Sum " + error.Message));
             }
             try {
-                ((StiAggregateFunctionService)(Text503_Sum)).CalcItem(CotisationIndiv.Colonne8);
+                Text503_Sum.CalcItem(CotisationIndiv.Colonne8);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text503_Sum ...ERROR");
@@ -81,7 +81,7 @@ namespace Reports {
             // Colonne9 feeds Text633_Sum rather than a Text504 field; the column-to-field pairing
             // is fixed by these names, not by numbering order.
             try {
-                ((StiAggregateFunctionService)(Text633_Sum)).CalcItem(CotisationIndiv.Colonne9);
+                Text633_Sum.CalcItem(CotisationIndiv.Colonne9);
             }
             catch (System.Exception error) {
                 Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataCotisationIndiv RenderingEvent Text633_Sum ...ERROR");

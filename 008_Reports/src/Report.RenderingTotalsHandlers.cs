@@ -49,7 +49,7 @@ namespace Reports
 			// is not reset.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text287_Sum).CalcItem(VersementOPS.Colonne4); 
+				Text287_Sum.CalcItem(VersementOPS.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -64,7 +64,7 @@ namespace Reports
 			// Same pattern as the block above, for the next column.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text288_Sum).CalcItem(VersementOPS.Colonne5); 
+				Text288_Sum.CalcItem(VersementOPS.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -74,7 +74,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text289_Sum).CalcItem(VersementOPS.Colonne6); 
+				Text289_Sum.CalcItem(VersementOPS.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -84,7 +84,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text290_Sum).CalcItem(VersementOPS.Colonne7); 
+				Text290_Sum.CalcItem(VersementOPS.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -94,7 +94,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text291_Sum).CalcItem(VersementOPS.Colonne8); 
+				Text291_Sum.CalcItem(VersementOPS.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -104,7 +104,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text292_Sum).CalcItem(VersementOPS.Colonne9); 
+				Text292_Sum.CalcItem(VersementOPS.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -126,7 +126,7 @@ namespace Reports
 			// per-row value can be pushed into it directly.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text547_Sum).CalcItem(BorderauCotAgreg.Colonne3); 
+				Text547_Sum.CalcItem(BorderauCotAgreg.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -136,7 +136,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text548_Sum).CalcItem(BorderauCotAgreg.Colonne4); 
+				Text548_Sum.CalcItem(BorderauCotAgreg.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -146,7 +146,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text549_Sum).CalcItem(BorderauCotAgreg.Colonne5); 
+				Text549_Sum.CalcItem(BorderauCotAgreg.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -156,7 +156,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text550_Sum).CalcItem(BorderauCotAgreg.Colonne6); 
+				Text550_Sum.CalcItem(BorderauCotAgreg.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -166,7 +166,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text551_Sum).CalcItem(BorderauCotAgreg.Colonne7); 
+				Text551_Sum.CalcItem(BorderauCotAgreg.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -176,7 +176,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text552_Sum).CalcItem(BorderauCotAgreg.Colonne8); 
+				Text552_Sum.CalcItem(BorderauCotAgreg.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -186,7 +186,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text553_Sum).CalcItem(BorderauCotAgreg.Colonne9); 
+				Text553_Sum.CalcItem(BorderauCotAgreg.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -204,7 +204,7 @@ namespace Reports
 			// accumulated here.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text8_Sum).CalcItem(Contrats.Colonne8); 
+				Text8_Sum.CalcItem(Contrats.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -226,7 +226,7 @@ namespace Reports
 			// still added.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text314_Sum).CalcItem(Versement.Colonne1); 
+				Text314_Sum.CalcItem(Versement.Colonne1); 
 			}
 			catch (Exception ex)
 			{
@@ -236,7 +236,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text315_Sum).CalcItem(Versement.Colonne2); 
+				Text315_Sum.CalcItem(Versement.Colonne2); 
 			}
 			catch (Exception ex)
 			{
@@ -246,7 +246,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text316_Sum).CalcItem(Versement.Colonne3); 
+				Text316_Sum.CalcItem(Versement.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -256,7 +256,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text317_Sum).CalcItem(Versement.Colonne4); 
+				Text317_Sum.CalcItem(Versement.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -266,7 +266,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text318_Sum).CalcItem(Versement.Colonne5); 
+				Text318_Sum.CalcItem(Versement.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -276,7 +276,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text319_Sum).CalcItem(Versement.Colonne6); 
+				Text319_Sum.CalcItem(Versement.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -286,7 +286,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text320_Sum).CalcItem(Versement.Colonne7); 
+				Text320_Sum.CalcItem(Versement.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -296,7 +296,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text321_Sum).CalcItem(Versement.Colonne8); 
+				Text321_Sum.CalcItem(Versement.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -306,7 +306,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text322_Sum).CalcItem(Versement.Colonne9); 
+				Text322_Sum.CalcItem(Versement.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -318,7 +318,7 @@ namespace Reports
 			// calls does not change any sum, because each aggregate is independent of the others.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text599_Sum).CalcItem(Versement.Colonne0); 
+				Text599_Sum.CalcItem(Versement.Colonne0); 
 			}
 			catch (Exception ex)
 			{
@@ -337,7 +337,7 @@ namespace Reports
         {
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text412_Sum).CalcItem(Remuneration.Colonne6); 
+				Text412_Sum.CalcItem(Remuneration.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -359,7 +359,7 @@ namespace Reports
 			// still added.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text358_Sum).CalcItem(Prime.Colonne1); 
+				Text358_Sum.CalcItem(Prime.Colonne1); 
 			}
 			catch (Exception ex)
 			{
@@ -369,7 +369,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text359_Sum).CalcItem(Prime.Colonne2); 
+				Text359_Sum.CalcItem(Prime.Colonne2); 
 			}
 			catch (Exception ex)
 			{
@@ -379,7 +379,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text360_Sum).CalcItem(Prime.Colonne3); 
+				Text360_Sum.CalcItem(Prime.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -389,7 +389,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text361_Sum).CalcItem(Prime.Colonne4); 
+				Text361_Sum.CalcItem(Prime.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -399,7 +399,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text362_Sum).CalcItem(Prime.Colonne5); 
+				Text362_Sum.CalcItem(Prime.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -409,7 +409,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text363_Sum).CalcItem(Prime.Colonne6); 
+				Text363_Sum.CalcItem(Prime.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -419,7 +419,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text364_Sum).CalcItem(Prime.Colonne7); 
+				Text364_Sum.CalcItem(Prime.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -429,7 +429,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text365_Sum).CalcItem(Prime.Colonne8); 
+				Text365_Sum.CalcItem(Prime.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -439,7 +439,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text366_Sum).CalcItem(Prime.Colonne9); 
+				Text366_Sum.CalcItem(Prime.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -461,7 +461,7 @@ namespace Reports
 			// still added.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text389_Sum).CalcItem(AutreElementDuBrut.Colonne1); 
+				Text389_Sum.CalcItem(AutreElementDuBrut.Colonne1); 
 			}
 			catch (Exception ex)
 			{
@@ -471,7 +471,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text390_Sum).CalcItem(AutreElementDuBrut.Colonne2); 
+				Text390_Sum.CalcItem(AutreElementDuBrut.Colonne2); 
 			}
 			catch (Exception ex)
 			{
@@ -481,7 +481,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text391_Sum).CalcItem(AutreElementDuBrut.Colonne3); 
+				Text391_Sum.CalcItem(AutreElementDuBrut.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -491,7 +491,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text392_Sum).CalcItem(AutreElementDuBrut.Colonne4); 
+				Text392_Sum.CalcItem(AutreElementDuBrut.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -501,7 +501,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text393_Sum).CalcItem(AutreElementDuBrut.Colonne5); 
+				Text393_Sum.CalcItem(AutreElementDuBrut.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -511,7 +511,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text394_Sum).CalcItem(AutreElementDuBrut.Colonne6); 
+				Text394_Sum.CalcItem(AutreElementDuBrut.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -521,7 +521,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text395_Sum).CalcItem(AutreElementDuBrut.Colonne7); 
+				Text395_Sum.CalcItem(AutreElementDuBrut.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -531,7 +531,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text396_Sum).CalcItem(AutreElementDuBrut.Colonne8); 
+				Text396_Sum.CalcItem(AutreElementDuBrut.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -541,7 +541,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text397_Sum).CalcItem(AutreElementDuBrut.Colonne9); 
+				Text397_Sum.CalcItem(AutreElementDuBrut.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -563,7 +563,7 @@ namespace Reports
 			// still added.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text441_Sum).CalcItem(BaseAssujettie.Colonne3); 
+				Text441_Sum.CalcItem(BaseAssujettie.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -573,7 +573,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text442_Sum).CalcItem(BaseAssujettie.Colonne4); 
+				Text442_Sum.CalcItem(BaseAssujettie.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -583,7 +583,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text443_Sum).CalcItem(BaseAssujettie.Colonne5); 
+				Text443_Sum.CalcItem(BaseAssujettie.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -593,7 +593,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text444_Sum).CalcItem(BaseAssujettie.Colonne6); 
+				Text444_Sum.CalcItem(BaseAssujettie.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -603,7 +603,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text445_Sum).CalcItem(BaseAssujettie.Colonne7); 
+				Text445_Sum.CalcItem(BaseAssujettie.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -613,7 +613,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text446_Sum).CalcItem(BaseAssujettie.Colonne8); 
+				Text446_Sum.CalcItem(BaseAssujettie.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -623,7 +623,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text447_Sum).CalcItem(BaseAssujettie.Colonne9); 
+				Text447_Sum.CalcItem(BaseAssujettie.Colonne9); 
 			}
 			catch (Exception ex)
 			{
@@ -645,7 +645,7 @@ namespace Reports
 			// still added.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text470_Sum).CalcItem(CompBaseAssujettie.Colonne3); 
+				Text470_Sum.CalcItem(CompBaseAssujettie.Colonne3); 
 			}
 			catch (Exception ex)
 			{
@@ -655,7 +655,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text471_Sum).CalcItem(CompBaseAssujettie.Colonne4); 
+				Text471_Sum.CalcItem(CompBaseAssujettie.Colonne4); 
 			}
 			catch (Exception ex)
 			{
@@ -665,7 +665,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text472_Sum).CalcItem(CompBaseAssujettie.Colonne5); 
+				Text472_Sum.CalcItem(CompBaseAssujettie.Colonne5); 
 			}
 			catch (Exception ex)
 			{
@@ -675,7 +675,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text473_Sum).CalcItem(CompBaseAssujettie.Colonne6); 
+				Text473_Sum.CalcItem(CompBaseAssujettie.Colonne6); 
 			}
 			catch (Exception ex)
 			{
@@ -685,7 +685,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text474_Sum).CalcItem(CompBaseAssujettie.Colonne7); 
+				Text474_Sum.CalcItem(CompBaseAssujettie.Colonne7); 
 			}
 			catch (Exception ex)
 			{
@@ -695,7 +695,7 @@ namespace Reports
 			}
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text475_Sum).CalcItem(CompBaseAssujettie.Colonne8); 
+				Text475_Sum.CalcItem(CompBaseAssujettie.Colonne8); 
 			}
 			catch (Exception ex)
 			{
@@ -707,7 +707,7 @@ namespace Reports
 			// to Text475. The column, not the field number, decides what it totals.
 			try
 			{
-				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text621_Sum).CalcItem(CompBaseAssujettie.Colonne9); 
+				Text621_Sum.CalcItem(CompBaseAssujettie.Colonne9); 
 			}
 			catch (Exception ex)
 			{
