@@ -50,7 +50,7 @@ namespace Reports
 			// 1500.00 and 2300.50 give 3800.50. If Colonne4Sum is false, decimal zero is formatted
 			// instead, so the aggregate is not read. The condition must match the expression in
 			// Text471__GetValue, or the printed value and the exported value differ.
-			return Text471.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne4Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text471_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text471.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne4Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text471_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		private void Text472_Conditions(object sender, System.EventArgs e)
 		{
@@ -77,7 +77,7 @@ namespace Reports
 		{
 			// Final value for column 5. It is zero when Colonne5Sum is false, otherwise the
 			// end-of-report Sum converted to decimal.
-			return Text472.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne5Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text472_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text472.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne5Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text472_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		private void Text473_Conditions(object sender, System.EventArgs e)
 		{
@@ -102,7 +102,7 @@ namespace Reports
 		public string Text473_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			// Final value for column 6. The flag test matches the one in Text473__GetValue.
-			return Text473.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne6Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text473_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text473.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne6Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text473_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		private void Text474_Conditions(object sender, System.EventArgs e)
 		{
@@ -126,7 +126,7 @@ namespace Reports
 		public string Text474_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			// Final value for column 7. The flag test matches the one in Text474__GetValue.
-			return Text474.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne7Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text474_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text474.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne7Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text474_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		private void Text475_Conditions(object sender, System.EventArgs e)
 		{
@@ -150,7 +150,7 @@ namespace Reports
 		public string Text475_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			// Final value for column 8. The flag test matches the one in Text475__GetValue.
-			return Text475.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne8Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text475_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text475.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne8Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text475_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		private void Text621_Conditions(object sender, System.EventArgs e)
 		{
@@ -175,7 +175,7 @@ namespace Reports
 		public string Text621_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
 			// Final value for column 9. The flag test matches the one in Text621__GetValue.
-			return Text621.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne9Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text621_Sum)).GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
+			return Text621.TextFormat.Format(this.CheckExcelValue(sender, (CompBaseAssujettie_Label.Colonne9Sum ? ((System.Decimal)(Stimulsoft.Report.StiReport.ChangeType(Text621_Sum.GetValue(), typeof(System.Decimal), true))) : System.Convert.ToDecimal(0))));
 		}
 		/// <summary>
 		/// Fixed caption printed in front of the column totals.
