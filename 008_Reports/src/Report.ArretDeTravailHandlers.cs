@@ -555,16 +555,16 @@ namespace Reports
         
         #region HeaderBand8
         /// <summary>
-        /// This hides the contracts header band when the contracts section is switched off in the
-        /// report settings.
+        /// This hides the contract-end column header band when the contracts section is switched
+        /// off in the report settings.
         /// </summary>
         private void HeaderBand8_Conditions(object sender, System.EventArgs e)
         {
             
                 bool lBool0;
-                // This band depends on ContratsEnabled, a separate flag from FinContratEnabled.
-                // The contracts header and the contract-end rows can therefore be switched off
-                // independently of each other.
+                // This band depends on ContratsEnabled, like the contract-end rows, and not on
+                // FinContratEnabled, which only the contract-end title band checks. That title
+                // can therefore be switched off independently of this header and the rows.
                 lBool0 = (System.Boolean)StiReport.ChangeType((System.Boolean)(DSNRecapSettingsEntity.ContratsEnabled), typeof(System.Boolean), true);
                 if (!(lBool0))
                 {

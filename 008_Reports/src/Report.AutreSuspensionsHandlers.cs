@@ -257,7 +257,7 @@ namespace Reports
 		
 		#region FooterBand9
 		/// <summary>
-		/// Hides the contracts footer when the ContratsEnabled setting converts to false.
+		/// Hides the other-suspensions footer when the ContratsEnabled setting converts to false.
 		/// </summary>
 		private void FooterBand9_Conditions(object sender, EventArgs e)
 		{
