@@ -235,11 +235,9 @@ namespace Reports
         private void FooterBand7_Conditions(object sender, System.EventArgs e)
         {
             
-                bool lBool0;
                 // The setting is converted to bool. False hides this footer band and true leaves
                 // it as designed. Only ArretTravailEnabled drives this band.
-                lBool0 = (System.Boolean)StiReport.ChangeType((System.Boolean)(DSNRecapSettingsEntity.ArretTravailEnabled), typeof(System.Boolean), true);
-                if (!(lBool0))
+                if (!(System.Boolean)StiReport.ChangeType(DSNRecapSettingsEntity.ArretTravailEnabled, typeof(System.Boolean), true))
                 {
                     
                     ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -525,11 +523,9 @@ namespace Reports
                 else
                 {
                     
-                    bool lBool0;
                     // The row is reached only when it has data. It is still hidden when
                     // FinContratEnabled converts to false, and a true value leaves it untouched.
-                    lBool0 = (System.Boolean)StiReport.ChangeType((System.Boolean)(DSNRecapSettingsEntity.FinContratEnabled), typeof(System.Boolean), true);
-                    if (!(lBool0))
+                    if (!(System.Boolean)StiReport.ChangeType(DSNRecapSettingsEntity.FinContratEnabled, typeof(System.Boolean), true))
                     {
                         
                         ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
@@ -561,12 +557,10 @@ namespace Reports
         private void HeaderBand8_Conditions(object sender, System.EventArgs e)
         {
             
-                bool lBool0;
                 // This band depends on ContratsEnabled, like the contract-end rows, and not on
                 // FinContratEnabled, which only the contract-end title band checks. That title
                 // can therefore be switched off independently of this header and the rows.
-                lBool0 = (System.Boolean)StiReport.ChangeType((System.Boolean)(DSNRecapSettingsEntity.ContratsEnabled), typeof(System.Boolean), true);
-                if (!(lBool0))
+                if (!(System.Boolean)StiReport.ChangeType(DSNRecapSettingsEntity.ContratsEnabled, typeof(System.Boolean), true))
                 {
                     
                     ((IStiBrush)sender).Brush = new StiSolidBrush(Color.Transparent);
