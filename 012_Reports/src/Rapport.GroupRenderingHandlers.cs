@@ -24,7 +24,7 @@ namespace Reports
     {
         /// <summary>
         /// Called once per rendered outer group header; every call adds the current JournalTotals
-        /// row to four running sums, so extra renders of the same header would count it twice.
+        /// row to three running sums, so extra renders of the same header would count it twice.
         /// </summary>
         public void En_têteDeGroupe1__Rendering(object sender, System.EventArgs e)
         {
@@ -32,22 +32,12 @@ namespace Reports
             // skipping the remaining sums for this header.
             try
             {
-                ((StiAggregateFunctionService)this.Texte13_Sum).CalcItem((object)(this.JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount));
+                ((StiAggregateFunctionService)this.Texte16_Sum).CalcItem((object)this.JournalTotals.Totals_DebitAmount);
             }
             catch (Exception E)
             {
                 // The log gets a fixed label naming the band and sum, then the full exception; the
                 // rendering message keeps only the sum name and the exception message.
-                StiLogService.Write(this.GetType(), "En_têteDeGroupe1 RenderingEvent Texte13_Sum ...ERROR");
-                StiLogService.Write(this.GetType(), E);
-                this.WriteToReportRenderingMessages("Texte13_Sum " + E.Message);
-            }
-            try
-            {
-                ((StiAggregateFunctionService)this.Texte16_Sum).CalcItem((object)this.JournalTotals.Totals_DebitAmount);
-            }
-            catch (Exception E)
-            {
                 StiLogService.Write(this.GetType(), "En_têteDeGroupe1 RenderingEvent Texte16_Sum ...ERROR");
                 StiLogService.Write(this.GetType(), E);
                 this.WriteToReportRenderingMessages("Texte16_Sum " + E.Message);
@@ -62,9 +52,7 @@ namespace Reports
                 StiLogService.Write(this.GetType(), E);
                 this.WriteToReportRenderingMessages("Texte17_Sum " + E.Message);
             }
-            // Texte18_Sum adds the same debit minus credit value as Texte13_Sum and gives the
-            // month's difference total. The Texte13 cell prints only its own row's difference, so
-            // no printed cell shows Texte13_Sum.
+            // Texte18_Sum adds each row's debit minus credit and gives the month's difference total.
             try
             {
                 ((StiAggregateFunctionService)this.Texte18_Sum).CalcItem((object)(JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount));

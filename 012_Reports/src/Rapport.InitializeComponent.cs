@@ -41,7 +41,6 @@ namespace Reports
             this.Texte18_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
             this.Texte17_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
             this.Texte16_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
-            this.Texte13_Sum = new Stimulsoft.Report.Dictionary.StiSumDecimalFunctionService();
             #endregion Sums
 
 

@@ -439,7 +439,6 @@ namespace Reports
             ((Stimulsoft.Report.Components.StiGroupHeaderBand)(this.En_têteDeGroupe2)).Rendering += new System.EventHandler(this.En_têteDeGroupe2__Rendering);
             base.EndRender += new System.EventHandler(this.Journal_centralisateurWordsToEnd__EndRender);
             base.AggregateFunctions = new object[] {
-            this.Texte13_Sum,
             this.Texte16_Sum,
             this.Texte17_Sum,
             this.Texte18_Sum,

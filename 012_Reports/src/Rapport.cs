@@ -99,12 +99,8 @@ namespace Reports
 
         /// <summary>
         /// Aggregates behind the deferred total cells. Each one is reset in a group header's
-        /// BeginRender and read back in the matching _GetValue_End delegate. Texte13_Sum is still
-        /// summed and reset, but the Texte13 cell prints its row's own debit minus credit, so no
-        /// printed cell shows it.
+        /// BeginRender and read back in the matching _GetValue_End delegate.
         /// </summary>
-        public StiSumDecimalFunctionService Texte13_Sum;
-
         public StiSumDecimalFunctionService Texte16_Sum;
         
         public StiSumDecimalFunctionService Texte17_Sum;
@@ -333,17 +329,6 @@ namespace Reports
             // The cell shows the current row's debit minus credit, formatted like the other
             // amount cells.
             e.Value = this.Texte13.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",JournalTotals.Totals_DebitAmount - JournalTotals.Totals_CreditAmount)));
-        }
-
-        /// <summary>
-        /// Formats Texte13_Sum, the month's summed debit minus credit, converted to decimal before
-        /// formatting so the cast holds whatever numeric type the aggregate returns. Texte13 itself
-        /// prints each row's own debit minus credit (Texte13__GetValue) and keeps no placeholder,
-        /// so the binding in En_têteDeGroupe1__EndRender gives no printed cell this value.
-        /// </summary>
-        public string Texte13_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
-        { 
-            return this.Texte13.TextFormat.Format(this.CheckExcelValue(sender, this.Format("{0:N"+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+"}",(decimal)StiReport.ChangeType(this.Texte13_Sum.GetValue(),typeof(decimal), true))));
         }
 
         public void Texte13_GetExcelValue(object sender, Stimulsoft.Report.Events.StiGetExcelValueEventArgs e)
@@ -575,8 +560,6 @@ namespace Reports
         /// </summary>
         public void En_têteDeGroupe1__BeginRender(object sender, System.EventArgs e)
         {
-            Texte13_Sum.Init();
-            Texte13.TextValue = "";
             Texte16_Sum.Init();
             Texte16.TextValue = "";
             Texte17_Sum.Init();
@@ -601,13 +584,11 @@ namespace Reports
         
         /// <summary>
         /// After the group is rendered, each total cell is bound to its _End delegate. This way the
-        /// text stored in the printed page is resolved from the finished sum. Texte13 is bound as
-        /// well, but it prints its row's own value and stores no text, so nothing changes for it.
-        /// The order of the calls does not matter, because each one touches a different cell.
+        /// text stored in the printed page is resolved from the finished sum. The order of the
+        /// calls does not matter, because each one touches a different cell.
         /// </summary>
         public void En_têteDeGroupe1__EndRender(object sender, System.EventArgs e)
         {
-            Texte13.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte13_GetValue_End));
             Texte18.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte18_GetValue_End));
             Texte17.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte17_GetValue_End));
             Texte16.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Texte16_GetValue_End));
